@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.UI.Toolbar
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbar']"
+	[global::Android.Runtime.Register ("com/evvira/ui/toolbar/ContextualToolbar", DoNotGenerateAcw=true)]
+	internal class ContextualToolbarInvoker : global::EvviRa.UI.Toolbar.ContextualToolbar {
+
+		/// <summary>
+		/// The runtime uses this constructor to wrap a Java object whose concrete class has no
+		/// managed binding. The transfer value decides who owns the handle.
+		/// </summary>
+		public ContextualToolbarInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/toolbar/ContextualToolbar", typeof (ContextualToolbarInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public override unsafe bool IsControllerBound {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbar']/method[@name='isControllerBound' and count(parameter)=0]"
+			[Register ("isControllerBound", "()Z", "GetIsControllerBoundHandler")]
+			get {
+				// The id must be the Java method name and JNI signature joined by a dot, or the
+				// method lookup fails.
+				const string __id = "isControllerBound.()Z";
+				// An abstract Java method is always dispatched virtually to the object's real
+				// implementation.
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbar']/method[@name='bindController' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.base.SpecialModeController']]"
+		[Register ("bindController", "(Lcom/evvira/ui/special_mode/controller/base/SpecialModeController;)V", "GetBindController_Lcom_evvira_ui_special_mode_controller_base_SpecialModeController_Handler")]
+		public override unsafe void BindController (global::Java.Lang.Object controller)
+		{
+			const string __id = "bindController.(Lcom/evvira/ui/special_mode/controller/base/SpecialModeController;)V";
+			// This creates a new local reference that only this method owns.
+			IntPtr native_controller = JNIEnv.ToLocalJniHandle (controller);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_controller);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				// The finally block frees the local reference even if the Java call throws, so
+				// repeated calls do not fill the JNI local reference table.
+				JNIEnv.DeleteLocalRef (native_controller);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbar']/method[@name='handleMenuItemClick' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.toolbar.ContextualToolbarMenuItem']]"
+		[Register ("handleMenuItemClick", "(Lcom/evvira/ui/toolbar/ContextualToolbarMenuItem;)V", "GetHandleMenuItemClick_Lcom_evvira_ui_toolbar_ContextualToolbarMenuItem_Handler")]
+		protected override unsafe void HandleMenuItemClick (global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem menuItem)
+		{
+			const string __id = "handleMenuItemClick.(Lcom/evvira/ui/toolbar/ContextualToolbarMenuItem;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			// The existing handle is borrowed, so there is nothing to delete afterwards. A null
+			// menu item is passed to Java as null.
+			__args [0] = new JniArgumentValue (menuItem == null ? IntPtr.Zero : ((global::Java.Lang.Object) menuItem).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbar']/method[@name='unbindController' and count(parameter)=0]"
+		[Register ("unbindController", "()V", "GetUnbindControllerHandler")]
+		public override unsafe void UnbindController ()
+		{
+			const string __id = "unbindController.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
+}
