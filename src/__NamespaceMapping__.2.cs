@@ -6,6 +6,7 @@ delegate IntPtr _JniMarshal_PPIIII_L (IntPtr jnienv, IntPtr klass, int p0, int p
 /// differs only in its trailing return letter.
 /// </summary>
 delegate void _JniMarshal_PPIIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3);
+delegate void _JniMarshal_PPIIIFJ_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, float p3, long p4);
 delegate IntPtr _JniMarshal_PPIIIZ_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, bool p3);
 delegate IntPtr _JniMarshal_PPIII_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
 delegate void _JniMarshal_PPIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
@@ -53,6 +54,7 @@ delegate IntPtr _JniMarshal_PPLIII_L (IntPtr jnienv, IntPtr klass, IntPtr p0, in
 delegate IntPtr _JniMarshal_PPLII_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
 delegate void _JniMarshal_PPLII_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
 delegate void _JniMarshal_PPLIJ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, long p2);
+delegate void _JniMarshal_PPLIJZ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, long p2, bool p3);
 delegate IntPtr _JniMarshal_PPLILLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3, IntPtr p4);
 delegate bool _JniMarshal_PPLILLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3, IntPtr p4);
 delegate IntPtr _JniMarshal_PPLILL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3);

@@ -73,7 +73,7 @@ namespace EvviRa.Annotations
     /// <returns>
     /// <para>The embedded file.</para>
     /// </returns>
-    public virtual global::EvviRa.Document.Files.IEmbeddedFile? File {
+    public virtual unsafe global::EvviRa.Document.Files.IEmbeddedFile? File {
       // The third Register argument names the static method the runtime calls to get the callback
       // delegate. Renaming either one breaks native dispatch to overrides.
       [Register ("getFile", "()Lcom/evvira/document/files/EmbeddedFile;", "GetGetFileHandler")]
@@ -177,7 +177,7 @@ namespace EvviRa.Annotations
     }
 #pragma warning restore 0169
 
-    public override global::EvviRa.Annotations.AnnotationType Type {
+    public override unsafe global::EvviRa.Annotations.AnnotationType Type {
       [Register ("getType", "()Lcom/evvira/annotations/AnnotationType;", "GetGetTypeHandler")]
       get {
         const string __id = "getType.()Lcom/evvira/annotations/AnnotationType;";

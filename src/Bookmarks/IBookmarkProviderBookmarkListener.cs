@@ -7,7 +7,7 @@ using Java.Interop;
 namespace EvviRa.Bookmarks {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.bookmarks']/interface[@name='BookmarkProvider.BookmarkListener']"
 	[global::Android.Runtime.Register ("com/evvira/bookmarks/BookmarkProvider$BookmarkListener", "", "EvviRa.Bookmarks.IBookmarkProviderBookmarkListenerInvoker")]
-	public interface IBookmarkProviderBookmarkListener : global::Android.Runtime.IJavaObject {
+	public interface IBookmarkProviderBookmarkListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		private static readonly global::Java.Interop.JniPeerMembers _members;
 

@@ -41,7 +41,7 @@ namespace EvviRa.Document
     	}
     
     	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document']/class[@name='ImageDocumentLoader']/method[@name='getDefaultImageDocumentConfiguration' and count(parameter)=0]"
-    	public static global::EvviRa.Configuration.PdfConfiguration DefaultImageDocumentConfiguration {
+    	public static unsafe global::EvviRa.Configuration.PdfConfiguration DefaultImageDocumentConfiguration {
     		[Register ("getDefaultImageDocumentConfiguration", "()Lcom/evvira/configuration/PdfConfiguration;", "")]
     		get {
     			// The getter takes no arguments, so null is passed as the argument pointer. The

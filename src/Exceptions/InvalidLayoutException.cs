@@ -37,7 +37,7 @@ namespace EvviRa.Exceptions {
 		}
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.exceptions']/class[@name='InvalidLayoutException']/constructor[@name='InvalidLayoutException' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public InvalidLayoutException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe InvalidLayoutException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java peer already exists, which prevents a second Java
 			// instance.

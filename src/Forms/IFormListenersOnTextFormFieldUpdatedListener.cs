@@ -8,7 +8,7 @@ using Java.Lang;
 namespace EvviRa.Forms {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.forms']/interface[@name='FormListeners.OnTextFormFieldUpdatedListener']"
 	[Register ("com/evvira/forms/FormListeners$OnTextFormFieldUpdatedListener", "", "EvviRa.Forms.IFormListenersOnTextFormFieldUpdatedListenerInvoker")]
-	internal partial interface IFormListenersOnTextFormFieldUpdatedListener : global::Java.Interop.IJavaPeerable {
+	internal partial interface IFormListenersOnTextFormFieldUpdatedListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.forms']/interface[@name='FormListeners.OnTextFormFieldUpdatedListener']/method[@name='onMaxLengthChanged' and count(parameter)=3 and parameter[1][@type='com.evvira.forms.TextFormField'] and parameter[2][@type='com.evvira.forms.TextFormElement'] and parameter[3][@type='int']]"
 		[Register ("onMaxLengthChanged", "(Lcom/evvira/forms/TextFormField;Lcom/evvira/forms/TextFormElement;I)V", "GetOnMaxLengthChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_IHandler:EvviRa.Forms.IFormListenersOnTextFormFieldUpdatedListenerInvoker, EvviRa.Android")]
 		void OnMaxLengthChanged (global::EvviRa.Forms.TextFormField p0, global::EvviRa.Forms.TextFormElement p1, int p2);

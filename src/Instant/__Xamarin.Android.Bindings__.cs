@@ -112,14 +112,14 @@ namespace EvviRa.Instant
 			// The null-forgiving operator only silences nullability warnings; a null document or
 			// exception from Java still arrives here as null.
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Exceptions.InstantException p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Exceptions.InstantException> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.InstantException p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.InstantException> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnAuthenticationFailed (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onAuthenticationFailed_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_;
-		public unsafe void OnAuthenticationFailed (global::EvviRa.Instant.Document.IInstantPdfDocument? p0, global::EvviRa.Instant.Exceptions.InstantException? p1)
+		public unsafe void OnAuthenticationFailed (global::EvviRa.Instant.IInstantPdfDocument? p0, global::EvviRa.Instant.InstantException? p1)
 		{
 			if (id_onAuthenticationFailed_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_ == IntPtr.Zero)
 				id_onAuthenticationFailed_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_ = JNIEnv.GetMethodID (class_ref, "onAuthenticationFailed", "(Lcom/evvira/instant/document/InstantPdfDocument;Lcom/evvira/instant/exceptions/InstantException;)V");
@@ -143,7 +143,7 @@ namespace EvviRa.Instant
 		static void n_OnAuthenticationFinished_Lcom_evvira_instant_document_InstantPdfDocument_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// JNIEnv.GetString copies the Java string into a managed string, so the managed value
 			// stays usable after the Java reference goes away.
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
@@ -152,7 +152,7 @@ namespace EvviRa.Instant
 #pragma warning restore 0169
 
 		IntPtr id_onAuthenticationFinished_Lcom_evvira_instant_document_InstantPdfDocument_Ljava_lang_String_;
-		public unsafe void OnAuthenticationFinished (global::EvviRa.Instant.Document.IInstantPdfDocument? p0, string? p1)
+		public unsafe void OnAuthenticationFinished (global::EvviRa.Instant.IInstantPdfDocument? p0, string? p1)
 		{
 			if (id_onAuthenticationFinished_Lcom_evvira_instant_document_InstantPdfDocument_Ljava_lang_String_ == IntPtr.Zero)
 				id_onAuthenticationFinished_Lcom_evvira_instant_document_InstantPdfDocument_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAuthenticationFinished", "(Lcom/evvira/instant/document/InstantPdfDocument;Ljava/lang/String;)V");
@@ -181,13 +181,13 @@ namespace EvviRa.Instant
 		static void n_OnDocumentCorrupted_Lcom_evvira_instant_document_InstantPdfDocument_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDocumentCorrupted (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDocumentCorrupted_Lcom_evvira_instant_document_InstantPdfDocument_;
-		public unsafe void OnDocumentCorrupted (global::EvviRa.Instant.Document.IInstantPdfDocument? p0)
+		public unsafe void OnDocumentCorrupted (global::EvviRa.Instant.IInstantPdfDocument? p0)
 		{
 			if (id_onDocumentCorrupted_Lcom_evvira_instant_document_InstantPdfDocument_ == IntPtr.Zero)
 				id_onDocumentCorrupted_Lcom_evvira_instant_document_InstantPdfDocument_ = JNIEnv.GetMethodID (class_ref, "onDocumentCorrupted", "(Lcom/evvira/instant/document/InstantPdfDocument;)V");
@@ -208,13 +208,13 @@ namespace EvviRa.Instant
 		static void n_OnDocumentInvalidated_Lcom_evvira_instant_document_InstantPdfDocument_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDocumentInvalidated (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDocumentInvalidated_Lcom_evvira_instant_document_InstantPdfDocument_;
-		public unsafe void OnDocumentInvalidated (global::EvviRa.Instant.Document.IInstantPdfDocument? p0)
+		public unsafe void OnDocumentInvalidated (global::EvviRa.Instant.IInstantPdfDocument? p0)
 		{
 			if (id_onDocumentInvalidated_Lcom_evvira_instant_document_InstantPdfDocument_ == IntPtr.Zero)
 				id_onDocumentInvalidated_Lcom_evvira_instant_document_InstantPdfDocument_ = JNIEnv.GetMethodID (class_ref, "onDocumentInvalidated", "(Lcom/evvira/instant/document/InstantPdfDocument;)V");
@@ -235,14 +235,14 @@ namespace EvviRa.Instant
 		static void n_OnDocumentStateChanged_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_document_InstantDocumentState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.InstantDocumentState p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.InstantDocumentState> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.InstantDocumentState p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.InstantDocumentState> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDocumentStateChanged (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDocumentStateChanged_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_document_InstantDocumentState_;
-		public unsafe void OnDocumentStateChanged (global::EvviRa.Instant.Document.IInstantPdfDocument? p0, global::EvviRa.Instant.Document.InstantDocumentState? p1)
+		public unsafe void OnDocumentStateChanged (global::EvviRa.Instant.IInstantPdfDocument? p0, global::EvviRa.Instant.InstantDocumentState? p1)
 		{
 			if (id_onDocumentStateChanged_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_document_InstantDocumentState_ == IntPtr.Zero)
 				id_onDocumentStateChanged_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_document_InstantDocumentState_ = JNIEnv.GetMethodID (class_ref, "onDocumentStateChanged", "(Lcom/evvira/instant/document/InstantPdfDocument;Lcom/evvira/instant/document/InstantDocumentState;)V");
@@ -264,14 +264,14 @@ namespace EvviRa.Instant
 		static void n_OnSyncError_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Exceptions.InstantException p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Exceptions.InstantException> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.InstantException p1 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.InstantException> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSyncError (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onSyncError_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_;
-		public unsafe void OnSyncError (global::EvviRa.Instant.Document.IInstantPdfDocument? p0, global::EvviRa.Instant.Exceptions.InstantException? p1)
+		public unsafe void OnSyncError (global::EvviRa.Instant.IInstantPdfDocument? p0, global::EvviRa.Instant.InstantException? p1)
 		{
 			if (id_onSyncError_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_ == IntPtr.Zero)
 				id_onSyncError_Lcom_evvira_instant_document_InstantPdfDocument_Lcom_evvira_instant_exceptions_InstantException_ = JNIEnv.GetMethodID (class_ref, "onSyncError", "(Lcom/evvira/instant/document/InstantPdfDocument;Lcom/evvira/instant/exceptions/InstantException;)V");
@@ -293,13 +293,13 @@ namespace EvviRa.Instant
 		static void n_OnSyncFinished_Lcom_evvira_instant_document_InstantPdfDocument_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSyncFinished (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onSyncFinished_Lcom_evvira_instant_document_InstantPdfDocument_;
-		public unsafe void OnSyncFinished (global::EvviRa.Instant.Document.IInstantPdfDocument? p0)
+		public unsafe void OnSyncFinished (global::EvviRa.Instant.IInstantPdfDocument? p0)
 		{
 			if (id_onSyncFinished_Lcom_evvira_instant_document_InstantPdfDocument_ == IntPtr.Zero)
 				id_onSyncFinished_Lcom_evvira_instant_document_InstantPdfDocument_ = JNIEnv.GetMethodID (class_ref, "onSyncFinished", "(Lcom/evvira/instant/document/InstantPdfDocument;)V");
@@ -320,13 +320,13 @@ namespace EvviRa.Instant
 		static void n_OnSyncStarted_Lcom_evvira_instant_document_InstantPdfDocument_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::EvviRa.Instant.IInstantPdfActivityListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfActivityListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::EvviRa.Instant.Document.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.Document.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.Instant.IInstantPdfDocument p0 = global::Java.Lang.Object.GetObject<global::EvviRa.Instant.IInstantPdfDocument> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSyncStarted (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onSyncStarted_Lcom_evvira_instant_document_InstantPdfDocument_;
-		public unsafe void OnSyncStarted (global::EvviRa.Instant.Document.IInstantPdfDocument? p0)
+		public unsafe void OnSyncStarted (global::EvviRa.Instant.IInstantPdfDocument? p0)
 		{
 			if (id_onSyncStarted_Lcom_evvira_instant_document_InstantPdfDocument_ == IntPtr.Zero)
 				id_onSyncStarted_Lcom_evvira_instant_document_InstantPdfDocument_ = JNIEnv.GetMethodID (class_ref, "onSyncStarted", "(Lcom/evvira/instant/document/InstantPdfDocument;)V");

@@ -105,7 +105,7 @@ namespace EvviRa.Listeners
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.listeners']/class[@name='DefaultLocalizationListener']/method[@name='getLocalizedString' and count(parameter)=5 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='java.util.Locale'] and parameter[4][@type='android.view.View'] and parameter[5][@type='java.lang.Object[]']]"
 		[global::Android.Runtime.Register ("getLocalizedString", "(Landroid/content/Context;ILjava/util/Locale;Landroid/view/View;[Ljava/lang/Object;)Ljava/lang/String;", "")]
-		public unsafe string GetLocalizedStr (global::Android.Content.Context context, int stringId, global::Java.Util.Locale currentLocale, global::Android.Views.View view, params global::Java.Lang.Object[] formatArgs)
+		public unsafe string GetLocalizedString (global::Android.Content.Context context, int stringId, global::Java.Util.Locale currentLocale, global::Android.Views.View view, params global::Java.Lang.Object[] formatArgs)
 		{
 			var native_formatArgs = JNIEnv.NewArray (formatArgs);
 			try {

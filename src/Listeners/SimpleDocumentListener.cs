@@ -90,7 +90,7 @@ namespace EvviRa.Listeners
             return document == null ? IntPtr.Zero : ((Java.Lang.Object) document).Handle;
         }
 
-        static IntPtr HandleOf(Java.Lang.Object obj)
+        static IntPtr HandleOf(IJavaObject obj)
         {
             return obj == null ? IntPtr.Zero : obj.Handle;
         }

@@ -51,7 +51,7 @@ namespace EvviRa.Signatures
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.signatures']/class[@name='SignatureAppearance']/constructor[@name='SignatureAppearance' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SignatureAppearance () : base (
+		public unsafe SignatureAppearance () : base (
 			global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java instance is already bound to this managed object, for
@@ -380,7 +380,7 @@ namespace EvviRa.Signatures
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.signatures']/class[@name='SignatureAppearance.Builder']/constructor[@name='SignatureAppearance.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (
+			public unsafe Builder () : base (
 				global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same rule as in the outer constructor: an already bound handle means the Java

@@ -83,7 +83,7 @@ namespace EvviRa.Signatures
                 return;
 
             var __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue (reason == null ? IntPtr.Zero : ((global::Java.Lang.Object) reason).Handle);
+            __args [0] = new JniArgumentValue (reason == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) reason).Handle);
             var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);

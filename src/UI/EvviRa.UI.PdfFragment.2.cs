@@ -52,6 +52,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getSignatureStorage;
 		/// <summary>
 		/// The delegate is built once and kept in a static field. Java holds a native pointer to
 		/// it, so it must stay reachable for the life of the process.
@@ -71,6 +72,7 @@ namespace EvviRa.UI {
 			return JNIEnv.ToLocalJniHandle (__this.SignatureStorage);
 		}
 
+		static Delegate cb_setSignatureStorage_Lcom_evvira_signatures_storage_SignatureStorage_;
 		static Delegate GetSetSignatureStorage_Lcom_evvira_signatures_storage_SignatureStorage_Handler ()
 		{
 			if (cb_setSignatureStorage_Lcom_evvira_signatures_storage_SignatureStorage_ == null)
@@ -111,6 +113,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getState;
 		static Delegate GetGetStateHandler ()
 		{
 			if (cb_getState == null)
@@ -124,6 +127,7 @@ namespace EvviRa.UI {
 			return JNIEnv.ToLocalJniHandle (__this.State);
 		}
 
+		static Delegate cb_setState_Landroid_os_Bundle_;
 		static Delegate GetSetState_Landroid_os_Bundle_Handler ()
 		{
 			if (cb_setState_Landroid_os_Bundle_ == null)
@@ -164,6 +168,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getTextSelection;
 		static Delegate GetGetTextSelectionHandler ()
 		{
 			if (cb_getTextSelection == null)
@@ -191,6 +196,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getUndoManager;
 		static Delegate GetGetUndoManagerHandler ()
 		{
 			if (cb_getUndoManager == null)
@@ -218,6 +224,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_isUserInterfaceEnabled;
 		static Delegate GetIsUserInterfaceEnabledHandler ()
 		{
 			if (cb_isUserInterfaceEnabled == null)
@@ -234,6 +241,7 @@ namespace EvviRa.UI {
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.UserInterfaceEnabled;
 		}
+		static Delegate cb_setUserInterfaceEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetUserInterfaceEnabled_ZHandler ()
 		{
@@ -276,6 +284,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getViewProjection;
 		static Delegate GetGetViewProjectionHandler ()
 		{
 			if (cb_getViewProjection == null)
@@ -302,6 +311,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getVisiblePages;
 		static Delegate GetGetVisiblePagesHandler ()
 		{
 			if (cb_getVisiblePages == null)
@@ -334,6 +344,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_isZoomingEnabled;
 		static Delegate GetIsZoomingEnabledHandler ()
 		{
 			if (cb_isZoomingEnabled == null)
@@ -346,6 +357,7 @@ namespace EvviRa.UI {
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ZoomingEnabled;
 		}
+		static Delegate cb_setZoomingEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetZoomingEnabled_ZHandler ()
 		{
@@ -384,6 +396,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_addAnnotationToPage_Lcom_evvira_annotations_Annotation_Z;
 #pragma warning disable 0169
 		static Delegate GetAddAnnotationToPage_Lcom_evvira_annotations_Annotation_ZHandler ()
 		{
@@ -417,6 +430,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addAnnotationToPage_Lcom_evvira_annotations_Annotation_ZLjava_lang_Runnable_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This overload has a different JNI signature, so it needs its own cached delegate and id;
@@ -454,6 +468,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addDocumentActionListener_Lcom_evvira_document_DocumentActionListener_;
 #pragma warning disable 0169
 		static Delegate GetAddDocumentActionListener_Lcom_evvira_document_DocumentActionListener_Handler ()
 		{
@@ -486,6 +501,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addDocumentListener_Lcom_evvira_listeners_DocumentListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached like the other handlers so the native callback pointer stays valid.
@@ -516,6 +532,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addDocumentScrollListener_Lcom_evvira_listeners_scrolling_DocumentScrollListener_;
 #pragma warning disable 0169
 		static Delegate GetAddDocumentScrollListener_Lcom_evvira_listeners_scrolling_DocumentScrollListener_Handler ()
 		{
@@ -547,6 +564,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_;
 #pragma warning disable 0169
 		static Delegate GetAddDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_Handler ()
 		{

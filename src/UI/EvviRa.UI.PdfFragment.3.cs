@@ -12,6 +12,33 @@ namespace EvviRa.UI {
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/PdfFragment", typeof (PdfFragment));
 
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PdfFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		global::System.WeakReference? weak_implementor_AddOnTextSelectionChangeListener;
 		/// <summary>
 		/// AfterTextSelectionChange and BeforeTextSelectionChange share one Java listener; the
 		/// first handler added from either event registers it once.
@@ -67,6 +94,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionChangeListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnTextSelectionModeChangeListener;
 		/// <summary>
 		/// EnterTextSelectionModeEvent and ExitTextSelectionMode share one mode-change listener and
 		/// one weak implementor field.
@@ -119,6 +147,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionModeChangeListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_SetDocumentSigningListener;
 		/// <summary>
 		/// The signing events use a single-slot setter, so the three signing events must share one
 		/// implementor or each add would replace the others' listener.
@@ -194,6 +223,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.Listeners.IDocumentSigningListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_SetOnDocumentLongPressListener;
 		/// <summary>
 		/// Long press has a single-slot setter; any other code calling
 		/// SetOnDocumentLongPressListener directly would replace the implementor behind this event.
@@ -224,6 +254,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.Listeners.IOnDocumentLongPressListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_SetOnPreparePopupToolbarListener;
 		/// <summary>
 		/// Single-slot setter like long press; the last removal sets the Java listener to null.
 		/// </summary>

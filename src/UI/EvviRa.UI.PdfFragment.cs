@@ -7,11 +7,14 @@ namespace EvviRa.UI {
 
 
 #pragma warning disable 0169
-		/// <summary>
-		/// Java calls this through a raw function pointer. The platform default calling convention
-		/// must match what the JNI runtime uses for native methods.
-		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
+		static Delegate cb_getDocument;
+		static Delegate GetGetDocumentHandler ()
+		{
+			if (cb_getDocument == null)
+				cb_getDocument = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDocument);
+			return cb_getDocument;
+		}
+
 		static IntPtr n_GetDocument (IntPtr jnienv, IntPtr native__this)
 		{
 			// native__this belongs to the JVM frame that invoked this callback. DoNotTransfer
@@ -44,6 +47,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0649
 
+		static Delegate cb_isDocumentInteractionEnabled;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is named as a string in the Register attribute on the
@@ -64,7 +68,6 @@ namespace EvviRa.UI {
 		/// The marshal delegate type must match this signature: two pointers for the JNI
 		/// environment and the receiver, then the boolean return.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsDocumentInteractionEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -72,6 +75,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setDocumentInteractionEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetDocumentInteractionEnabled_ZHandler ()
 		{
@@ -80,7 +84,6 @@ namespace EvviRa.UI {
 			return cb_setDocumentInteractionEnabled_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetDocumentInteractionEnabled_Z (IntPtr jnienv, IntPtr native__this, bool isDocumentInteractionEnabled)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -112,6 +115,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getImageDocument;
 #pragma warning disable 0169
 		static Delegate GetGetImageDocumentHandler ()
 		{
@@ -120,7 +124,6 @@ namespace EvviRa.UI {
 			return cb_getImageDocument;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetImageDocument (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -141,6 +144,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0649
 
+		static Delegate cb_isImageDocument;
 #pragma warning disable 0169
 		static Delegate GetIsImageDocumentHandler ()
 		{
@@ -149,7 +153,6 @@ namespace EvviRa.UI {
 			return cb_isImageDocument;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsImageDocument (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -170,6 +173,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_isInSpecialMode;
 #pragma warning disable 0169
 		static Delegate GetIsInSpecialModeHandler ()
 		{
@@ -178,7 +182,6 @@ namespace EvviRa.UI {
 			return cb_isInSpecialMode;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsInSpecialMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -198,6 +201,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getNavigationHistory;
 #pragma warning disable 0169
 		static Delegate GetGetNavigationHistoryHandler ()
 		{
@@ -206,7 +210,6 @@ namespace EvviRa.UI {
 			return cb_getNavigationHistory;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetNavigationHistory (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -226,6 +229,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getOverlaidAnnotationTypes;
 #pragma warning disable 0169
 		static Delegate GetGetOverlaidAnnotationTypesHandler ()
 		{
@@ -234,7 +238,6 @@ namespace EvviRa.UI {
 			return cb_getOverlaidAnnotationTypes;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetOverlaidAnnotationTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -242,6 +245,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOverlaidAnnotationTypes_Ljava_util_EnumSet_;
 #pragma warning disable 0169
 		static Delegate GetSetOverlaidAnnotationTypes_Ljava_util_EnumSet_Handler ()
 		{
@@ -250,7 +254,6 @@ namespace EvviRa.UI {
 			return cb_setOverlaidAnnotationTypes_Ljava_util_EnumSet_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetOverlaidAnnotationTypes_Ljava_util_EnumSet_ (IntPtr jnienv, IntPtr native__this, IntPtr native_overlayAnnotationTypes)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -290,6 +293,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getOverlaidAnnotations;
 #pragma warning disable 0169
 		static Delegate GetGetOverlaidAnnotationsHandler ()
 		{
@@ -298,7 +302,6 @@ namespace EvviRa.UI {
 			return cb_getOverlaidAnnotations;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetOverlaidAnnotations (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -308,6 +311,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOverlaidAnnotations_Ljava_util_List_;
 #pragma warning disable 0169
 		static Delegate GetSetOverlaidAnnotations_Ljava_util_List_Handler ()
 		{
@@ -316,7 +320,6 @@ namespace EvviRa.UI {
 			return cb_setOverlaidAnnotations_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetOverlaidAnnotations_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_overlayAnnotations)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -366,6 +369,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getPageCount;
 #pragma warning disable 0169
 		static Delegate GetGetPageCountHandler ()
 		{
@@ -374,7 +378,6 @@ namespace EvviRa.UI {
 			return cb_getPageCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetPageCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -394,6 +397,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getPageIndex;
 #pragma warning disable 0169
 		static Delegate GetGetPageIndexHandler ()
 		{
@@ -402,7 +406,6 @@ namespace EvviRa.UI {
 			return cb_getPageIndex;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetPageIndex (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -410,6 +413,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setPageIndex_I;
 #pragma warning disable 0169
 		static Delegate GetSetPageIndex_IHandler ()
 		{
@@ -418,7 +422,6 @@ namespace EvviRa.UI {
 			return cb_setPageIndex_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetPageIndex_I (IntPtr jnienv, IntPtr native__this, int pageIndex)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -452,6 +455,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getPasswordView;
 #pragma warning disable 0169
 		static Delegate GetGetPasswordViewHandler ()
 		{
@@ -460,7 +464,6 @@ namespace EvviRa.UI {
 			return cb_getPasswordView;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetPasswordView (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -468,6 +471,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setPasswordView_Lcom_evvira_ui_PdfPasswordView_;
 #pragma warning disable 0169
 		static Delegate GetSetPasswordView_Lcom_evvira_ui_PdfPasswordView_Handler ()
 		{
@@ -476,7 +480,6 @@ namespace EvviRa.UI {
 			return cb_setPasswordView_Lcom_evvira_ui_PdfPasswordView_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetPasswordView_Lcom_evvira_ui_PdfPasswordView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pdfPasswordView)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -508,6 +511,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_isRedactionAnnotationPreviewEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsRedactionAnnotationPreviewEnabledHandler ()
 		{
@@ -516,7 +520,6 @@ namespace EvviRa.UI {
 			return cb_isRedactionAnnotationPreviewEnabled;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsRedactionAnnotationPreviewEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -524,6 +527,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setRedactionAnnotationPreviewEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRedactionAnnotationPreviewEnabled_ZHandler ()
 		{
@@ -532,7 +536,6 @@ namespace EvviRa.UI {
 			return cb_setRedactionAnnotationPreviewEnabled_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetRedactionAnnotationPreviewEnabled_Z (IntPtr jnienv, IntPtr native__this, bool enable)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -558,6 +561,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_isScrollingEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsScrollingEnabledHandler ()
 		{
@@ -566,7 +570,6 @@ namespace EvviRa.UI {
 			return cb_isScrollingEnabled;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsScrollingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -574,6 +577,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setScrollingEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetScrollingEnabled_ZHandler ()
 		{
@@ -582,7 +586,6 @@ namespace EvviRa.UI {
 			return cb_setScrollingEnabled_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetScrollingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool enabled)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -608,6 +611,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getSelectedAnnotations;
 #pragma warning disable 0169
 		static Delegate GetGetSelectedAnnotationsHandler ()
 		{
@@ -616,7 +620,6 @@ namespace EvviRa.UI {
 			return cb_getSelectedAnnotations;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetSelectedAnnotations (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -639,6 +642,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getSelectedFormElement;
 #pragma warning disable 0169
 		static Delegate GetGetSelectedFormElementHandler ()
 		{
@@ -647,7 +651,6 @@ namespace EvviRa.UI {
 			return cb_getSelectedFormElement;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetSelectedFormElement (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -655,6 +658,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setSelectedFormElement_Lcom_evvira_forms_FormElement_;
 #pragma warning disable 0169
 		static Delegate GetSetSelectedFormElement_Lcom_evvira_forms_FormElement_Handler ()
 		{
@@ -663,7 +667,6 @@ namespace EvviRa.UI {
 			return cb_setSelectedFormElement_Lcom_evvira_forms_FormElement_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetSelectedFormElement_Lcom_evvira_forms_FormElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_formElement)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -696,6 +699,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_getSignatureMetadata;
 #pragma warning disable 0169
 		/// <summary>
 		/// The handler for getSignatureMetadata follows the same lazy caching as the other
@@ -708,7 +712,6 @@ namespace EvviRa.UI {
 			return cb_getSignatureMetadata;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetSignatureMetadata (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.UI.PdfFragment __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -716,6 +719,7 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setSignatureMetadata_Lcom_evvira_signatures_SignatureMetadata_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The setter callback delegate for setSignatureMetadata is cached once, like the other

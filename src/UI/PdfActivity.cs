@@ -1015,7 +1015,7 @@ namespace EvviRa.UI {
 		
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The exception is passed back to Java as the same Java object, not a copy made here.
-			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -1144,7 +1144,7 @@ namespace EvviRa.UI {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((document == null) ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 			// Two slots in signature order: document first, Throwable second.
-			__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 

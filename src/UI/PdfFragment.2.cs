@@ -6,6 +6,7 @@ using Java.Interop;
 namespace EvviRa.UI
 {
 	public partial class PdfFragment : global::AndroidX.Fragment.App.Fragment, global::EvviRa.Annotations.Actions.IActionResolver, global::EvviRa.Listeners.IDocumentListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.UI.Drawable.IPdfDrawableManager, global::EvviRa.UI.Navigation.IPageNavigator, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManager, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationSelectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManager, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementSelectedListener, global::EvviRa.UI.SpecialMode.Manager.ITextSelectionManager {
+		static Delegate cb_addOnFormElementUpdatedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementUpdatedListener_;
 		/// <summary>
 		/// The connector named in the Register attribute on AddOnFormElementUpdatedListener must
 		/// match this method name exactly. The runtime looks the handler up by that string when a
@@ -60,6 +61,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_addOnFormElementViewUpdatedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementViewUpdatedListener_;
 		static Delegate GetAddOnFormElementViewUpdatedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementViewUpdatedListener_Handler ()
 		{
 			if (cb_addOnFormElementViewUpdatedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementViewUpdatedListener_ == null)
@@ -89,6 +91,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_addOnTextSelectionChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionChangeListener_;
 		static Delegate GetAddOnTextSelectionChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionChangeListener_Handler ()
 		{
 			if (cb_addOnTextSelectionChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionChangeListener_ == null)
@@ -118,6 +121,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_addOnTextSelectionModeChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionModeChangeListener_;
 		static Delegate GetAddOnTextSelectionModeChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionModeChangeListener_Handler ()
 		{
 			if (cb_addOnTextSelectionModeChangeListener_Lcom_evvira_ui_special_mode_manager_TextSelectionManager_OnTextSelectionModeChangeListener_ == null)
@@ -147,6 +151,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_addOverlayViewProvider_Lcom_evvira_ui_overlay_OverlayViewProvider_;
 		static Delegate GetAddOverlayViewProvider_Lcom_evvira_ui_overlay_OverlayViewProvider_Handler ()
 		{
 			if (cb_addOverlayViewProvider_Lcom_evvira_ui_overlay_OverlayViewProvider_ == null)
@@ -177,6 +182,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_beginNavigation;
 		/// <summary>
 		/// The delegate type name encodes the native shape. In _JniMarshal_PP_V, PP is the env and
 		/// instance pointers and V is the void return. Changing the Java signature requires a
@@ -208,6 +214,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_clearSelectedAnnotations;
 		static Delegate GetClearSelectedAnnotationsHandler ()
 		{
 			// The _Z suffix marks a boolean return, which must agree with the ()Z signature on
@@ -238,6 +245,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_convertPdfPointToViewPoint_Landroid_graphics_PointF_I;
 		/// <summary>
 		/// Two Java overloads share the name convertPdfPointToViewPoint. Each has its own handler,
 		/// cached delegate and Register signature, and they are told apart only by (PointF;I)
@@ -275,6 +283,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_convertPdfPointToViewPoint_Landroid_graphics_PointF_IZ;
 		/// <summary>
 		/// The _JniMarshal_PPLIZ_V shape adds a trailing boolean for includeViewScroll after the
 		/// object and int arguments.
@@ -308,6 +317,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_convertPdfRectToViewRect_Landroid_graphics_RectF_I;
 		static Delegate GetConvertPdfRectToViewRect_Landroid_graphics_RectF_IHandler ()
 		{
 			if (cb_convertPdfRectToViewRect_Landroid_graphics_RectF_I == null)
@@ -338,6 +348,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_convertViewPointToPdfPoint_Landroid_graphics_PointF_I;
 		static Delegate GetConvertViewPointToPdfPoint_Landroid_graphics_PointF_IHandler ()
 		{
 			if (cb_convertViewPointToPdfPoint_Landroid_graphics_PointF_I == null)
@@ -368,6 +379,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_convertViewRectToPdfRect_Landroid_graphics_RectF_I;
 		static Delegate GetConvertViewRectToPdfRect_Landroid_graphics_RectF_IHandler ()
 		{
 			if (cb_convertViewRectToPdfRect_Landroid_graphics_RectF_I == null)
@@ -398,6 +410,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_endNavigation;
 		/// <summary>
 		/// Begin and end navigation are separate Java calls. This wrapper does not pair them, so
 		/// any ordering between them is left to the caller.
@@ -424,6 +437,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_enterAnnotationCreationMode;
 		/// <summary>
 		/// There are two Java overloads of enterAnnotationCreationMode: one with no arguments and
 		/// one taking an AnnotationTool. Each needs its own handler and cache field.
@@ -450,6 +464,7 @@ namespace EvviRa.UI
 		}
 #pragma warning restore 0109
 
+		static Delegate cb_enterAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationTool_;
 		/// <summary>
 		/// This handler is keyed by the AnnotationTool signature, so it cannot be confused with the
 		/// no-argument overload's handler.

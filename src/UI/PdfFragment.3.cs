@@ -24,6 +24,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_enterAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_;
 #pragma warning disable 0169
         /// <summary>
         /// The delegate is built once and cached in a static field so JNI keeps calling the same
@@ -62,6 +63,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_enterAnnotationEditingMode_Lcom_evvira_annotations_Annotation_;
 #pragma warning disable 0169
         static Delegate GetEnterAnnotationEditingMode_Lcom_evvira_annotations_Annotation_Handler()
         {
@@ -88,6 +90,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_enterFormEditingMode_Lcom_evvira_forms_FormElement_;
 #pragma warning disable 0169
         static Delegate GetEnterFormEditingMode_Lcom_evvira_forms_FormElement_Handler()
         {
@@ -117,6 +120,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_enterTextSelectionMode_ILcom_evvira_datastructures_Range_;
 #pragma warning disable 0169
         static Delegate GetEnterTextSelectionMode_ILcom_evvira_datastructures_Range_Handler()
         {
@@ -145,6 +149,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_executeAction_Lcom_evvira_annotations_actions_Action_;
 #pragma warning disable 0169
         static Delegate GetExecuteAction_Lcom_evvira_annotations_actions_Action_Handler()
         {
@@ -177,6 +182,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
+        static Delegate cb_executeAction_Lcom_evvira_annotations_actions_Action_Lcom_evvira_annotations_actions_ActionSender_;
 #pragma warning disable 0169
         static Delegate GetExecuteAction_Lcom_evvira_annotations_actions_Action_Lcom_evvira_annotations_actions_ActionSender_Handler()
         {
@@ -203,6 +209,7 @@ namespace EvviRa.UI
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
         }
 
+        static Delegate cb_exitCurrentlyActiveMode;
 #pragma warning disable 0169
         static Delegate GetExitCurrentlyActiveModeHandler()
         {
@@ -236,6 +243,7 @@ namespace EvviRa.UI
             return global::Java.Lang.Object.GetObject<global::Android.Graphics.Matrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_getPageToViewTransformation_ILandroid_graphics_Matrix_;
 #pragma warning disable 0169
         static Delegate GetGetPageToViewTransformation_ILandroid_graphics_Matrix_Handler()
         {
@@ -273,6 +281,7 @@ namespace EvviRa.UI
             return global::Java.Lang.Object.GetObject<global::Android.Graphics.Matrix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_getPageToViewTransformation_ILandroid_graphics_Matrix_Z;
 #pragma warning disable 0169
         static Delegate GetGetPageToViewTransformation_ILandroid_graphics_Matrix_ZHandler()
         {
@@ -303,6 +312,7 @@ namespace EvviRa.UI
             return __rm;
         }
 
+        static Delegate cb_getSiblingPageIndex_I;
 #pragma warning disable 0169
         static Delegate GetGetSiblingPageIndex_IHandler()
         {
@@ -333,6 +343,7 @@ namespace EvviRa.UI
             return __rm;
         }
 
+        static Delegate cb_getVisiblePdfRect_Landroid_graphics_RectF_I;
 #pragma warning disable 0169
         static Delegate GetGetVisiblePdfRect_Landroid_graphics_RectF_IHandler()
         {
@@ -363,6 +374,7 @@ namespace EvviRa.UI
             return __rm;
         }
 
+        static Delegate cb_getZoomScale_I;
 #pragma warning disable 0169
         static Delegate GetGetZoomScale_IHandler()
         {

@@ -264,6 +264,7 @@ namespace EvviRa.UI
 			}
 		}
 		
+		static Delegate cb_notifyAnnotationHasChanged_Lcom_evvira_annotations_Annotation_;
 		/// <summary>
 		/// Register refers to this getter by name as a string, so renaming it breaks method
 		/// registration without a compile error. The delegate is created once and kept in the
@@ -306,6 +307,7 @@ namespace EvviRa.UI
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("notifyAnnotationHasChanged.(Lcom/evvira/annotations/Annotation;)V", this, __args);
 		}
 
+		static Delegate cb_notifyLayoutChanged;
 		/// <summary>
 		/// The getter caches the delegate for notifyLayoutChanged in a static field. Registration
 		/// depends on its name as written in the Register attribute.
@@ -333,6 +335,7 @@ namespace EvviRa.UI
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("notifyLayoutChanged.()V", this, null);
 		}
 
+		static Delegate cb_onAnnotationDeselected_Lcom_evvira_annotations_Annotation_Z;
 		static Delegate GetOnAnnotationDeselected_Lcom_evvira_annotations_Annotation_ZHandler ()
 		{
 			if (cb_onAnnotationDeselected_Lcom_evvira_annotations_Annotation_Z == null)
@@ -364,6 +367,7 @@ namespace EvviRa.UI
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAnnotationDeselected.(Lcom/evvira/annotations/Annotation;Z)V", this, __args);
 		}
 
+		static Delegate cb_onAnnotationSelected_Lcom_evvira_annotations_Annotation_Z;
 		static Delegate GetOnAnnotationSelected_Lcom_evvira_annotations_Annotation_ZHandler ()
 		{
 			if (cb_onAnnotationSelected_Lcom_evvira_annotations_Annotation_Z == null)
@@ -394,6 +398,7 @@ namespace EvviRa.UI
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onAnnotationSelected.(Lcom/evvira/annotations/Annotation;Z)V", this, __args);
 		}
 
+		static Delegate cb_onDocumentClick;
 		static Delegate GetOnDocumentClickHandler ()
 		{
 			if (cb_onDocumentClick == null)
@@ -420,6 +425,7 @@ namespace EvviRa.UI
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onDocumentClick.()Z", this, null);
 		}
 
+		static Delegate cb_onDocumentLoadFailed_Ljava_lang_Throwable_;
 		static Delegate GetOnDocumentLoadFailed_Ljava_lang_Throwable_Handler ()
 		{
 			if (cb_onDocumentLoadFailed_Ljava_lang_Throwable_ == null)
@@ -446,11 +452,12 @@ namespace EvviRa.UI
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The Throwable is sent back to Java by its handle; null is passed as Java null.
-			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onDocumentLoadFailed.(Ljava/lang/Throwable;)V", this, __args);
 		}
 
+		static Delegate cb_onDocumentLoaded_Lcom_evvira_document_PdfDocument_;
 		/// <summary>
 		/// The getter name is referenced by string from Register, so it has to be kept in step with
 		/// the attribute.

@@ -23,6 +23,7 @@ namespace EvviRa.UI
     {
         // onDocumentSave
 
+        static Delegate cb_onDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_;
         private static Delegate GetOnDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_Handler()
         {
             // The Register attribute on OnDocumentSave names this method as its connector, and it
@@ -77,6 +78,7 @@ namespace EvviRa.UI
 
         // onDocumentSaveCancelled
 
+        static Delegate cb_onDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_;
         private static Delegate GetOnDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_Handler()
         {
             // The cached handler works as it does for onDocumentSave. Here _JniMarshal_PPL_V takes
@@ -105,6 +107,7 @@ namespace EvviRa.UI
 
         // onDocumentSaveFailed
 
+        static Delegate cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_;
         private static Delegate GetOnDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_Handler()
         {
             if (cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_ == null)
@@ -135,6 +138,7 @@ namespace EvviRa.UI
 
         // onDocumentSaved
 
+        static Delegate cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_;
         private static Delegate GetOnDocumentSaved_Lcom_evvira_document_PdfDocument_Handler()
         {
             if (cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_ == null)
@@ -160,6 +164,7 @@ namespace EvviRa.UI
 
         // onDocumentScrolled
 
+        static Delegate cb_onDocumentScrolled_Lcom_evvira_ui_PdfFragment_IIIIII;
         private static Delegate GetOnDocumentScrolled_Lcom_evvira_ui_PdfFragment_IIIIIIHandler()
         {
             // The marshaller is _JniMarshal_PPLIIIIII_V: one object reference followed by six
@@ -198,6 +203,7 @@ namespace EvviRa.UI
 
         // onDocumentZoomed
 
+        static Delegate cb_onDocumentZoomed_Lcom_evvira_document_PdfDocument_IF;
         private static Delegate GetOnDocumentZoomed_Lcom_evvira_document_PdfDocument_IFHandler()
         {
             // The marshaller is _JniMarshal_PPLIF_V: the document reference, an int page index and
@@ -229,6 +235,7 @@ namespace EvviRa.UI
 
         // onFormElementDeselected
 
+        static Delegate cb_onFormElementDeselected_Lcom_evvira_forms_FormElement_Z;
         private static Delegate GetOnFormElementDeselected_Lcom_evvira_forms_FormElement_ZHandler()
         {
             // In _JniMarshal_PPLZ_V the Z before the underscore is the reselected flag arriving as
@@ -258,6 +265,7 @@ namespace EvviRa.UI
 
         // onFormElementSelected
 
+        static Delegate cb_onFormElementSelected_Lcom_evvira_forms_FormElement_;
         private static Delegate GetOnFormElementSelected_Lcom_evvira_forms_FormElement_Handler()
         {
             if (cb_onFormElementSelected_Lcom_evvira_forms_FormElement_ == null)
@@ -283,6 +291,7 @@ namespace EvviRa.UI
 
         // onPageChanged
 
+        static Delegate cb_onPageChanged_Lcom_evvira_document_PdfDocument_I;
         private static Delegate GetOnPageChanged_Lcom_evvira_document_PdfDocument_IHandler()
         {
             // The marshaller is _JniMarshal_PPLI_V: the document reference and an int page index.
@@ -311,6 +320,7 @@ namespace EvviRa.UI
 
         // onPageClick
 
+        static Delegate cb_onPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_;
         private static Delegate GetOnPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_Handler()
         {
             // The marshaller is _JniMarshal_PPLILLL_Z: the document, the int page index, then the
@@ -348,6 +358,7 @@ namespace EvviRa.UI
 
         // onPageUpdated
 
+        static Delegate cb_onPageUpdated_Lcom_evvira_document_PdfDocument_I;
         private static Delegate GetOnPageUpdated_Lcom_evvira_document_PdfDocument_IHandler()
         {
             // This shares the PPLI_V shape with onPageChanged but keeps its own cached delegate,
@@ -376,6 +387,7 @@ namespace EvviRa.UI
 
         // onPrepareAnnotationSelection
 
+        static Delegate cb_onPrepareAnnotationSelection_Lcom_evvira_ui_special_mode_controller_AnnotationSelectionController_Lcom_evvira_annotations_Annotation_Z;
         private static Delegate GetOnPrepareAnnotationSelection_Lcom_evvira_ui_special_mode_controller_AnnotationSelectionController_Lcom_evvira_annotations_Annotation_ZHandler()
         {
             // The marshaller is _JniMarshal_PPLLZ_Z: the controller and annotation references plus

@@ -19,6 +19,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setCustomPdfSource.(Lcom/evvira/document/DocumentSource;)V", this, __args);
 		}
 
+		static Delegate cb_setCustomPdfSources_Ljava_util_List_;
 		/// <summary>
 		/// The callback delegate is built once and cached in a static field; the cached delegate
 		/// stays reachable, so native code can keep calling it without it being collected.
@@ -61,6 +62,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_setDocumentSigningListener_Lcom_evvira_listeners_DocumentSigningListener_;
 		static Delegate GetSetDocumentSigningListener_Lcom_evvira_listeners_DocumentSigningListener_Handler()
 		{
 			if (cb_setDocumentSigningListener_Lcom_evvira_listeners_DocumentSigningListener_ == null)
@@ -87,6 +89,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setDocumentSigningListener.(Lcom/evvira/listeners/DocumentSigningListener;)V", this, __args);
 		}
 
+		static Delegate cb_setInsets_IIII;
 		static Delegate GetSetInsets_IIIIHandler()
 		{
 			if (cb_setInsets_IIII == null)
@@ -113,6 +116,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setInsets.(IIII)V", this, __args);
 		}
 
+		static Delegate cb_setOnDocumentLongPressListener_Lcom_evvira_listeners_OnDocumentLongPressListener_;
 		static Delegate GetSetOnDocumentLongPressListener_Lcom_evvira_listeners_OnDocumentLongPressListener_Handler()
 		{
 			if (cb_setOnDocumentLongPressListener_Lcom_evvira_listeners_OnDocumentLongPressListener_ == null)
@@ -135,6 +139,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setOnDocumentLongPressListener.(Lcom/evvira/listeners/OnDocumentLongPressListener;)V", this, __args);
 		}
 
+		static Delegate cb_setOnPreparePopupToolbarListener_Lcom_evvira_listeners_OnPreparePopupToolbarListener_;
 		static Delegate GetSetOnPreparePopupToolbarListener_Lcom_evvira_listeners_OnPreparePopupToolbarListener_Handler()
 		{
 			if (cb_setOnPreparePopupToolbarListener_Lcom_evvira_listeners_OnPreparePopupToolbarListener_ == null)
@@ -157,6 +162,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setOnPreparePopupToolbarListener.(Lcom/evvira/listeners/OnPreparePopupToolbarListener;)V", this, __args);
 		}
 
+		static Delegate cb_setPageIndex_IZ;
 		static Delegate GetSetPageIndex_IZHandler()
 		{
 			if (cb_setPageIndex_IZ == null)
@@ -183,6 +189,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setPageIndex.(IZ)V", this, __args);
 		}
 
+		static Delegate cb_setPageLoadingDrawable_Landroid_graphics_drawable_Drawable_;
 		static Delegate GetSetPageLoadingDrawable_Landroid_graphics_drawable_Drawable_Handler()
 		{
 			if (cb_setPageLoadingDrawable_Landroid_graphics_drawable_Drawable_ == null)
@@ -205,6 +212,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setPageLoadingDrawable.(Landroid/graphics/drawable/Drawable;)V", this, __args);
 		}
 
+		static Delegate cb_setSelectedAnnotation_Lcom_evvira_annotations_Annotation_;
 		static Delegate GetSetSelectedAnnotation_Lcom_evvira_annotations_Annotation_Handler()
 		{
 			if (cb_setSelectedAnnotation_Lcom_evvira_annotations_Annotation_ == null)
@@ -227,6 +235,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setSelectedAnnotation.(Lcom/evvira/annotations/Annotation;)V", this, __args);
 		}
 
+		static Delegate cb_setSelectedAnnotations_Ljava_util_Collection_;
 		static Delegate GetSetSelectedAnnotations_Ljava_util_Collection_Handler()
 		{
 			if (cb_setSelectedAnnotations_Ljava_util_Collection_ == null)
@@ -258,6 +267,7 @@ namespace EvviRa.UI {
 			}
 		}
 
+		static Delegate cb_shouldReloadDocument;
 		static Delegate GetShouldReloadDocumentHandler()
 		{
 			if (cb_shouldReloadDocument == null)
@@ -286,6 +296,7 @@ namespace EvviRa.UI {
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod("shouldReloadDocument.()Z", this, null);
 		}
 
+		static Delegate cb_zoomBy_IIIFJ;
 		static Delegate GetZoomBy_IIIFJHandler()
 		{
 			if (cb_zoomBy_IIIFJ == null)
@@ -315,6 +326,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("zoomBy.(IIIFJ)V", this, __args);
 		}
 
+		static Delegate cb_zoomTo_Landroid_graphics_RectF_IJ;
 		static Delegate GetZoomTo_Landroid_graphics_RectF_IJHandler()
 		{
 			if (cb_zoomTo_Landroid_graphics_RectF_IJ == null)
@@ -345,6 +357,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("zoomTo.(Landroid/graphics/RectF;IJ)V", this, __args);
 		}
 
+		static Delegate cb_zoomTo_IIIFJ;
 		static Delegate GetZoomTo_IIIFJHandler()
 		{
 			if (cb_zoomTo_IIIFJ == null)
@@ -370,6 +383,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod("zoomTo.(IIIFJ)V", this, __args);
 		}
 
+		global::System.WeakReference? weak_implementor_AddDocumentActionListener;
 		/// <summary>
 		/// All handlers for this event share one implementor held by a weak reference; the first
 		/// add creates it and registers it via AddDocumentActionListener.

@@ -1,7 +1,6 @@
 namespace EvviRa.UI
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui']/class[@name='PdfFragment']"
-	[global::Android.Runtime.Register ("com/evvira/ui/PdfFragment", DoNotGenerateAcw=true)]
 	public partial class PdfFragment : global::AndroidX.Fragment.App.Fragment, global::EvviRa.Annotations.Actions.IActionResolver, global::EvviRa.Listeners.IDocumentListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.UI.Drawable.IPdfDrawableManager, global::EvviRa.UI.Navigation.IPageNavigator, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManager, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationSelectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManager, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementSelectedListener, global::EvviRa.UI.SpecialMode.Manager.ITextSelectionManager {
 		/// <summary>
 		/// This factory builds the creation-mode-settings implementor bound to this fragment. It
@@ -12,6 +11,7 @@ namespace EvviRa.UI
 			return new global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnAnnotationDeselectedListener;
 		/// <summary>
 		/// Each event here is a thin adapter: the add accessor attaches the .NET handler to a
 		/// shared implementor object, and the remove accessor detaches it. The native listener is
@@ -53,6 +53,7 @@ namespace EvviRa.UI
 			return new global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationDeselectedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnAnnotationEditingModeChangeListener;
 		/// <summary>
 		/// ChangeAnnotationEditingMode, EnterAnnotationEditingModeEvent and
 		/// ExitAnnotationEditingMode all share
@@ -130,6 +131,7 @@ namespace EvviRa.UI
 			return new global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationEditingModeChangeListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnAnnotationSelectedListener;
 		/// <summary>
 		/// AnnotationSelected and PrepareAnnotationSelection share one selected-listener
 		/// implementor and one weak reference. A handler on either keeps the native selection
@@ -184,6 +186,7 @@ namespace EvviRa.UI
 			return new global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationSelectedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnAnnotationUpdatedListener;
 		/// <summary>
 		/// AnnotationCreated, AnnotationRemoved, AnnotationUpdated and AnnotationZOrderChanged are
 		/// the four callbacks of one native annotation-updated listener. They share
@@ -274,6 +277,7 @@ namespace EvviRa.UI
 			return new global::EvviRa.Annotations.IAnnotationProviderOnAnnotationUpdatedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementClickedListener;
 		/// <summary>
 		/// IsFormElementClickable is the only event bound to the form-element-clicked listener in
 		/// this listing, so its first handler registers that listener and removing its last handler

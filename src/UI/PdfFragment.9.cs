@@ -44,6 +44,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementClickedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementDeselectedListener;
 		/// <summary>
 		/// This event has its own listener and weak field, so its native registration does not
 		/// depend on any other event here.
@@ -73,6 +74,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementEditingModeChangeListener;
 		/// <summary>
 		/// ChangeFormElementEditingMode, EnterFormElementEditingMode and ExitFormElementEditingMode
 		/// share one listener and one weak field. One native registration serves all three, and it
@@ -150,6 +152,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementSelectedListener;
 		/// <summary>
 		/// FormElementSelected and PrepareFormElementSelection share one listener and one weak
 		/// field, so one native registration serves both.
@@ -202,6 +205,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementSelectedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementUpdatedListener;
 		/// <summary>
 		/// This event has its own listener and weak field, separate from the view updated listener
 		/// used by the validation events.
@@ -231,6 +235,7 @@ namespace EvviRa.UI {
 			return new global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementUpdatedListenerImplementor (this);
 		}
 
+		global::System.WeakReference? weak_implementor_AddOnFormElementViewUpdatedListener;
 		/// <summary>
 		/// FormElementValidationFailed, FormElementValidationSuccess and FormElementViewUpdated all
 		/// share the view updated listener. Despite its name, that listener also carries the

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace EvviRa.UI {
 	public partial class PdfFragment : global::AndroidX.Fragment.App.Fragment, global::EvviRa.Annotations.Actions.IActionResolver, global::EvviRa.Listeners.IDocumentListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.UI.Drawable.IPdfDrawableManager, global::EvviRa.UI.Navigation.IPageNavigator, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManager, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationSelectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManager, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListener, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementSelectedListener, global::EvviRa.UI.SpecialMode.Manager.ITextSelectionManager {
 
+		static Delegate cb_addInsets_IIII;
 #pragma warning disable 0169
 		/// <summary>
 		/// This lazily builds and caches the marshalling delegate for Java-to-managed calls. The
@@ -57,6 +58,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationCreationModeChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationCreationModeChangeListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This caches the native callback delegate for the creation-mode listener registration. It
@@ -98,6 +100,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationCreationModeSettingsChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationCreationModeSettingsChangeListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnAnnotationCreationModeSettingsChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationCreationModeSettingsChangeListener_Handler() {
 			if (cb_addOnAnnotationCreationModeSettingsChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationCreationModeSettingsChangeListener_ == null)
@@ -126,6 +129,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationDeselectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationDeselectedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnAnnotationDeselectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationDeselectedListener_Handler() {
 			if (cb_addOnAnnotationDeselectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationDeselectedListener_ == null)
@@ -152,6 +156,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationEditingModeChangeListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnAnnotationEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationEditingModeChangeListener_Handler() {
 			if (cb_addOnAnnotationEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationEditingModeChangeListener_ == null)
@@ -178,6 +183,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationSelectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationSelectedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnAnnotationSelectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationSelectedListener_Handler() {
 			if (cb_addOnAnnotationSelectedListener_Lcom_evvira_ui_special_mode_manager_AnnotationManager_OnAnnotationSelectedListener_ == null)
@@ -204,6 +210,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnAnnotationUpdatedListener_Lcom_evvira_annotations_AnnotationProvider_OnAnnotationUpdatedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnAnnotationUpdatedListener_Lcom_evvira_annotations_AnnotationProvider_OnAnnotationUpdatedListener_Handler() {
 			if (cb_addOnAnnotationUpdatedListener_Lcom_evvira_annotations_AnnotationProvider_OnAnnotationUpdatedListener_ == null)
@@ -234,6 +241,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnFormElementClickedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementClickedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnFormElementClickedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementClickedListener_Handler() {
 			if (cb_addOnFormElementClickedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementClickedListener_ == null)
@@ -260,6 +268,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnFormElementDeselectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementDeselectedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnFormElementDeselectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementDeselectedListener_Handler() {
 			if (cb_addOnFormElementDeselectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementDeselectedListener_ == null)
@@ -285,6 +294,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnFormElementEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementEditingModeChangeListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnFormElementEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementEditingModeChangeListener_Handler() {
 			if (cb_addOnFormElementEditingModeChangeListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementEditingModeChangeListener_ == null)
@@ -312,6 +322,7 @@ namespace EvviRa.UI {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		static Delegate cb_addOnFormElementSelectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementSelectedListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnFormElementSelectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementSelectedListener_Handler() {
 			if (cb_addOnFormElementSelectedListener_Lcom_evvira_ui_special_mode_manager_FormManager_OnFormElementSelectedListener_ == null)

@@ -4,16 +4,12 @@ using System;
 using Android.Views;
 using Android.Runtime;
 using AndroidX.Fragment.App;
-using EvviRa.Configuration.PageScrolling;
 using EvviRa.Configuration.Search;
 using EvviRa.Configuration.Sharing;
 using EvviRa.Configuration.Theming;
-using EvviRa.Configuration.Toolbar;
-using EvviRa.Configuration.Viewing;
 using Java.Interop;
 using Java.Lang;
 using EvviRa.UI;
-using EvviRa.Specs;
 
 namespace EvviRa.UI {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui']/class[@name='PdfUi']"

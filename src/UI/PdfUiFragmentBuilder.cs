@@ -67,7 +67,7 @@ namespace EvviRa.UI
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui']/class[@name='PdfUiFragmentBuilder']/method[@name='getThis' and count(parameter)=0]"
-		PdfUiFragmentBuilder This {
+		unsafe PdfUiFragmentBuilder This {
 			// The Java getter returns the builder typed as PdfUiFragmentBuilder. It is resolved
 			// through the same virtual dispatch as the public methods.
 			[global::Android.Runtime.Register ("getThis", "()Lcom/evvira/ui/PdfUiFragmentBuilder;", "")]
@@ -340,7 +340,7 @@ namespace EvviRa.UI
 		/// resolve to different Java method ids despite sharing a name.
 		/// </summary>
 		[Register ("getThis", "()Lcom/evvira/ui/BasePdfUiBuilder;", "")]
-		BasePdfUiBuilder GetThis ()
+		unsafe BasePdfUiBuilder GetThis ()
 		{
 			const string __id = "getThis.()Lcom/evvira/ui/BasePdfUiBuilder;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);

@@ -6,7 +6,7 @@ namespace EvviRa.UI {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui']/interface[@name='EvviRaViews.PSPDFView']"
 	[Register ("com/evvira/ui/EvviRaViews$PSPDFView", "", "EvviRa.UI.IEvviRaViewsPSPDFViewInvoker")]
-	public partial interface IEvviRaViewsPSPDFView {
+	public partial interface IEvviRaViewsPSPDFView : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui']/interface[@name='EvviRaViews.PSPDFView']/method[@name='isDisplayed' and count(parameter)=0]"
 		[Register ("isDisplayed", "()Z", "GetIsDisplayedHandler:EvviRa.UI.IEvviRaViewsPSPDFViewInvoker, EvviRa.Android")]

@@ -34,7 +34,7 @@ namespace EvviRa.Annotations.Actions
 		{
 		}
 
-		public override global::EvviRa.Annotations.Actions.ActionType Type {
+		public override unsafe global::EvviRa.Annotations.Actions.ActionType Type {
 			[global::Android.Runtime.Register ("getType", "()Lcom/evvira/annotations/actions/ActionType;", "")]
 			get {
 				const string __id = "getType.()Lcom/evvira/annotations/actions/ActionType;";

@@ -43,7 +43,7 @@ namespace EvviRa.Document.Metadata
 		static IntPtr Validate(IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf(handle, java_class_ref))
-				throw new System.InvalidCastException($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle)}' to type '{"com.evvira.document.metadata.DocumentXmpMetadata"}'.");
+				throw new System.InvalidCastException($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle))}' to type '{"com.evvira.document.metadata.DocumentXmpMetadata"}'.");
 			return handle;
 		}
 

@@ -37,7 +37,7 @@ namespace EvviRa.Document.Processor
 		{
 			// Skips creating a Java object when this wrapper is made around an existing exception
 			// reference.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 			// The message string is a local reference freed in the finally block; a failed
 			// constructor call does not leak it.

@@ -7,7 +7,7 @@ namespace EvviRa.Document.Providers
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.document.providers']/interface[@name='WritingStrategy']"
 	[Register ("com/evvira/document/providers/WritingStrategy", "", "EvviRa.Document.Providers.IWritingStrategyInvoker")]
-	public interface IWritingStrategy : global::Java.Lang.IObject {
+	public interface IWritingStrategy : IJavaObject, IDisposable, Java.Interop.IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document.providers']/interface[@name='WritingStrategy']/method[@name='finishWriting' and count(parameter)=0]"
 		[Register ("finishWriting", "()V", "GetFinishWritingHandler:EvviRa.Document.Providers.IWritingStrategyInvoker, EvviRa.Android")]

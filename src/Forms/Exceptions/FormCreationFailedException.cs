@@ -37,7 +37,7 @@ namespace EvviRa.Forms.Exceptions {
 		}
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.forms.exceptions']/class[@name='FormCreationFailedException']/constructor[@name='FormCreationFailedException' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FormCreationFailedException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FormCreationFailedException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle may already be set when the Java object was created first and this
 			// constructor runs for the managed peer; creating another Java instance then would

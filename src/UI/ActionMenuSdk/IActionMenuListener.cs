@@ -4,6 +4,30 @@ using Java.Interop;
 
 
 namespace EvviRa.UI.ActionMenuSdk {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']"
+	[Register ("com/evvira/ui/actionmenu/ActionMenuListener", "", "EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker")]
+	public partial interface IActionMenuListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']/method[@name='onActionMenuItemClicked' and count(parameter)=2 and parameter[1][@type='com.evvira.ui.actionmenu.ActionMenu'] and parameter[2][@type='com.evvira.ui.actionmenu.ActionMenuItem']]"
+		[Register ("onActionMenuItemClicked", "(Lcom/evvira/ui/actionmenu/ActionMenu;Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z", "GetOnActionMenuItemClicked_Lcom_evvira_ui_actionmenu_ActionMenu_Lcom_evvira_ui_actionmenu_ActionMenuItem_Handler:EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker, EvviRa.Android")]
+		bool OnActionMenuItemClicked (global::EvviRa.UI.ActionMenuSdk.ActionMenu p0, global::EvviRa.UI.ActionMenuSdk.ActionMenuItem p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']/method[@name='onActionMenuItemLongClicked' and count(parameter)=2 and parameter[1][@type='com.evvira.ui.actionmenu.ActionMenu'] and parameter[2][@type='com.evvira.ui.actionmenu.ActionMenuItem']]"
+		[Register ("onActionMenuItemLongClicked", "(Lcom/evvira/ui/actionmenu/ActionMenu;Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z", "GetOnActionMenuItemLongClicked_Lcom_evvira_ui_actionmenu_ActionMenu_Lcom_evvira_ui_actionmenu_ActionMenuItem_Handler:EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker, EvviRa.Android")]
+		bool OnActionMenuItemLongClicked (global::EvviRa.UI.ActionMenuSdk.ActionMenu p0, global::EvviRa.UI.ActionMenuSdk.ActionMenuItem p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']/method[@name='onDisplayActionMenu' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.actionmenu.ActionMenu']]"
+		[Register ("onDisplayActionMenu", "(Lcom/evvira/ui/actionmenu/ActionMenu;)V", "GetOnDisplayActionMenu_Lcom_evvira_ui_actionmenu_ActionMenu_Handler:EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker, EvviRa.Android")]
+		void OnDisplayActionMenu (global::EvviRa.UI.ActionMenuSdk.ActionMenu p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']/method[@name='onPrepareActionMenu' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.actionmenu.ActionMenu']]"
+		[Register ("onPrepareActionMenu", "(Lcom/evvira/ui/actionmenu/ActionMenu;)Z", "GetOnPrepareActionMenu_Lcom_evvira_ui_actionmenu_ActionMenu_Handler:EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker, EvviRa.Android")]
+		bool OnPrepareActionMenu (global::EvviRa.UI.ActionMenuSdk.ActionMenu p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.actionmenu']/interface[@name='ActionMenuListener']/method[@name='onRemoveActionMenu' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.actionmenu.ActionMenu']]"
+		[Register ("onRemoveActionMenu", "(Lcom/evvira/ui/actionmenu/ActionMenu;)V", "GetOnRemoveActionMenu_Lcom_evvira_ui_actionmenu_ActionMenu_Handler:EvviRa.UI.ActionMenuSdk.IActionMenuListenerInvoker, EvviRa.Android")]
+		void OnRemoveActionMenu (global::EvviRa.UI.ActionMenuSdk.ActionMenu p0);
+	}
+
 	/// <summary>
 	/// Wraps a Java object that implements ActionMenuListener so managed code can call it through
 	/// the C# interface.

@@ -5,6 +5,22 @@ using Java.Interop;
 namespace EvviRa.UI.Audio
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioPlaybackModeChangeListener']"
+	[Register ("com/evvira/ui/audio/AudioModeListeners$AudioPlaybackModeChangeListener", "", "EvviRa.UI.Audio.IAudioModeListenersAudioPlaybackModeChangeListenerInvoker")]
+	public partial interface IAudioModeListenersAudioPlaybackModeChangeListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioPlaybackModeChangeListener']/method[@name='onChangeAudioPlaybackMode']"
+		[Register ("onChangeAudioPlaybackMode", "(Lcom/evvira/ui/audio/AudioPlaybackController;)V", "GetOnChangeAudioPlaybackMode_Lcom_evvira_ui_audio_AudioPlaybackController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioPlaybackModeChangeListenerInvoker, EvviRa.Android")]
+		void OnChangeAudioPlaybackMode (global::EvviRa.UI.Audio.IAudioPlaybackController? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioPlaybackModeChangeListener']/method[@name='onEnterAudioPlaybackMode']"
+		[Register ("onEnterAudioPlaybackMode", "(Lcom/evvira/ui/audio/AudioPlaybackController;)V", "GetOnEnterAudioPlaybackMode_Lcom_evvira_ui_audio_AudioPlaybackController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioPlaybackModeChangeListenerInvoker, EvviRa.Android")]
+		void OnEnterAudioPlaybackMode (global::EvviRa.UI.Audio.IAudioPlaybackController? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioPlaybackModeChangeListener']/method[@name='onExitAudioPlaybackMode']"
+		[Register ("onExitAudioPlaybackMode", "(Lcom/evvira/ui/audio/AudioPlaybackController;)V", "GetOnExitAudioPlaybackMode_Lcom_evvira_ui_audio_AudioPlaybackController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioPlaybackModeChangeListenerInvoker, EvviRa.Android")]
+		void OnExitAudioPlaybackMode (global::EvviRa.UI.Audio.IAudioPlaybackController? p0);
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioPlaybackModeChangeListener']"
 	[global::Android.Runtime.Register ("com/evvira/ui/audio/AudioModeListeners$AudioPlaybackModeChangeListener", DoNotGenerateAcw=true)]
 	internal class IAudioModeListenersAudioPlaybackModeChangeListenerInvoker : global::Java.Lang.Object, global::EvviRa.UI.Audio.IAudioModeListenersAudioPlaybackModeChangeListener
 	{

@@ -5,6 +5,22 @@ using Java.Interop;
 namespace EvviRa.UI.Audio
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioRecordingModeChangeListener']"
+	[Register ("com/evvira/ui/audio/AudioModeListeners$AudioRecordingModeChangeListener", "", "EvviRa.UI.Audio.IAudioModeListenersAudioRecordingModeChangeListenerInvoker")]
+	public partial interface IAudioModeListenersAudioRecordingModeChangeListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioRecordingModeChangeListener']/method[@name='onChangeAudioRecordingMode']"
+		[Register ("onChangeAudioRecordingMode", "(Lcom/evvira/ui/audio/AudioRecordingController;)V", "GetOnChangeAudioRecordingMode_Lcom_evvira_ui_audio_AudioRecordingController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioRecordingModeChangeListenerInvoker, EvviRa.Android")]
+		void OnChangeAudioRecordingMode (global::EvviRa.UI.Audio.IAudioRecordingController? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioRecordingModeChangeListener']/method[@name='onEnterAudioRecordingMode']"
+		[Register ("onEnterAudioRecordingMode", "(Lcom/evvira/ui/audio/AudioRecordingController;)V", "GetOnEnterAudioRecordingMode_Lcom_evvira_ui_audio_AudioRecordingController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioRecordingModeChangeListenerInvoker, EvviRa.Android")]
+		void OnEnterAudioRecordingMode (global::EvviRa.UI.Audio.IAudioRecordingController? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioRecordingModeChangeListener']/method[@name='onExitAudioRecordingMode']"
+		[Register ("onExitAudioRecordingMode", "(Lcom/evvira/ui/audio/AudioRecordingController;)V", "GetOnExitAudioRecordingMode_Lcom_evvira_ui_audio_AudioRecordingController_Handler:EvviRa.UI.Audio.IAudioModeListenersAudioRecordingModeChangeListenerInvoker, EvviRa.Android")]
+		void OnExitAudioRecordingMode (global::EvviRa.UI.Audio.IAudioRecordingController? p0);
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioModeListeners.AudioRecordingModeChangeListener']"
 	[global::Android.Runtime.Register ("com/evvira/ui/audio/AudioModeListeners$AudioRecordingModeChangeListener", DoNotGenerateAcw=true)]
 	internal class IAudioModeListenersAudioRecordingModeChangeListenerInvoker : global::Java.Lang.Object, global::EvviRa.UI.Audio.IAudioModeListenersAudioRecordingModeChangeListener
 	{

@@ -5,7 +5,7 @@ namespace EvviRa.UI.Audio
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioPlaybackController']"
 	[Register ("com/evvira/ui/audio/AudioPlaybackController", "", "EvviRa.UI.Audio.IAudioPlaybackControllerInvoker")]
-	public interface IAudioPlaybackController : IJavaObject {
+	public interface IAudioPlaybackController : IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The trailing true marks this as an interface type. Toggle is the only member here that
 		/// uses it.

@@ -209,7 +209,7 @@ namespace EvviRa.UI.Audio
 			// call.
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onError_Lcom_evvira_ui_audio_AudioPlaybackController_Ljava_lang_Throwable_, __args);
 		}
 

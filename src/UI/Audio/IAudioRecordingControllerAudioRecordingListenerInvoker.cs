@@ -127,7 +127,7 @@ namespace EvviRa.UI.Audio
 			JValue* __args = stackalloc JValue [2];
 			// A null managed argument is passed as IntPtr.Zero, which Java receives as null.
 			__args [0] = new JValue (audioRecordingController == null ? IntPtr.Zero : ((global::Java.Lang.Object) audioRecordingController).Handle);
-			__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+			__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onError_Lcom_evvira_ui_audio_AudioRecordingController_Ljava_lang_Throwable_, __args);
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EvviRa.UI.Navigation {
 	[global::Android.Runtime.Register ("com/evvira/ui/navigation/PageNavigator", DoNotGenerateAcw=true)]

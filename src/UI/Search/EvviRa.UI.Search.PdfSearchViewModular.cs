@@ -513,7 +513,7 @@ namespace EvviRa.UI.Search {
 			const string __id = "onSearchError.(Ljava/lang/Throwable;)V";
 			var __args = stackalloc JniArgumentValue [1];
 			// A null Throwable is forwarded as a Java null.
-			__args [0] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+			__args [0] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 

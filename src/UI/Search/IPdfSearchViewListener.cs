@@ -5,6 +5,34 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace EvviRa.UI.Search {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']"
+	[Register ("com/evvira/ui/search/PdfSearchView$Listener", "", "EvviRa.UI.Search.IPdfSearchViewListenerInvoker")]
+	public partial interface IPdfSearchViewListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onMoreSearchResults' and count(parameter)=1]"
+		[Register ("onMoreSearchResults", "(Ljava/util/List;)V", "GetOnMoreSearchResults_Ljava_util_List_Handler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnMoreSearchResults (global::System.Collections.Generic.IList<global::EvviRa.Document.Search.SearchResult>? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onSearchCleared' and count(parameter)=0]"
+		[Register ("onSearchCleared", "()V", "GetOnSearchClearedHandler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnSearchCleared ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onSearchCompleted' and count(parameter)=0]"
+		[Register ("onSearchCompleted", "()V", "GetOnSearchCompletedHandler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnSearchCompleted ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onSearchError' and count(parameter)=1]"
+		[Register ("onSearchError", "(Ljava/lang/Throwable;)V", "GetOnSearchError_Ljava_lang_Throwable_Handler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnSearchError (global::Java.Lang.Throwable p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onSearchResultSelected' and count(parameter)=1]"
+		[Register ("onSearchResultSelected", "(Lcom/evvira/document/search/SearchResult;)V", "GetOnSearchResultSelected_Lcom_evvira_document_search_SearchResult_Handler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnSearchResultSelected (global::EvviRa.Document.Search.SearchResult p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView.Listener']/method[@name='onSearchStarted' and count(parameter)=1]"
+		[Register ("onSearchStarted", "(Ljava/lang/String;)V", "GetOnSearchStarted_Ljava_lang_String_Handler:EvviRa.UI.Search.IPdfSearchViewListenerInvoker, EvviRa.Android")]
+		void OnSearchStarted (string? p0);
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.search']/class[@name='PdfSearchView.Listener']"
 	[global::Android.Runtime.Register ("com/evvira/ui/search/PdfSearchView$Listener", DoNotGenerateAcw=true)]
 	class IPdfSearchViewListenerInvoker : global::Java.Lang.Object, global::EvviRa.UI.Search.IPdfSearchViewListener {

@@ -20,7 +20,7 @@ namespace EvviRa.UI.Search
     /// <para>The search widget can be configured in the code using the methods of the class or using custom styling.</para>
     /// </remarks>
     [global::Android.Runtime.Register ("com/evvira/ui/search/PdfSearchViewInline", DoNotGenerateAcw=true)]
-    public sealed class PdfSearchViewInline : global::EvviRa.UI.Search.AbstractPdfSearchView, global::EvviRa.Views.IEvviRaViewsPSPDFView {
+    public sealed class PdfSearchViewInline : global::EvviRa.UI.Search.AbstractPdfSearchView, global::EvviRa.UI.IEvviRaViewsPSPDFView {
         /// <summary>
         /// Hides the base type's class reference so JNI lookups resolve against this Java class.
         /// </summary>
@@ -284,7 +284,7 @@ namespace EvviRa.UI.Search
         }
 
         // Metadata.xml XPath method reference: path="/package[@name='com.evvira.ui.search']/class[@name='PdfSearchViewInline']/method[@name='getPSPDFViewType' and count(parameter)=0]"
-        public override unsafe global::EvviRa.Views.EvviRaViewsType PSPDFViewType {
+        public override unsafe global::EvviRa.UI.EvviRaViewsType PSPDFViewType {
             // Metadata.xml XPath method reference: path="/package[@name='com.evvira.ui.search']/class[@name='PdfSearchViewInline']/method[@name='getPSPDFViewType' and count(parameter)=0]"
             [Register ("getPSPDFViewType", "()Lcom/evvira/ui/EvviRaViews$Type;", "")]
             get {
@@ -293,7 +293,7 @@ namespace EvviRa.UI.Search
                 
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
                 // The returned local reference is owned by the new wrapper from here on.
-                return global::Java.Lang.Object.GetObject<global::EvviRa.Views.EvviRaViewsType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::EvviRa.UI.EvviRaViewsType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -577,7 +577,7 @@ namespace EvviRa.UI.Search
             const string __id = "onSearchError.(Ljava/lang/Throwable;)V";
             var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
             // The throwable is passed by reference; a null value becomes a Java null.
-            __args [0] = new global::Java.Interop.JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
             _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
         }
 

@@ -4,6 +4,31 @@ using Android.Runtime;
 namespace EvviRa.UI.Search
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']"
+	[Register ("com/evvira/ui/search/PdfSearchView", "", "EvviRa.UI.Search.IPdfSearchViewInvoker")]
+	public partial interface IPdfSearchView : global::EvviRa.UI.IEvviRaViewsPSPDFView, IJavaObject, global::Java.Interop.IJavaPeerable {
+		bool IsShown {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']/method[@name='isShown' and count(parameter)=0]"
+			[Register ("isShown", "()Z", "GetIsShownHandler:EvviRa.UI.Search.IPdfSearchViewInvoker, EvviRa.Android")] get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']/method[@name='clearSearch' and count(parameter)=0]"
+		[Register ("clearSearch", "()V", "GetClearSearchHandler:EvviRa.UI.Search.IPdfSearchViewInvoker, EvviRa.Android")]
+		void ClearSearch ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']/method[@name='setInputFieldText' and count(parameter)=2]"
+		[Register ("setInputFieldText", "(Ljava/lang/String;Z)V", "GetSetInputFieldText_Ljava_lang_String_ZHandler:EvviRa.UI.Search.IPdfSearchViewInvoker, EvviRa.Android")]
+		void SetInputFieldText (string? p0, bool p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']/method[@name='setSearchConfiguration' and count(parameter)=1]"
+		[Register ("setSearchConfiguration", "(Lcom/evvira/configuration/search/SearchConfiguration;)V", "GetSetSearchConfiguration_Lcom_evvira_configuration_search_SearchConfiguration_Handler:EvviRa.UI.Search.IPdfSearchViewInvoker, EvviRa.Android")]
+		void SetSearchConfiguration (global::EvviRa.Configuration.Search.SearchConfiguration? p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']/method[@name='setSearchViewListener' and count(parameter)=1]"
+		[Register ("setSearchViewListener", "(Lcom/evvira/ui/search/PdfSearchView$Listener;)V", "GetSetSearchViewListener_Lcom_evvira_ui_search_PdfSearchView_Listener_Handler:EvviRa.UI.Search.IPdfSearchViewInvoker, EvviRa.Android")]
+		void SetSearchViewListener (global::EvviRa.UI.Search.IPdfSearchViewListener? p0);
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.search']/interface[@name='PdfSearchView']"
 	[global::Android.Runtime.Register ("com/evvira/ui/search/PdfSearchView", DoNotGenerateAcw=true)]
 	internal class IPdfSearchViewInvoker : global::Java.Lang.Object, global::EvviRa.UI.Search.IPdfSearchView {
 		/// <summary>

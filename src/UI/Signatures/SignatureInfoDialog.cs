@@ -36,7 +36,7 @@ namespace EvviRa.UI.Signatures {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/signatures/SignatureInfoDialog", typeof (SignatureInfoDialog));
 		[Register (".ctor", "()V", "")]
-		public SignatureInfoDialog () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SignatureInfoDialog () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a subclass or the runtime has already bound a Java instance,
 			// so no second one is created.

@@ -136,7 +136,7 @@ namespace EvviRa.UI.Signatures {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/signatures/SignatureOptions", typeof (SignatureOptions));
 
 		[Register (".ctor", "()V", "")]
-		public SignatureOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SignatureOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a handle was already bound during construction of a derived
 			// peer.
@@ -315,7 +315,7 @@ namespace EvviRa.UI.Signatures {
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/signatures/SignatureOptions$Builder", typeof (SignatureOptions.Builder));
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -12,7 +12,7 @@ namespace EvviRa.UI.Inspector.Views {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ColorPickerInspectorView']"
 [global::Android.Runtime.Register ("com/evvira/ui/inspector/views/ColorPickerInspectorView", DoNotGenerateAcw=true)]
-public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 	/// <summary>
 	/// This is the JNI class reference for the Java class named in _members. It is shared by all
 	/// instances, and nothing here releases it.
@@ -467,7 +467,7 @@ public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, glob
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ColorPickerInspectorView']/interface[@name='ColorPickerDetailView']"
 	[Register ("com/evvira/ui/inspector/views/ColorPickerInspectorView$ColorPickerDetailView", "", "EvviRa.UI.Inspector.Views.ColorPickerInspectorView/IColorPickerDetailViewInvoker")]
-	public interface IColorPickerDetailView : global::EvviRa.UI.Inspector.Views.IPropertyInspectorView, global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable
+	public interface IColorPickerDetailView : global::EvviRa.UI.Inspector.IPropertyInspectorView, global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// The trailing true marks these members as belonging to a Java interface, so method
@@ -856,14 +856,14 @@ public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, glob
 	/// </summary>
 	public class ColorPickerEventArgs : global::System.EventArgs {
 
-		public ColorPickerEventArgs  (global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0, int p1)
+		public ColorPickerEventArgs  (global::EvviRa.UI.Inspector.IPropertyInspectorView p0, int p1)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
 		}
 
-		global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0;
-		public global::EvviRa.UI.Inspector.Views.IPropertyInspectorView P0 {
+		global::EvviRa.UI.Inspector.IPropertyInspectorView p0;
+		public global::EvviRa.UI.Inspector.IPropertyInspectorView P0 {
 			get { return p0; }
 		}
 
@@ -899,7 +899,7 @@ public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, glob
 		/// </summary>
 		public global::System.EventHandler<global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.ColorPickerEventArgs> Handler;
 
-		public void OnColorPicked (global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0, int p1)
+		public void OnColorPicked (global::EvviRa.UI.Inspector.IPropertyInspectorView p0, int p1)
 		{
 			// The field is copied once so a handler removed on another thread cannot turn it null
 			// between the check and the call.
@@ -924,7 +924,7 @@ public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, glob
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ColorPickerInspectorView']/interface[@name='ColorPickerListener']/method[@name='onColorPicked' and count(parameter)=2 and parameter[1][@type='com.evvira.ui.inspector.PropertyInspectorView'] and parameter[2][@type='int']]"
 		[Register ("onColorPicked", "(Lcom/evvira/ui/inspector/PropertyInspectorView;I)V", "GetOnColorPicked_Lcom_evvira_ui_inspector_PropertyInspectorView_IHandler:EvviRa.UI.Inspector.Views.ColorPickerInspectorView/IColorPickerListenerInvoker, EvviRa.Android")]
-		void OnColorPicked (global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0, int p1);
+		void OnColorPicked (global::EvviRa.UI.Inspector.IPropertyInspectorView p0, int p1);
 
 	}
 
@@ -999,12 +999,12 @@ public class ColorPickerInspectorView : global::Android.Widget.FrameLayout, glob
 		static void n_OnColorPicked_Lcom_evvira_ui_inspector_PropertyInspectorView_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerListener __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Inspector.Views.IPropertyInspectorView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::EvviRa.UI.Inspector.IPropertyInspectorView p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Inspector.IPropertyInspectorView> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnColorPicked (p0, p1);
 		}
 
 		IntPtr id_onColorPicked_Lcom_evvira_ui_inspector_PropertyInspectorView_I;
-		public unsafe void OnColorPicked (global::EvviRa.UI.Inspector.Views.IPropertyInspectorView p0, int p1)
+		public unsafe void OnColorPicked (global::EvviRa.UI.Inspector.IPropertyInspectorView p0, int p1)
 		{
 			// The method ID is resolved lazily against this instance's concrete class.
 			if (id_onColorPicked_Lcom_evvira_ui_inspector_PropertyInspectorView_I == IntPtr.Zero)

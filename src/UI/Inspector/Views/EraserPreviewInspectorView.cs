@@ -5,7 +5,7 @@ using Java.Interop;
 namespace EvviRa.UI.Inspector.Views {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='EraserPreviewInspectorView']"
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/EraserPreviewInspectorView", DoNotGenerateAcw=true)]
-	public class EraserPreviewInspectorView : global::Android.Views.View, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListener {
+	public class EraserPreviewInspectorView : global::Android.Views.View, global::EvviRa.UI.Inspector.IPropertyInspectorView, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListener {
 		/// <summary>
 		/// JNI class handle for the Java type, resolved through the shared member table rather than
 		/// looked up again on each access.

@@ -10,7 +10,7 @@ namespace EvviRa.UI.Inspector.Views
 	/// regenerated from this type, which is why DoNotGenerateAcw is set.
 	/// </summary>
 	[Register("com/evvira/ui/inspector/views/ColorPickerInspectorDetailView", DoNotGenerateAcw=true)]
-	public class ColorPickerInspectorDetailView : global::Android.Widget.ScrollView, global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerDetailView, global::EvviRa.IPropertyInspectorView
+	public class ColorPickerInspectorDetailView : global::Android.Widget.ScrollView, global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerDetailView, global::EvviRa.UI.Inspector.IPropertyInspectorView
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/inspector/views/ColorPickerInspectorDetailView", typeof (ColorPickerInspectorDetailView));
 

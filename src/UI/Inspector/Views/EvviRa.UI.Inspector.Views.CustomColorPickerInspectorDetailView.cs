@@ -7,7 +7,7 @@ using Java.Interop;
 namespace EvviRa.UI.Inspector.Views {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='CustomColorPickerInspectorDetailView']"
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/CustomColorPickerInspectorDetailView", DoNotGenerateAcw=true)]
-	public partial class CustomColorPickerInspectorDetailView : global::Android.Widget.LinearLayout, global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerDetailView, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public partial class CustomColorPickerInspectorDetailView : global::Android.Widget.LinearLayout, global::EvviRa.UI.Inspector.Views.ColorPickerInspectorView.IColorPickerDetailView, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		/// <summary>
 		/// Every JNI lookup in this class goes through this table, keyed by the Java class name.
 		/// The name must match the Register attribute on the class, or method lookups will fail at

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace EvviRa.UI.Inspector.Views {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='FontPickerInspectorDetailView']"
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/FontPickerInspectorDetailView", DoNotGenerateAcw=true)]
-	public class FontPickerInspectorDetailView : global::AndroidX.RecyclerView.Widget.RecyclerView, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class FontPickerInspectorDetailView : global::AndroidX.RecyclerView.Widget.RecyclerView, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		/// <summary>
 		/// JNI class handle for the Java type, shared with every call through the member table
 		/// below.

@@ -7,7 +7,7 @@ namespace EvviRa.UI.Inspector.Views {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='FontPickerInspectorView']"
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/FontPickerInspectorView", DoNotGenerateAcw=true)]
-	public class FontPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class FontPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		/// <summary>
 		/// Hides the base class's class_ref so that JNI lookups for this type resolve against this
 		/// Java class.

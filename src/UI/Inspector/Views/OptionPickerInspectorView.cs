@@ -11,7 +11,7 @@ namespace EvviRa.UI.Inspector.Views
 	/// com/evvira/ui/inspector/views/OptionPickerInspectorView
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/OptionPickerInspectorView", DoNotGenerateAcw=true)]
-	public sealed class OptionPickerInspectorView : global::Android.Widget.FrameLayout, global::Android.Text.ITextWatcher, global::Android.Text.INoCopySpan, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnFocusChangeListener, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public sealed class OptionPickerInspectorView : global::Android.Widget.FrameLayout, global::Android.Text.ITextWatcher, global::Android.Text.INoCopySpan, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnFocusChangeListener, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 
 		/// <summary>
 		/// This is the JNI class handle for the Java type, shared by all instances. Lookups that
@@ -53,7 +53,7 @@ namespace EvviRa.UI.Inspector.Views
 			// A non-zero handle here means the Java object already exists and this managed peer is
 			// only being attached to it. Creating a second Java instance would orphan the first,
 			// so construction stops.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// These three local references are made before the try block so the finally block can

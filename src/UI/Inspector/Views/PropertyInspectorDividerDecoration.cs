@@ -9,7 +9,7 @@ namespace EvviRa.UI.Inspector.Views
 	/// com/evvira/ui/inspector/views/PropertyInspectorDividerDecoration
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/PropertyInspectorDividerDecoration", DoNotGenerateAcw=true)]
-	public class PropertyInspectorDividerDecoration : global::EvviRa.UI.Inspector.Views.PropertyInspector.ItemDecoration {
+	public class PropertyInspectorDividerDecoration : global::EvviRa.UI.Inspector.PropertyInspector.ItemDecoration {
 
 		/// <summary>
 		/// This is the decoration's own class handle. It hides the base type's handle so lookups
@@ -50,7 +50,7 @@ namespace EvviRa.UI.Inspector.Views
 		{
 			// A handle that is already set means this peer is being attached to an existing Java
 			// object, so no new one is made.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -66,7 +66,7 @@ namespace EvviRa.UI.Inspector.Views
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public unsafe PropertyInspectorDividerDecoration (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
@@ -81,7 +81,7 @@ namespace EvviRa.UI.Inspector.Views
 		[global::Android.Runtime.Register (".ctor", "(Landroid/graphics/drawable/Drawable;)V", "")]
 		public unsafe PropertyInspectorDividerDecoration (global::Android.Graphics.Drawables.Drawable? dividerDrawable) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];

@@ -11,7 +11,7 @@ namespace EvviRa.UI.Inspector.Views {
     /// Preview will draw using the current settings of the annotation creation controller and underlying redaction tool.</para>
     /// </remarks>
     [global::Android.Runtime.Register ("com/evvira/ui/inspector/views/RedactionAnnotationPreviewInspectorView", DoNotGenerateAcw=true)]
-    public partial class RedactionAnnotationPreviewInspectorView : global::Android.Widget.FrameLayout, EvviRa.UI.Inspector.Views.IPropertyInspectorView, global::Java.Interop.IJavaPeerable, EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListener {
+    public partial class RedactionAnnotationPreviewInspectorView : global::Android.Widget.FrameLayout, EvviRa.UI.Inspector.IPropertyInspectorView, global::Java.Interop.IJavaPeerable, EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListener {
 
         /// <summary>
         /// Cached JNI type and member lookup for the Java class named in the Register attribute;

@@ -9,7 +9,7 @@ namespace EvviRa.UI.Inspector.Views {
 	/// must already exist in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register("com/evvira/ui/inspector/views/TogglePickerInspectorView", DoNotGenerateAcw=true)]
-	public class TogglePickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class TogglePickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		static Delegate cb_getPropertyInspectorMaxHeight;
 		static Delegate cb_getPropertyInspectorMinHeight;
 		static Delegate cb_getSuggestedHeight;

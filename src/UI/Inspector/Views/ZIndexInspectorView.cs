@@ -165,7 +165,7 @@ namespace EvviRa.UI.Inspector.Views {
         protected ZIndexInspectorView (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         static Delegate cb_getPropertyInspectorMaxHeight;
-        public virtual int PropertyInspectorMaxHeight {
+        public virtual unsafe int PropertyInspectorMaxHeight {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ZIndexInspectorView' and count(implements/interface[@name='PropertyInspectorView'])>0]/method[@name='getPropertyInspectorMaxHeight' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getPropertyInspectorMaxHeight", "()I", "GetGetPropertyInspectorMaxHeightHandler")]
             get {
@@ -177,7 +177,7 @@ namespace EvviRa.UI.Inspector.Views {
         }
 
         static Delegate cb_getPropertyInspectorMinHeight;
-        public virtual int PropertyInspectorMinHeight {
+        public virtual unsafe int PropertyInspectorMinHeight {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ZIndexInspectorView' and count(implements/interface[@name='PropertyInspectorView'])>0]/method[@name='getPropertyInspectorMinHeight' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getPropertyInspectorMinHeight", "()I", "GetGetPropertyInspectorMinHeightHandler")]
             get {
@@ -186,7 +186,7 @@ namespace EvviRa.UI.Inspector.Views {
         }
 
         static Delegate cb_getSuggestedHeight;
-        public virtual int SuggestedHeight {
+        public virtual unsafe int SuggestedHeight {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ZIndexInspectorView' and count(implements/interface[@name='PropertyInspectorView'])>0]/method[@name='getSuggestedHeight' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getSuggestedHeight", "()I", "GetGetSuggestedHeightHandler")]
             get {
@@ -195,7 +195,7 @@ namespace EvviRa.UI.Inspector.Views {
         }
 
         static Delegate cb_getView;
-        public virtual global::Android.Views.View View {
+        public virtual unsafe global::Android.Views.View View {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ZIndexInspectorView' and count(implements/interface[@name='PropertyInspectorView'])>0]/method[@name='getView' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getView", "()Landroid/view/View;", "GetGetViewHandler")]
             get {

@@ -1,7 +1,22 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EvviRa.UI.SpecialMode.Manager {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionChangeListener']"
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/TextSelectionManager$OnTextSelectionChangeListener", "", "EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionChangeListenerInvoker")]
+	public partial interface ITextSelectionManagerOnTextSelectionChangeListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionChangeListener']/method[@name='onAfterTextSelectionChange' and count(parameter)=2 and parameter[1][@type='com.evvira.datastructures.TextSelection'] and parameter[2][@type='com.evvira.datastructures.TextSelection']]"
+		[global::Android.Runtime.Register ("onAfterTextSelectionChange", "(Lcom/evvira/datastructures/TextSelection;Lcom/evvira/datastructures/TextSelection;)V", "GetOnAfterTextSelectionChange_Lcom_evvira_datastructures_TextSelection_Lcom_evvira_datastructures_TextSelection_Handler:EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionChangeListenerInvoker, EvviRa.Android")]
+		void OnAfterTextSelectionChange (global::EvviRa.Datastructures.TextSelection p0, global::EvviRa.Datastructures.TextSelection p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionChangeListener']/method[@name='onBeforeTextSelectionChange' and count(parameter)=2 and parameter[1][@type='com.evvira.datastructures.TextSelection'] and parameter[2][@type='com.evvira.datastructures.TextSelection']]"
+		[global::Android.Runtime.Register ("onBeforeTextSelectionChange", "(Lcom/evvira/datastructures/TextSelection;Lcom/evvira/datastructures/TextSelection;)Z", "GetOnBeforeTextSelectionChange_Lcom_evvira_datastructures_TextSelection_Lcom_evvira_datastructures_TextSelection_Handler:EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionChangeListenerInvoker, EvviRa.Android")]
+		bool OnBeforeTextSelectionChange (global::EvviRa.Datastructures.TextSelection p0, global::EvviRa.Datastructures.TextSelection p1);
+
+	}
+
 
 	/// <summary>
 	/// Wraps a Java object that implements the listener so managed code can call it;

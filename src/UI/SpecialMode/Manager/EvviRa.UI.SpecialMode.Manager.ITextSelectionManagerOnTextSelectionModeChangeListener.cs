@@ -1,7 +1,22 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EvviRa.UI.SpecialMode.Manager {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionModeChangeListener']"
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/TextSelectionManager$OnTextSelectionModeChangeListener", "", "EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionModeChangeListenerInvoker")]
+	public partial interface ITextSelectionManagerOnTextSelectionModeChangeListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionModeChangeListener']/method[@name='onEnterTextSelectionMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.TextSelectionController']]"
+		[global::Android.Runtime.Register ("onEnterTextSelectionMode", "(Lcom/evvira/ui/special_mode/controller/TextSelectionController;)V", "GetOnEnterTextSelectionMode_Lcom_evvira_ui_special_mode_controller_TextSelectionController_Handler:EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionModeChangeListenerInvoker, EvviRa.Android")]
+		void OnEnterTextSelectionMode (global::EvviRa.UI.SpecialMode.Controller.ITextSelectionController p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='TextSelectionManager.OnTextSelectionModeChangeListener']/method[@name='onExitTextSelectionMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.TextSelectionController']]"
+		[global::Android.Runtime.Register ("onExitTextSelectionMode", "(Lcom/evvira/ui/special_mode/controller/TextSelectionController;)V", "GetOnExitTextSelectionMode_Lcom_evvira_ui_special_mode_controller_TextSelectionController_Handler:EvviRa.UI.SpecialMode.Manager.ITextSelectionManagerOnTextSelectionModeChangeListenerInvoker, EvviRa.Android")]
+		void OnExitTextSelectionMode (global::EvviRa.UI.SpecialMode.Controller.ITextSelectionController p0);
+
+	}
+
 
 	/// <summary>
 	/// Wraps a Java object implementing the mode listener so managed code can call it; no Java

@@ -4,6 +4,24 @@ using Java.Interop;
 
 namespace EvviRa.UI.SpecialMode.Manager
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeChangeListener']"
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/AnnotationManager$OnAnnotationCreationModeChangeListener", "", "EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeChangeListenerInvoker")]
+	public partial interface IAnnotationManagerOnAnnotationCreationModeChangeListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeChangeListener']/method[@name='onChangeAnnotationCreationMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.AnnotationCreationController']]"
+		[global::Android.Runtime.Register ("onChangeAnnotationCreationMode", "(Lcom/evvira/ui/special_mode/controller/AnnotationCreationController;)V", "GetOnChangeAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_Handler:EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeChangeListenerInvoker, EvviRa.Android")]
+		void OnChangeAnnotationCreationMode (global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeChangeListener']/method[@name='onEnterAnnotationCreationMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.AnnotationCreationController']]"
+		[global::Android.Runtime.Register ("onEnterAnnotationCreationMode", "(Lcom/evvira/ui/special_mode/controller/AnnotationCreationController;)V", "GetOnEnterAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_Handler:EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeChangeListenerInvoker, EvviRa.Android")]
+		void OnEnterAnnotationCreationMode (global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeChangeListener']/method[@name='onExitAnnotationCreationMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.AnnotationCreationController']]"
+		[global::Android.Runtime.Register ("onExitAnnotationCreationMode", "(Lcom/evvira/ui/special_mode/controller/AnnotationCreationController;)V", "GetOnExitAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_Handler:EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeChangeListenerInvoker, EvviRa.Android")]
+		void OnExitAnnotationCreationMode (global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController p0);
+
+	}
+
 	/// <summary>
 	/// Wraps a Java object that implements the listener, so C# code can call into it. Method IDs
 	/// are resolved against the object's own runtime class, not the interface.

@@ -4,6 +4,16 @@ using Java.Interop;
 
 namespace EvviRa.UI.SpecialMode.Manager
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeSettingsChangeListener']"
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/AnnotationManager$OnAnnotationCreationModeSettingsChangeListener", "", "EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListenerInvoker")]
+	public partial interface IAnnotationManagerOnAnnotationCreationModeSettingsChangeListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='AnnotationManager.OnAnnotationCreationModeSettingsChangeListener']/method[@name='onAnnotationCreationModeSettingsChange' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.AnnotationCreationController']]"
+		[global::Android.Runtime.Register ("onAnnotationCreationModeSettingsChange", "(Lcom/evvira/ui/special_mode/controller/AnnotationCreationController;)V", "GetOnAnnotationCreationModeSettingsChange_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_Handler:EvviRa.UI.SpecialMode.Manager.IAnnotationManagerOnAnnotationCreationModeSettingsChangeListenerInvoker, EvviRa.Android")]
+		void OnAnnotationCreationModeSettingsChange (global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController p0);
+
+	}
+
 	/// <summary>
 	/// Wraps a Java settings-change listener for calls from C#. Method IDs come from the object's
 	/// concrete class.

@@ -4,6 +4,16 @@ using Android.Runtime;
 namespace EvviRa.UI.SpecialMode.Manager
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementDeselectedListener']"
+    [global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/FormManager$OnFormElementDeselectedListener", "", "EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListenerInvoker")]
+    public partial interface IFormManagerOnFormElementDeselectedListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementDeselectedListener']/method[@name='onFormElementDeselected' and count(parameter)=2 and parameter[1][@type='com.evvira.forms.FormElement'] and parameter[2][@type='boolean']]"
+        [global::Android.Runtime.Register ("onFormElementDeselected", "(Lcom/evvira/forms/FormElement;Z)V", "GetOnFormElementDeselected_Lcom_evvira_forms_FormElement_ZHandler:EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListenerInvoker, EvviRa.Android")]
+        void OnFormElementDeselected (global::EvviRa.Forms.FormElement p0, bool p1);
+
+    }
+
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementDeselectedListener']"
     [Register ("com/evvira/ui/special_mode/manager/FormManager$OnFormElementDeselectedListener", DoNotGenerateAcw=true)]
     internal unsafe partial class IFormManagerOnFormElementDeselectedListenerInvoker : global::Java.Lang.Object, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementDeselectedListener {
 

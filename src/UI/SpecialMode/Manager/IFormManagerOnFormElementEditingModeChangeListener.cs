@@ -4,6 +4,24 @@ using Android.Runtime;
 namespace EvviRa.UI.SpecialMode.Manager
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementEditingModeChangeListener']"
+    [global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/FormManager$OnFormElementEditingModeChangeListener", "", "EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListenerInvoker")]
+    public partial interface IFormManagerOnFormElementEditingModeChangeListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementEditingModeChangeListener']/method[@name='onChangeFormElementEditingMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.FormEditingController']]"
+        [global::Android.Runtime.Register ("onChangeFormElementEditingMode", "(Lcom/evvira/ui/special_mode/controller/FormEditingController;)V", "GetOnChangeFormElementEditingMode_Lcom_evvira_ui_special_mode_controller_FormEditingController_Handler:EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListenerInvoker, EvviRa.Android")]
+        void OnChangeFormElementEditingMode (global::EvviRa.UI.SpecialMode.Controller.IFormEditingController p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementEditingModeChangeListener']/method[@name='onEnterFormElementEditingMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.FormEditingController']]"
+        [global::Android.Runtime.Register ("onEnterFormElementEditingMode", "(Lcom/evvira/ui/special_mode/controller/FormEditingController;)V", "GetOnEnterFormElementEditingMode_Lcom_evvira_ui_special_mode_controller_FormEditingController_Handler:EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListenerInvoker, EvviRa.Android")]
+        void OnEnterFormElementEditingMode (global::EvviRa.UI.SpecialMode.Controller.IFormEditingController p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementEditingModeChangeListener']/method[@name='onExitFormElementEditingMode' and count(parameter)=1 and parameter[1][@type='com.evvira.ui.special_mode.controller.FormEditingController']]"
+        [global::Android.Runtime.Register ("onExitFormElementEditingMode", "(Lcom/evvira/ui/special_mode/controller/FormEditingController;)V", "GetOnExitFormElementEditingMode_Lcom_evvira_ui_special_mode_controller_FormEditingController_Handler:EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListenerInvoker, EvviRa.Android")]
+        void OnExitFormElementEditingMode (global::EvviRa.UI.SpecialMode.Controller.IFormEditingController p0);
+
+    }
+
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.manager']/interface[@name='FormManager.OnFormElementEditingModeChangeListener']"
     [Register ("com/evvira/ui/special_mode/manager/FormManager$OnFormElementEditingModeChangeListener", DoNotGenerateAcw=true)]
     internal unsafe partial class IFormManagerOnFormElementEditingModeChangeListenerInvoker : global::Java.Lang.Object, global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementEditingModeChangeListener {
 

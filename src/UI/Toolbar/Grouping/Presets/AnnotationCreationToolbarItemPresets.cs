@@ -82,7 +82,7 @@ namespace EvviRa.UI.Toolbar.Grouping.Presets {
         }
 
         [Register (".ctor", "()V", "")]
-        public AnnotationCreationToolbarItemPresets () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AnnotationCreationToolbarItemPresets () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java peer is already bound, so no second one is allocated.
             if (Handle != IntPtr.Zero)

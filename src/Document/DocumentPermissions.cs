@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Document {
+
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.evvira.document']/enum[@name='DocumentPermissions']"
+	[global::Android.Runtime.Register ("com/evvira/document/DocumentPermissions", DoNotGenerateAcw=true)]
+	public sealed class DocumentPermissions : global::Java.Lang.Enum {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/document/DocumentPermissions", typeof (DocumentPermissions));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal DocumentPermissions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

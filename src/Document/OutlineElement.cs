@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Document {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.document']/class[@name='OutlineElement']"
+	[global::Android.Runtime.Register ("com/evvira/document/OutlineElement", DoNotGenerateAcw=true)]
+	public sealed class OutlineElement : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/document/OutlineElement", typeof (OutlineElement));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal OutlineElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Document.Processor {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.document.processor']/class[@name='PagePdf']"
+	[global::Android.Runtime.Register ("com/evvira/document/processor/PagePdf", DoNotGenerateAcw=true)]
+	public sealed class PagePdf : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/document/processor/PagePdf", typeof (PagePdf));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal PagePdf (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

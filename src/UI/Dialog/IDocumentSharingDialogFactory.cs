@@ -1,0 +1,61 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.UI.Dialog {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.dialog']/interface[@name='DocumentSharingDialogFactory']"
+	[Register ("com/evvira/ui/dialog/DocumentSharingDialogFactory", "", "EvviRa.UI.Dialog.IDocumentSharingDialogFactoryInvoker")]
+	public partial interface IDocumentSharingDialogFactory : IJavaObject, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/evvira/ui/dialog/DocumentSharingDialogFactory", DoNotGenerateAcw=true)]
+	internal partial class IDocumentSharingDialogFactoryInvoker : global::Java.Lang.Object, IDocumentSharingDialogFactory {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/dialog/DocumentSharingDialogFactory", typeof (IDocumentSharingDialogFactoryInvoker));
+
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static IDocumentSharingDialogFactory GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IDocumentSharingDialogFactory> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.evvira.ui.dialog.DocumentSharingDialogFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IDocumentSharingDialogFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.UI {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui']/interface[@name='EvviRaViews']"
+	[Register ("com/evvira/ui/EvviRaViews", "", "EvviRa.UI.IEvviRaViewsInvoker")]
+	public partial interface IEvviRaViews : IJavaObject, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/evvira/ui/EvviRaViews", DoNotGenerateAcw=true)]
+	internal class IEvviRaViewsInvoker : global::Java.Lang.Object, global::EvviRa.UI.IEvviRaViews {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/EvviRaViews", typeof (IEvviRaViewsInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::EvviRa.UI.IEvviRaViews GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::EvviRa.UI.IEvviRaViews> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.evvira.ui.EvviRaViews"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IEvviRaViewsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}

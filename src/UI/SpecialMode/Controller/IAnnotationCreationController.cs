@@ -1,0 +1,64 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.UI.SpecialMode.Controller {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.special_mode.controller']/interface[@name='AnnotationCreationController']"
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/controller/AnnotationCreationController", "", "EvviRa.UI.SpecialMode.Controller.IAnnotationCreationControllerInvoker")]
+	public partial interface IAnnotationCreationController : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+	}
+
+	[global::Android.Runtime.Register ("com/evvira/ui/special_mode/controller/AnnotationCreationController", DoNotGenerateAcw=true)]
+	internal partial class IAnnotationCreationControllerInvoker : global::Java.Lang.Object, IAnnotationCreationController {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/special_mode/controller/AnnotationCreationController", typeof (IAnnotationCreationControllerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static IAnnotationCreationController GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IAnnotationCreationController> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.evvira.ui.special_mode.controller.AnnotationCreationController"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IAnnotationCreationControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+}

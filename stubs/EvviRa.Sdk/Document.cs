@@ -1,0 +1,228 @@
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.PdfDocumentLoader, DocumentSource, PdfDocument,
+// ImageDocumentLoader/ImageDocument, Size and Range. A document is the PDF file behind its Uri or DocumentSource, read
+// with PdfPig (pages, sizes, boxes, text, title) and written with PdfPig's PdfDocumentBuilder. No rendering.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Graphics;
+using Java.Vm;
+using UglyToad.PdfPig;
+using UglyToad.PdfPig.Writer;
+
+namespace EvviRa.Sdk
+{
+	/// <summary>com/evvira/utils/Size: the binding's constructor keeps width and height.</summary>
+	public static class Size
+	{
+		public static JObject Of (double width, double height) => Jvm.New ("com/evvira/utils/Size", (float) width, (float) height);
+		public static (float w, float h) Read (JObject size) => (size.Get<float> ("width"), size.Get<float> ("height"));
+	}
+
+	[JavaClass ("com/evvira/datastructures/Range")]
+	public class Range : JObject
+	{
+		[JavaMethod ("<init>")]
+		void Init (int startPosition, int length)
+		{
+			Fields ["startPosition"] = startPosition;
+			Fields ["length"] = length;
+			Fields ["endPosition"] = startPosition + length;
+		}
+
+		public static JObject Of (int start, int length) => Jvm.New ("com/evvira/datastructures/Range", start, length);
+	}
+
+	/// <summary>A document's file: the binding's constructor keeps fileUri and password.</summary>
+	public static class DocumentSource
+	{
+		public static string FilePath (JObject source) => Jvm.Peer<Android.Net.Uri> (source?.Get<JObject> ("fileUri"))?.Path;
+	}
+
+	[JavaClass ("com/evvira/document/PdfDocumentLoader")]
+	public class PdfDocumentLoader : JObject
+	{
+		[JavaMethod ("openDocument.(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/PdfDocument;")]
+		static JObject Open (Android.Content.Context context, Android.Net.Uri uri) => Open (context, uri, null);
+
+		[JavaMethod ("openDocument.(Landroid/content/Context;Landroid/net/Uri;Ljava/lang/String;)Lcom/evvira/document/PdfDocument;")]
+		static JObject Open (Android.Content.Context context, Android.Net.Uri uri, string password) =>
+			PdfDocument.Load ((JObject) Jvm.New ("com/evvira/document/DocumentSource", uri, password));
+
+		[JavaMethod ("openDocument")]
+		static JObject Open (Android.Content.Context context, JObject source) => PdfDocument.Load (source);
+	}
+
+	[JavaClass ("com/evvira/document/PdfDocument")]
+	public class PdfDocument : JObject
+	{
+		public string Path, Password;
+		public byte [] Bytes;
+		public JObject Source;
+		public bool Modified;
+		public List<UglyToad.PdfPig.Content.Page> Pages = new List<UglyToad.PdfPig.Content.Page> ();
+		string title;
+		JObject annotationProvider, checkpointer;
+
+		/// <summary>Opens the PDF file of a DocumentSource; a missing or unreadable file throws a Java exception.</summary>
+		public static PdfDocument Load (JObject source)
+		{
+			var path = DocumentSource.FilePath (source);
+			if (path == null || !File.Exists (path))
+				throw Jvm.Throw ("java/io/FileNotFoundException", path + ": open failed: ENOENT (No such file or directory)");
+			var d = (PdfDocument) Jvm.New (Jvm.FindClass ("com/evvira/document/PdfDocument"));
+			d.Path = path;
+			d.Password = source.Get<string> ("password");
+			d.Source = source;
+			d.Read (File.ReadAllBytes (path));
+			return d;
+		}
+
+		/// <summary>The PDF with the document's password (the caller disposes it).</summary>
+		public UglyToad.PdfPig.PdfDocument OpenPdf () => OpenPdf (Bytes, Password);
+
+		public static UglyToad.PdfPig.PdfDocument OpenPdf (byte [] bytes, string password)
+		{
+			try {
+				return UglyToad.PdfPig.PdfDocument.Open (bytes, new ParsingOptions { Password = password });
+			} catch (UglyToad.PdfPig.Exceptions.PdfDocumentEncryptedException e) {
+				throw Jvm.Throw ("java/io/IOException", "Invalid password: " + e.Message);
+			} catch (Exception e) when (!(e is JavaThrow)) {
+				throw Jvm.Throw ("java/io/IOException", "Could not open the PDF: " + e.Message);
+			}
+		}
+
+		void Read (byte [] bytes)
+		{
+			Bytes = bytes;
+			var pdf = OpenPdf ();
+			Pages = pdf.GetPages ().ToList ();
+			title = pdf.Information.Title;
+		}
+
+		UglyToad.PdfPig.Content.Page Page (int pageIndex)
+		{
+			if (pageIndex < 0 || pageIndex >= Pages.Count)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid page index " + pageIndex + ", the document has " + Pages.Count + " pages.");
+			return Pages [pageIndex];
+		}
+
+		[JavaMethod ("getPageCount")] int PageCount () => Pages.Count;
+		[JavaMethod ("getTitle")] string Title () => title;
+		[JavaMethod ("getUid")] string Uid () => Convert.ToHexString (System.Security.Cryptography.SHA256.HashData (System.Text.Encoding.UTF8.GetBytes (Path))).Substring (0, 32).ToLowerInvariant ();
+		[JavaMethod ("wasModified")] bool WasModified () => Modified;
+		[JavaMethod ("getDocumentSource")] JObject DocumentSourceOf () => Source;
+		[JavaMethod ("getDocumentSources")] List<JObject> DocumentSources () => new List<JObject> { Source };
+		[JavaMethod ("getPageRotation")] int PageRotation (int pageIndex) => Page (pageIndex).Rotation.Value;
+		[JavaMethod ("getPageSize")] JObject PageSize (int pageIndex) => Size.Of (Page (pageIndex).Width, Page (pageIndex).Height);
+		[JavaMethod ("isValidForEditing")] bool ValidForEditing () => true;
+
+		[JavaMethod ("getPageBox")]
+		RectF PageBox (int pageIndex, JObject box)
+		{
+			var p = Page (pageIndex);
+			var r = box?.Get<string> ("name") == "CROP_BOX" ? p.CropBox.Bounds : p.MediaBox.Bounds;
+			return new RectF ((float) r.Left, (float) r.Top, (float) r.Right, (float) r.Bottom);
+		}
+
+		[JavaMethod ("getPageText.(I)Ljava/lang/String;")] string PageText (int pageIndex) => Page (pageIndex).Text;
+		[JavaMethod ("getPageTextLength")] int PageTextLength (int pageIndex) => Page (pageIndex).Text.Length;
+
+		[JavaMethod ("getPageText.(III)Ljava/lang/String;")]
+		string PageText (int pageIndex, int start, int length)
+		{
+			var t = Page (pageIndex).Text;
+			start = Math.Clamp (start, 0, t.Length);
+			return t.Substring (start, Math.Clamp (length, 0, t.Length - start));
+		}
+
+		[JavaMethod ("getPageText.(ILandroid/graphics/RectF;)Ljava/lang/String;")]
+		string PageText (int pageIndex, RectF rect) => string.Concat (Page (pageIndex).Letters
+			.Where (l => l.StartBaseLine.X >= Math.Min (rect.Left, rect.Right) && l.StartBaseLine.X <= Math.Max (rect.Left, rect.Right)
+				&& l.StartBaseLine.Y >= Math.Min (rect.Top, rect.Bottom) && l.StartBaseLine.Y <= Math.Max (rect.Top, rect.Bottom))
+			.Select (l => l.Value));
+
+		/// <summary>No rendering engine: a blank (white) bitmap of the requested size.</summary>
+		[JavaMethod ("renderPageToBitmap")]
+		Bitmap Render (Android.Content.Context context, int pageIndex, int width, int height)
+		{
+			Page (pageIndex);
+			var b = Bitmap.CreateBitmap (width, height, Bitmap.Config.Argb8888);
+			Array.Fill (b.Pixels, -1);
+			return b;
+		}
+
+		[JavaMethod ("getAnnotationProvider")] JObject Annotations () => annotationProvider ??= AnnotationProvider.For (this);
+		[JavaMethod ("getCheckpointer")] JObject Checkpointer () => checkpointer ??= PdfDocumentCheckpointer.For (this);
+
+		/// <summary>The document's annotations, on all pages.</summary>
+		public List<JObject> AllAnnotations => ((AnnotationProvider) Annotations ()).Items;
+
+		[JavaMethod ("save")]
+		void Save (string path, JObject options)
+		{
+			var b = new PdfDocumentBuilder ();
+			using (var pdf = OpenPdf ())
+				for (int i = 1; i <= pdf.NumberOfPages; i++)
+					b.AddPage (pdf, i);
+			if (title != null)
+				b.DocumentInformation.Title = title;
+			var bytes = b.Build ();
+			File.WriteAllBytes (path, bytes);
+			if (System.IO.Path.GetFullPath (path) == System.IO.Path.GetFullPath (Path))
+				Read (bytes);
+			Modified = false;
+			((PdfDocumentCheckpointer) Checkpointer ()).DocumentSaved ();
+		}
+
+		[JavaMethod ("saveIfModified")]
+		bool SaveIfModified (object pathOrOptions, JObject options)
+		{
+			if (!Modified)
+				return false;
+			Save (pathOrOptions is JString s ? s.Value : Path, options);
+			return true;
+		}
+	}
+
+	/// <summary>An image as a one-page document of the image's size (PNG or JPEG header read; no decoding).</summary>
+	[JavaClass ("com/evvira/document/ImageDocumentLoader")]
+	public class ImageDocumentLoader : JObject
+	{
+		[JavaMethod ("openDocument.(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/ImageDocument;")]
+		static JObject Open (Android.Content.Context context, Android.Net.Uri uri) => Open (context, (JObject) Jvm.New ("com/evvira/document/DocumentSource", uri, null));
+
+		[JavaMethod ("openDocument.(Landroid/content/Context;Lcom/evvira/document/DocumentSource;)Lcom/evvira/document/ImageDocument;")]
+		static JObject Open (Android.Content.Context context, JObject source)
+		{
+			var path = DocumentSource.FilePath (source);
+			if (path == null || !File.Exists (path))
+				throw Jvm.Throw ("java/io/FileNotFoundException", path + ": open failed: ENOENT (No such file or directory)");
+			var (w, h) = ImageSize (File.ReadAllBytes (path));
+			var b = new PdfDocumentBuilder ();
+			b.AddPage (w, h);
+			var d = (PdfDocument) Jvm.New (Jvm.FindClass ("com/evvira/document/PdfDocument"));
+			d.Path = path;
+			d.Source = source;
+			d.Bytes = b.Build ();
+			d.Pages = d.OpenPdf ().GetPages ().ToList ();
+			var image = Jvm.New (Jvm.FindClass ("com/evvira/document/ImageDocument"));
+			image.Fields ["document"] = d;
+			image.Fields ["imageDocumentSource"] = source;
+			return image;
+		}
+
+		static (int, int) ImageSize (byte [] b)
+		{
+			if (b.Length > 24 && b [0] == 0x89 && b [1] == (byte) 'P')
+				return (b [16] << 24 | b [17] << 16 | b [18] << 8 | b [19], b [20] << 24 | b [21] << 16 | b [22] << 8 | b [23]);
+			for (int i = 2; i + 9 < b.Length && b [0] == 0xFF && b [1] == 0xD8;) {
+				int marker = b [i + 1], len = b [i + 2] << 8 | b [i + 3];
+				if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+					return (b [i + 7] << 8 | b [i + 8], b [i + 5] << 8 | b [i + 6]);
+				i += 2 + len;
+			}
+			throw Jvm.Throw ("java/io/IOException", "Unsupported image format");
+		}
+	}
+}

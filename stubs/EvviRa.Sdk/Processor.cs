@@ -1,0 +1,233 @@
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.processor (PdfProcessorTask, PdfProcessor,
+// NewPage) and com.evvira.document.editor.PdfDocumentEditor. A task is a list of output pages (a source page or a new
+// empty page, each with its rotation); PdfProcessor writes that list with PdfPig's PdfDocumentBuilder. Not written:
+// annotations, redactions, page labels, canvas/image/merged content (those task calls are kept and ignored).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Java.Vm;
+using UglyToad.PdfPig.Writer;
+
+namespace EvviRa.Sdk
+{
+	/// <summary>One output page: a page of the source (SourceIndex) or a new page of a size.</summary>
+	public class PageSpec
+	{
+		public int SourceIndex = -1;
+		public float Width, Height;
+		public int Rotation;
+	}
+
+	[JavaClass ("com/evvira/document/processor/NewPage")]
+	public class NewPage : JObject
+	{
+		[JavaMethod ("emptyPage")]
+		static JObject EmptyPage (JObject size)
+		{
+			var b = Jvm.New (Jvm.FindClass ("com/evvira/document/processor/NewPage$Builder"));
+			b.Fields ["pageSize"] = size;
+			return b;
+		}
+	}
+
+	[JavaClass ("com/evvira/document/processor/PdfProcessorTask")]
+	public class PdfProcessorTask : JObject
+	{
+		public PdfDocument Source;
+		public List<PageSpec> Pages = new List<PageSpec> ();
+
+		[JavaMethod ("fromDocument")]
+		static JObject FromDocument (PdfDocument document)
+		{
+			var t = (PdfProcessorTask) Jvm.New (Jvm.FindClass ("com/evvira/document/processor/PdfProcessorTask"));
+			t.Source = document;
+			for (int i = 0; i < document.Pages.Count; i++)
+				t.Pages.Add (new PageSpec { SourceIndex = i, Width = (float) document.Pages [i].Width, Height = (float) document.Pages [i].Height, Rotation = document.Pages [i].Rotation.Value });
+			return t;
+		}
+
+		[JavaMethod ("empty")]
+		static JObject Empty () => Jvm.New (Jvm.FindClass ("com/evvira/document/processor/PdfProcessorTask"));
+
+		static PageSpec Spec (JObject newPage)
+		{
+			var (w, h) = Size.Read (newPage.Get<JObject> ("pageSize"));
+			return new PageSpec { Width = w, Height = h, Rotation = newPage.Get<int> ("rotation") };
+		}
+
+		[JavaMethod ("addNewPage")]
+		JObject AddNewPage (JObject newPage, int index)
+		{
+			if (index < 0 || index > Pages.Count)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid page index " + index);
+			Pages.Insert (index, Spec (newPage));
+			return this;
+		}
+
+		[JavaMethod ("newPage")]
+		JObject NewPage (JObject newPage)
+		{
+			Pages.Add (Spec (newPage));
+			return this;
+		}
+
+		[JavaMethod ("removePages")]
+		JObject RemovePages (int [] pages)
+		{
+			foreach (var i in pages.Distinct ().OrderByDescending (i => i))
+				if (i >= 0 && i < Pages.Count)
+					Pages.RemoveAt (i);
+			return this;
+		}
+
+		[JavaMethod ("keepPages")]
+		JObject KeepPages (int [] pages)
+		{
+			Pages = Pages.Where ((p, i) => pages.Contains (i)).ToList ();
+			return this;
+		}
+
+		[JavaMethod ("movePages")]
+		JObject MovePages (int [] pages, int destination)
+		{
+			var moved = pages.Distinct ().OrderBy (i => i).Where (i => i >= 0 && i < Pages.Count).Select (i => Pages [i]).ToList ();
+			int before = pages.Count (i => i < destination);
+			Pages = Pages.Except (moved).ToList ();
+			Pages.InsertRange (Math.Clamp (destination - before, 0, Pages.Count), moved);
+			return this;
+		}
+
+		[JavaMethod ("rotatePage")]
+		JObject RotatePage (int pageIndex, int rotation)
+		{
+			Pages [pageIndex].Rotation = ((Pages [pageIndex].Rotation + rotation) % 360 + 360) % 360;
+			return this;
+		}
+
+		[JavaMethod ("resizePage")]
+		JObject ResizePage (int pageIndex, JObject size)
+		{
+			(Pages [pageIndex].Width, Pages [pageIndex].Height) = Size.Read (size);
+			return this;
+		}
+	}
+
+	[JavaClass ("com/evvira/document/processor/PdfProcessor")]
+	public class PdfProcessor : JObject
+	{
+		[JavaMethod ("processDocument")]
+		static void ProcessDocument (PdfProcessorTask task, Java.IO.File outputFile, JObject options)
+		{
+			if (task == null || outputFile == null)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "task and outputFile must not be null");
+			var b = new PdfDocumentBuilder ();
+			using (var pdf = task.Source?.OpenPdf ())
+				foreach (var p in task.Pages) {
+					var page = p.SourceIndex >= 0 ? b.AddPage (pdf, p.SourceIndex + 1) : b.AddPage (p.Width, p.Height);
+					if (p.SourceIndex < 0 || p.Rotation != task.Source.Pages [p.SourceIndex].Rotation.Value)
+						page.SetRotation (new UglyToad.PdfPig.Content.PageRotationDegrees (p.Rotation));
+				}
+			try {
+				File.WriteAllBytes (outputFile.AbsolutePath, b.Build ());
+			} catch (IOException e) {
+				throw Jvm.Throw ("com/evvira/document/processor/PdfProcessorException", e.Message);
+			}
+		}
+	}
+
+	[JavaClass ("com/evvira/document/editor/PdfDocumentEditorFactory")]
+	public class PdfDocumentEditorFactory : JObject
+	{
+		[JavaMethod ("createForDocument")] static JObject Create (PdfDocument document) => PdfDocumentEditor.For (document);
+	}
+
+	/// <summary>Page editing with transactions: changes go to a page list; commit keeps them (undo/redo), discard drops them.</summary>
+	[JavaClass ("com/evvira/document/editor/PdfDocumentEditor")]
+	public class PdfDocumentEditor : JObject
+	{
+		PdfDocument document;
+		List<PageSpec> pages, begun;
+		readonly Stack<List<PageSpec>> undo = new Stack<List<PageSpec>> (), redo = new Stack<List<PageSpec>> ();
+
+		public static JObject For (PdfDocument document)
+		{
+			var e = (PdfDocumentEditor) Jvm.New (Jvm.FindClass ("com/evvira/document/editor/PdfDocumentEditor"));
+			e.document = document;
+			e.pages = ((PdfProcessorTask) Jvm.CallStatic ("com/evvira/document/processor/PdfProcessorTask", "fromDocument.(Lcom/evvira/document/PdfDocument;)Lcom/evvira/document/processor/PdfProcessorTask;", document)).Pages;
+			return e;
+		}
+
+		[JavaMethod ("getDocument")] JObject Document () => document;
+		[JavaMethod ("getPageCount")] int PageCount () => pages.Count;
+		[JavaMethod ("isTransactionActive")] bool IsTransactionActive () => begun != null;
+		[JavaMethod ("canUndo")] bool CanUndo () => undo.Count > 0;
+		[JavaMethod ("canRedo")] bool CanRedo () => redo.Count > 0;
+
+		[JavaMethod ("getRotatedPageSize")]
+		JObject RotatedPageSize (int pageIndex)
+		{
+			var p = pages [pageIndex];
+			return p.Rotation % 180 == 0 ? Size.Of (p.Width, p.Height) : Size.Of (p.Height, p.Width);
+		}
+
+		[JavaMethod ("beginTransaction")]
+		void BeginTransaction ()
+		{
+			if (begun != null)
+				throw Jvm.Throw ("java/lang/IllegalStateException", "A transaction is already active.");
+			begun = pages.ToList ();
+		}
+
+		[JavaMethod ("commitTransaction")]
+		List<JObject> CommitTransaction ()
+		{
+			if (begun == null)
+				throw Jvm.Throw ("java/lang/IllegalStateException", "No transaction is active.");
+			undo.Push (begun);
+			redo.Clear ();
+			begun = null;
+			return new List<JObject> ();
+		}
+
+		[JavaMethod ("discardTransaction")]
+		List<JObject> DiscardTransaction ()
+		{
+			if (begun != null)
+				pages = begun;
+			begun = null;
+			return new List<JObject> ();
+		}
+
+		[JavaMethod ("undo")]
+		List<JObject> Undo ()
+		{
+			if (undo.Count == 0)
+				throw Jvm.Throw ("java/lang/IllegalStateException", "Nothing to undo.");
+			redo.Push (pages);
+			pages = undo.Pop ();
+			return new List<JObject> ();
+		}
+
+		[JavaMethod ("redo")]
+		List<JObject> Redo ()
+		{
+			if (redo.Count == 0)
+				throw Jvm.Throw ("java/lang/IllegalStateException", "Nothing to redo.");
+			undo.Push (pages);
+			pages = redo.Pop ();
+			return new List<JObject> ();
+		}
+
+		/// <summary>Page changes (the SDK's editor has them; the binding reaches them through Jvm.Call).</summary>
+		[JavaMethod ("addPage")]
+		void AddPage (int index, JObject newPage) => pages.Insert (Math.Clamp (index, 0, pages.Count), new PageSpec { Width = Size.Read (newPage.Get<JObject> ("pageSize")).w, Height = Size.Read (newPage.Get<JObject> ("pageSize")).h });
+
+		[JavaMethod ("removePages")]
+		void RemovePages (int [] indexes)
+		{
+			foreach (var i in indexes.Distinct ().OrderByDescending (i => i))
+				pages.RemoveAt (i);
+		}
+	}
+}

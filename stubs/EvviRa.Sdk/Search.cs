@@ -1,0 +1,83 @@
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.search.TextSearch over the pages' text (as PdfPig
+// reads it). SearchOptions are the plain objects their builder makes; honoured: compare options (case, regular
+// expression), max results, snippet length, priority pages (only those when searchOnlyInPriorityPages).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Java.Vm;
+
+namespace EvviRa.Sdk
+{
+	[JavaClass ("com/evvira/document/search/TextSearch")]
+	public class TextSearch : JObject
+	{
+		PdfDocument document;
+
+		[JavaMethod ("<init>")]
+		void Init (PdfDocument document, JObject configuration) => this.document = document;
+
+		[JavaMethod ("performSearch")]
+		List<JObject> PerformSearch (string query, JObject options)
+		{
+			var results = new List<JObject> ();
+			if (string.IsNullOrEmpty (query))
+				return results;
+			var compare = Constants (options, "compareOptionsFlags") ?? Constants (options, "compareOptions");
+			bool ignoreCase = compare == null || compare.Contains ("CASE_INSENSITIVE");
+			var pattern = compare != null && compare.Contains ("REGULAR_EXPRESSION") ? query : Regex.Escape (query);
+			var regex = new Regex (pattern, ignoreCase ? RegexOptions.IgnoreCase | RegexOptions.CultureInvariant : RegexOptions.None);
+			int max = options?.Get<int> ("maxSearchResults") ?? 0;
+			int snippetLength = options?.Get<int> ("snippetLength") ?? 0;
+			if (snippetLength <= 0)
+				snippetLength = 80;
+			var pages = Enumerable.Range (0, document.Pages.Count).ToList ();
+			var priority = Ints (options?.Get<JObject> ("priorityPages"));
+			if (priority.Count > 0)
+				pages = options.Get<bool> ("searchOnlyInPriorityPages") ? priority.Where (pages.Contains).ToList () : priority.Where (pages.Contains).Concat (pages.Except (priority)).ToList ();
+			foreach (var page in pages) {
+				var text = document.Pages [page].Text;
+				foreach (Match m in regex.Matches (text)) {
+					if (m.Length == 0)
+						continue;
+					if (max > 0 && results.Count >= max)
+						return results;
+					results.Add (Result (page, text, m.Index, m.Length, snippetLength));
+				}
+			}
+			return results;
+		}
+
+		JObject Result (int page, string text, int start, int length, int snippetLength)
+		{
+			int from = Math.Max (0, start - (snippetLength - length) / 2);
+			int to = Math.Min (text.Length, Math.Max (from + snippetLength, start + length));
+			var snippet = Jvm.New (Jvm.FindClass ("com/evvira/document/search/SearchResult$TextSnippet"));
+			snippet.Fields ["text"] = new JString (text.Substring (from, to - from));
+			snippet.Fields ["rangeInSnippet"] = Range.Of (start - from, length);
+			var block = Jvm.New (Jvm.FindClass ("com/evvira/datastructures/TextBlock"));
+			block.Fields ["pageIndex"] = page;
+			block.Fields ["range"] = Range.Of (start, length);
+			block.Fields ["text"] = new JString (text.Substring (start, length));
+			block.Fields ["pageRects"] = new JList ();
+			var r = Jvm.New (Jvm.FindClass ("com/evvira/document/search/SearchResult"));
+			r.Fields ["document"] = document;
+			r.Fields ["pageIndex"] = page;
+			r.Fields ["textBlock"] = block;
+			r.Fields ["snippet"] = snippet;
+			return r;
+		}
+
+		/// <summary>Names of the enum constants in an options field (EnumSet, list or array), or null when not set.</summary>
+		static List<string> Constants (JObject options, string key)
+		{
+			if (options == null || !options.Fields.TryGetValue (key, out var v) || v == null)
+				return null;
+			var items = v is JList l ? l.Items : v is JArray a ? a.Value.OfType<JObject> () : new [] { v as JObject };
+			return items.Where (o => o != null).Select (o => o.Get<string> ("name")).ToList ();
+		}
+
+		static List<int> Ints (JObject list) =>
+			list is JList l ? l.Items.Select (o => (int) Jvm.ToManaged (o, typeof (int))).ToList () : new List<int> ();
+	}
+}
