@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.annotations.AnnotationProvider (annotations kept in
-// memory with their document, listeners told of each change) and com.evvira.document.checkpoint.PdfDocumentCheckpointer
-// (a checkpoint file holding the document's annotations as JSON: class and kept values). Annotations are not written
-// into saved PDFs.
+// memory with their document, listeners told of each change), the annotation and action classes where their
+// constructors or getType need more than the plain object behaviour, and
+// com.evvira.document.checkpoint.PdfDocumentCheckpointer (a checkpoint file holding the document's annotations as JSON:
+// class and kept values). Annotations are not written into saved PDFs.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,6 +12,96 @@ using Java.Vm;
 
 namespace EvviRa.Sdk
 {
+	/// <summary>com/evvira/annotations/Annotation: getType from the class name; property changes of an attached annotation
+	/// reach its provider's listeners.</summary>
+	[JavaClass ("com/evvira/annotations/Annotation")]
+	public class Annotation : JObject
+	{
+		internal AnnotationProvider Provider;
+
+		/// <summary>The constant of enumClass named like the object's class (or a super class) without the suffix.</summary>
+		internal static JObject TypeOf (JClass c, string enumClass, string suffix)
+		{
+			var values = ((JArray) Jvm.CallStatic (enumClass, "values.()[L" + enumClass + ";")).Value.Cast<JObject> ().ToList ();
+			for (; c != null; c = c.Super) {
+				var n = c.Name.Substring (c.Name.LastIndexOf ('/') + 1).ToUpperInvariant ();
+				var t = n.EndsWith (suffix) ? values.FirstOrDefault (v => v.Get<string> ("name").Replace ("_", "") is string k && (k + suffix == n || k + "ION" + suffix == n)) : null;
+				if (t != null)
+					return t;
+			}
+			return null;
+		}
+
+		[JavaMethod ("getType")] JObject Type () => TypeOf (Class, "com/evvira/annotations/AnnotationType", "ANNOTATION");
+		[JavaMethod ("isAttached")] bool Attached () => Provider != null;
+
+		internal void Update (string key, object value)
+		{
+			Set (key, value);
+			Provider?.Notify ("onAnnotationUpdated", this);
+		}
+
+		[JavaMethod ("setContents")] void Contents (object v) => Update ("contents", v);
+		[JavaMethod ("setColor")] void Color (int v) => Update ("color", v);
+		[JavaMethod ("setFillColor")] void FillColor (int v) => Update ("fillColor", v);
+		[JavaMethod ("setAlpha")] void Alpha (float v) => Update ("alpha", v);
+		[JavaMethod ("setBorderWidth")] void BorderWidth (float v) => Update ("borderWidth", v);
+		[JavaMethod ("setBoundingBox")] void BoundingBox (object v) => Update ("boundingBox", v);
+		[JavaMethod ("setSubject")] void Subject (object v) => Update ("subject", v);
+		[JavaMethod ("setCreator")] void Creator (object v) => Update ("creator", v);
+	}
+
+	[JavaClass ("com/evvira/annotations/FreeTextAnnotation")]
+	public class FreeTextAnnotation : Annotation
+	{
+		[JavaMethod ("<init>.(ILandroid/graphics/RectF;Ljava/lang/String;)V")]
+		void Init (int pageIndex, object rect, object contents)
+		{
+			Fields ["pageIndex"] = pageIndex;
+			Fields ["boundingBox"] = rect;
+			Fields ["contents"] = contents;
+		}
+	}
+
+	/// <summary>Redaction and text markup annotations: the bounding box is the union of the rects.</summary>
+	[JavaClass ("com/evvira/annotations/BaseRectsAnnotation")]
+	public class BaseRectsAnnotation : Annotation
+	{
+		[JavaMethod ("<init>.(ILjava/util/List;)V")]
+		void Init (int pageIndex, Android.Graphics.RectF [] rects)
+		{
+			Fields ["pageIndex"] = pageIndex;
+			Set ("rects", rects.ToList ());
+			if (rects.Length > 0)
+				Set ("boundingBox", new Android.Graphics.RectF (rects.Min (r => r.Left), rects.Max (r => r.Top), rects.Max (r => r.Right), rects.Min (r => r.Bottom)));
+		}
+	}
+
+	[JavaClass ("com/evvira/annotations/RedactionAnnotation")]
+	public class RedactionAnnotation : BaseRectsAnnotation
+	{
+		[JavaMethod ("shouldRepeatOverlayText")] bool Repeat () => Get<bool> ("repeatOverlayText");
+	}
+
+	[JavaClass ("com/evvira/annotations/LineAnnotation", Super = "com/evvira/annotations/BaseLineAnnotation")]
+	public class LineAnnotation : Annotation
+	{
+		[JavaMethod ("<init>.(ILandroid/graphics/PointF;Landroid/graphics/PointF;)V")]
+		void Init (int pageIndex, Android.Graphics.PointF p1, Android.Graphics.PointF p2)
+		{
+			Fields ["pageIndex"] = pageIndex;
+			Points (p1, p2);
+		}
+
+		[JavaMethod ("setPoints")] void Points (Android.Graphics.PointF p1, Android.Graphics.PointF p2) => Update ("points", new AndroidX.Core.Util.Pair (p1, p2));
+	}
+
+	[JavaClass ("com/evvira/annotations/actions/Action")]
+	public class AnnotationAction : JObject
+	{
+		[JavaMethod ("getType")] JObject Type () => Annotation.TypeOf (Class, "com/evvira/annotations/actions/ActionType", "ACTION");
+	}
+
 	[JavaClass ("com/evvira/annotations/AnnotationProvider")]
 	public class AnnotationProvider : JObject
 	{
@@ -24,7 +115,7 @@ namespace EvviRa.Sdk
 			return p;
 		}
 
-		void Notify (string method, JObject annotation)
+		internal void Notify (string method, JObject annotation)
 		{
 			document.Modified = true;
 			foreach (var l in List ("onAnnotationUpdatedListeners").Items.ToList ())
@@ -42,20 +133,54 @@ namespace EvviRa.Sdk
 				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid page index " + PageOf (annotation));
 			if (!Items.Contains (annotation))
 				Items.Add (annotation);
+			if (annotation is Annotation a)
+				a.Provider = this;
 			Notify ("onAnnotationCreated", annotation);
 		}
 
 		[JavaMethod ("removeAnnotationFromPage")]
 		void Remove (JObject annotation)
 		{
-			if (Items.Remove (annotation))
-				Notify ("onAnnotationRemoved", annotation);
+			if (!Items.Remove (annotation))
+				return;
+			if (annotation is Annotation a)
+				a.Provider = null;
+			Notify ("onAnnotationRemoved", annotation);
 		}
 
 		[JavaMethod ("getAnnotations.(I)Ljava/util/List;")]
 		List<JObject> OnPage (int pageIndex) => Items.Where (a => PageOf (a) == pageIndex).ToList ();
 
+		[JavaMethod ("getAllAnnotationsOfType")]
+		List<JObject> OfType (JList types, object firstPage, object pageCount) => Items.Where (a => types.Items.Contains ((JObject) Jvm.Call (a, "getType.()Lcom/evvira/annotations/AnnotationType;"))
+			&& (!(firstPage is int f && pageCount is int n) || PageOf (a) >= f && PageOf (a) < f + n)).ToList ();
+
 		[JavaMethod ("getZIndex")] int ZIndex (JObject annotation) => OnPage (PageOf (annotation)).IndexOf (annotation);
+
+		/// <summary>Moves within the page's z-order: by AnnotationZIndexMove, to a z-index, or (page, from, to).</summary>
+		[JavaMethod ("moveAnnotation")]
+		void Move (object a, object b, object c)
+		{
+			var annotation = a as JObject ?? OnPage ((int) a).ElementAtOrDefault ((int) b);
+			int page = PageOf (annotation);
+			var order = OnPage (page);
+			int from = order.IndexOf (annotation), last = order.Count - 1;
+			if (from < 0)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "The annotation is not on page " + page);
+			int to = c is int z ? z : b is int i ? i : ((JObject) b).Get<string> ("name") switch {
+				"MOVE_TO_FRONT" => last, "MOVE_FORWARD" => Math.Min (from + 1, last), "MOVE_BACKWARD" => Math.Max (from - 1, 0), _ => 0 };
+			if (to < 0 || to > last)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid z-index " + to);
+			var before = order.ToList ();
+			order.RemoveAt (from);
+			order.Insert (to, annotation);
+			Items.RemoveAll (order.Contains);
+			Items.AddRange (order);
+			document.Modified = true;
+			foreach (var l in List ("onAnnotationUpdatedListeners").Items.ToList ())
+				Jvm.Call (l, "onAnnotationZOrderChanged.(ILjava/util/List;Ljava/util/List;)V", page, before, order);
+		}
+
 		[JavaMethod ("hasUnsavedChanges")] bool HasUnsavedChanges () => document.Modified;
 	}
 

@@ -62,6 +62,7 @@ namespace EvviRa.Sdk
 		public bool Modified;
 		public List<UglyToad.PdfPig.Content.Page> Pages = new List<UglyToad.PdfPig.Content.Page> ();
 		string title;
+		public string Title => title;
 		JObject annotationProvider, checkpointer;
 
 		/// <summary>Opens the PDF file of a DocumentSource; a missing or unreadable file throws a Java exception.</summary>
@@ -108,7 +109,7 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("getPageCount")] int PageCount () => Pages.Count;
-		[JavaMethod ("getTitle")] string Title () => title;
+		[JavaMethod ("getTitle")] string GetTitle () => title;
 		[JavaMethod ("getUid")] string Uid () => Convert.ToHexString (System.Security.Cryptography.SHA256.HashData (System.Text.Encoding.UTF8.GetBytes (Path))).Substring (0, 32).ToLowerInvariant ();
 		[JavaMethod ("wasModified")] bool WasModified () => Modified;
 		[JavaMethod ("getDocumentSource")] JObject DocumentSourceOf () => Source;
@@ -168,7 +169,11 @@ namespace EvviRa.Sdk
 			if (title != null)
 				b.DocumentInformation.Title = title;
 			var bytes = b.Build ();
-			File.WriteAllBytes (path, bytes);
+			try {
+				File.WriteAllBytes (path, bytes);
+			} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) {
+				throw Jvm.Throw ("java/io/IOException", e.Message);
+			}
 			if (System.IO.Path.GetFullPath (path) == System.IO.Path.GetFullPath (Path))
 				Read (bytes);
 			Modified = false;

@@ -1,7 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.processor (PdfProcessorTask, PdfProcessor,
 // NewPage) and com.evvira.document.editor.PdfDocumentEditor. A task is a list of output pages (a source page or a new
-// empty page, each with its rotation); PdfProcessor writes that list with PdfPig's PdfDocumentBuilder. Not written:
-// annotations, redactions, page labels, canvas/image/merged content (those task calls are kept and ignored).
+// empty page, each with its rotation) and its metadata; PdfProcessor writes them with PdfPig's PdfDocumentBuilder. Not
+// written: annotations, redactions, page labels, canvas/image/merged content (those task calls are kept and ignored).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -36,6 +36,7 @@ namespace EvviRa.Sdk
 	{
 		public PdfDocument Source;
 		public List<PageSpec> Pages = new List<PageSpec> ();
+		public JMap Metadata;
 
 		[JavaMethod ("fromDocument")]
 		static JObject FromDocument (PdfDocument document)
@@ -98,6 +99,13 @@ namespace EvviRa.Sdk
 			return this;
 		}
 
+		[JavaMethod ("withMetadata")]
+		JObject WithMetadata (JMap metadata)
+		{
+			Metadata = metadata;
+			return this;
+		}
+
 		[JavaMethod ("rotatePage")]
 		JObject RotatePage (int pageIndex, int rotation)
 		{
@@ -128,6 +136,19 @@ namespace EvviRa.Sdk
 					if (p.SourceIndex < 0 || p.Rotation != task.Source.Pages [p.SourceIndex].Rotation.Value)
 						page.SetRotation (new UglyToad.PdfPig.Content.PageRotationDegrees (p.Rotation));
 				}
+			var info = b.DocumentInformation;
+			info.Title = task.Source?.Title;
+			foreach (var e in task.Metadata?.Entries ?? new List<KeyValuePair<JObject, JObject>> ()) {
+				var v = e.Value == null ? null : Jvm.JavaString (e.Value);
+				switch (Jvm.JavaString (e.Key).ToLowerInvariant ()) {
+				case "title": info.Title = v; break;
+				case "author": info.Author = v; break;
+				case "subject": info.Subject = v; break;
+				case "keywords": info.Keywords = v; break;
+				case "creator": info.Creator = v; break;
+				case "producer": info.Producer = v; break;
+				}
+			}
 			try {
 				File.WriteAllBytes (outputFile.AbsolutePath, b.Build ());
 			} catch (IOException e) {

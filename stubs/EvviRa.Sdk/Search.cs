@@ -1,6 +1,6 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.search.TextSearch over the pages' text (as PdfPig
 // reads it). SearchOptions are the plain objects their builder makes; honoured: compare options (case, regular
-// expression), max results, snippet length, priority pages (only those when searchOnlyInPriorityPages).
+// expression), max results, snippet length, priority pages (ranges; only those when searchOnlyInPriorityPages).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -77,7 +77,20 @@ namespace EvviRa.Sdk
 			return items.Where (o => o != null).Select (o => o.Get<string> ("name")).ToList ();
 		}
 
-		static List<int> Ints (JObject list) =>
-			list is JList l ? l.Items.Select (o => (int) Jvm.ToManaged (o, typeof (int))).ToList () : new List<int> ();
+		/// <summary>Page indexes of a list of Range (start, length) or Integer items.</summary>
+		static List<int> Ints (JObject list) => list is JList l ? l.Items.SelectMany (o => o is JBox b ? new [] { (int) Jvm.ToManaged (b, typeof (int)) }
+			: Enumerable.Range (o.Get<int> ("startPosition"), o.Get<int> ("length"))).Distinct ().ToList () : new List<int> ();
+	}
+
+	[JavaClass ("com/evvira/document/search/SearchOptions$Builder")]
+	public class SearchOptionsBuilder : JObject
+	{
+		[JavaMethod ("priorityPages.(Ljava/util/List;Z)Lcom/evvira/document/search/SearchOptions$Builder;")]
+		JObject PriorityPages (JObject pages, bool only)
+		{
+			Fields ["priorityPages"] = pages;
+			Fields ["searchOnlyInPriorityPages"] = only;
+			return this;
+		}
 	}
 }

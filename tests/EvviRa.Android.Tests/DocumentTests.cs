@@ -1,10 +1,22 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Android.Content;
+using EvviRa.Datastructures;
 using EvviRa.Document;
+using EvviRa.Document.Editor;
+using EvviRa.Document.Processor;
+using EvviRa.Document.Search;
+using EvviRa.Utils;
 using Xunit;
 
 namespace EvviRa.Android.Tests {
 	public class DocumentTests {
 		readonly Context context = new Context ();
+
+		IPdfDocument Open (params string[] pages) => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Report", pages)));
+
+		static NewPage EmptyPage (float width, float height) => NewPage.EmptyPage (new Size (width, height)).Build ();
 
 		[Fact]
 		public void OpensAndReadsPdf ()
@@ -19,10 +31,117 @@ namespace EvviRa.Android.Tests {
 		}
 
 		[Fact]
+		public void OpensFromDocumentSourceAndImage ()
+		{
+			var path = TestPdf.Make ("Source", "only page");
+			var document = PdfDocumentLoader.OpenDocument (context, new DocumentSource (TestPdf.Uri (path)));
+			Assert.Equal (1, document.PageCount);
+			Assert.Equal (path, document.DocumentSource.FileUri.Path);
+			var image = ImageDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Png (300, 200)));
+			Assert.Equal (1, image.Document.PageCount);
+			Assert.Equal (300, (int) image.Document.GetPageSize (0).Width);
+			Assert.Equal (200, (int) image.Document.GetPageSize (0).Height);
+		}
+
+		[Fact]
 		public void MissingFileSurfacesAsJavaException ()
 		{
 			var ex = Assert.ThrowsAny<Java.Lang.Throwable> (() => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri ("/nonexistent/none.pdf")));
 			Assert.Contains ("/nonexistent/none.pdf", ex.Message);
+		}
+
+		[Fact]
+		public void SearchesPageText ()
+		{
+			var search = new TextSearch (Open ("apple pie", "no fruit", "Apple and apple"), new EvviRa.Configuration.PdfConfiguration.Builder ().Build ());
+			var hits = search.PerformSearch ("apple");
+			Assert.Equal (new[] { 0, 2, 2 }, hits.Select (h => h.PageIndex));
+			Assert.Equal ("apple pie", hits [0].Snippet.Text);
+			Assert.Empty (search.PerformSearch ("banana"));
+		}
+
+		[Fact]
+		public void SearchHonoursOptions ()
+		{
+			var search = new TextSearch (Open ("apple pie", "no fruit", "Apple and apple"), null);
+			var exact = new SearchOptions.Builder ().CompareOptions (new CompareOptions[0]).Build ();
+			Assert.Equal (new[] { (0, 0), (2, 10) }, search.PerformSearch ("apple", exact).Select (h => (h.PageIndex, h.TextBlock.Range.StartPosition)));
+			var regex = new SearchOptions.Builder ().CompareOptions (CompareOptions.RegularExpression).MaxSearchResults (2).Build ();
+			Assert.Equal (2, search.PerformSearch ("a.p", regex).Count);
+			var priority = new SearchOptions.Builder ().PriorityPages (new List<Range> { new Range (2, 1) }, true).Build ();
+			Assert.Equal (new[] { 2, 2 }, search.PerformSearch ("apple", priority).Select (h => h.PageIndex));
+		}
+
+		[Fact]
+		public void ProcessorWritesPagesOfTheTask ()
+		{
+			var output = Path.GetTempFileName ();
+			var task = PdfProcessorTask.FromDocument (Open ("one", "two", "three"))
+				.RemovePages (new List<Java.Lang.Integer> { new Java.Lang.Integer (0) })
+				.MovePages (new List<Java.Lang.Integer> { new Java.Lang.Integer (1) }, 0)
+				.AddNewPage (EmptyPage (200, 300), 2)
+				.RotatePage (0, 90)
+				.WithMetadata (new Dictionary<string, string> { ["Title"] = "Copy" });
+			PdfProcessor.ProcessDocument (task, new Java.IO.File (output));
+			var result = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (output));
+			Assert.Equal (3, result.PageCount);
+			Assert.Contains ("three", result.GetPageText (0));
+			Assert.Contains ("two", result.GetPageText (1));
+			Assert.Equal (200, (int) result.GetPageSize (2).Width);
+			Assert.Equal (90, result.GetPageRotation (0));
+			Assert.Equal ("Copy", result.Title);
+		}
+
+		[Fact]
+		public void EditorTransactionsCommitUndoAndDiscard ()
+		{
+			var editor = PdfDocumentEditorFactory.CreateForDocument (Open ("one", "two"));
+			// The binding's editor has no page operations: the SDK's Java side (its page editing UI) adds the page.
+			void AddPage () => Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (((Java.Lang.Object) editor).Handle), "addPage", 0, EmptyPage (100, 100));
+			editor.BeginTransaction ();
+			Assert.True (editor.IsTransactionActive);
+			AddPage ();
+			editor.CommitTransaction ();
+			Assert.Equal (3, editor.PageCount);
+			editor.Undo ();
+			Assert.Equal (2, editor.PageCount);
+			Assert.True (editor.CanRedo ());
+			editor.BeginTransaction ();
+			AddPage ();
+			editor.DiscardTransaction ();
+			Assert.False (editor.IsTransactionActive);
+			Assert.Equal (2, editor.PageCount);
+		}
+
+		[Fact]
+		public void ProcessingErrorsSurfaceAsJavaExceptions ()
+		{
+			var document = Open ("one");
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => PdfProcessorTask.FromDocument (document).AddNewPage (EmptyPage (10, 10), 5));
+			var editor = PdfDocumentEditorFactory.CreateForDocument (document);
+			Assert.Throws<Java.Lang.IllegalStateException> (() => editor.CommitTransaction ());
+			Assert.Throws<Java.Lang.IllegalStateException> (() => editor.Undo ());
+		}
+
+		[Fact]
+		public void SavesOnlyWhenModifiedAndCheckpoints ()
+		{
+			var path = TestPdf.Make ("Report", "one");
+			var document = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path));
+			var copy = Path.GetTempFileName ();
+			Assert.False (document.SaveIfModified (copy));
+			document.AnnotationProvider.AddAnnotationToPage (new EvviRa.Annotations.FreeTextAnnotation (0, new global::Android.Graphics.RectF (10, 10, 100, 50), "note"));
+			Assert.True (document.WasModified ());
+			var checkpointer = document.Checkpointer;
+			Assert.True (checkpointer.SaveCheckpoint ());
+			Assert.True (checkpointer.CheckpointExists ());
+			Assert.Contains ("FreeTextAnnotation", File.ReadAllText (path + ".checkpoint"));
+			Assert.True (document.SaveIfModified (copy));
+			Assert.False (document.WasModified ());
+			Assert.Equal ("Report", PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (copy)).Title);
+			Assert.True (checkpointer.DeleteCheckpoint ());
+			Assert.False (checkpointer.CheckpointExists ());
+			Assert.ThrowsAny<Java.IO.IOException> (() => document.Save ("/nonexistent/dir/out.pdf"));
 		}
 	}
 }

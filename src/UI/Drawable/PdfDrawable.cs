@@ -94,4 +94,22 @@ namespace EvviRa.UI.Drawable
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}
+
+	[global::Android.Runtime.Register ("com/evvira/ui/drawable/PdfDrawable", DoNotGenerateAcw=true)]
+	internal class PdfDrawableInvoker : PdfDrawable
+	{
+		public PdfDrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/drawable/PdfDrawable", typeof (PdfDrawableInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

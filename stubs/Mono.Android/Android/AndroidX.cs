@@ -14,7 +14,8 @@ namespace AndroidX.Fragment.App
 		public Fragment () { }
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Android.OS.Bundle Arguments { get; set; }
+		/// <summary>Kept on the Java object, where the binding's setArguments/getArguments keep it too.</summary>
+		public Android.OS.Bundle Arguments { get => Java.Vm.Jvm.Get (Handle).Get<Android.OS.Bundle> ("arguments"); set => Java.Vm.Jvm.Get (Handle).Set ("arguments", value); }
 		/// <summary>The manager that added this fragment (null until added).</summary>
 		public FragmentManager FragmentManager { get; internal set; }
 		public Context Context => FragmentManager?.Context;
@@ -38,10 +39,26 @@ namespace AndroidX.Fragment.App
 		/// <summary>The fragments added (shown), by tag.</summary>
 		public List<KeyValuePair<string, Fragment>> Fragments { get; } = new List<KeyValuePair<string, Fragment>> ();
 
+		/// <summary>Records the fragment and starts its Java side as a device would: onAttach, onCreate, onStart.</summary>
 		public void Add (Fragment fragment, string tag)
 		{
 			fragment.FragmentManager = this;
 			Fragments.Add (new KeyValuePair<string, Fragment> (tag, fragment));
+			Life (fragment, ("onAttach.(Landroid/content/Context;)V", Context), ("onCreate.(Landroid/os/Bundle;)V", fragment.Arguments), ("onStart.()V", null));
+		}
+
+		/// <summary>Stops and destroys the fragment's Java side (onStop, onDestroy) and drops it.</summary>
+		public void Remove (Fragment fragment)
+		{
+			Life (fragment, ("onStop.()V", null), ("onDestroy.()V", null));
+			Fragments.RemoveAll (f => f.Value == fragment);
+		}
+
+		static void Life (Fragment fragment, params (string key, object arg) [] calls)
+		{
+			var o = Java.Vm.Jvm.Get (fragment.Handle);
+			foreach (var (key, arg) in calls)
+				Java.Vm.Jvm.Managed (() => arg == null && key.Contains ("()") ? Java.Vm.Jvm.Call (o, key) : Java.Vm.Jvm.Call (o, key, arg));
 		}
 
 		public Fragment FindFragmentByTag (string tag) => Fragments.Find (f => f.Key == tag).Value;

@@ -205,6 +205,11 @@ namespace Java.Vm
 					f [name] = args.Length == 1 ? args [0] : args.Length == 0 ? (object) true : new JArray (args.Select (ToVmObject).ToArray ());
 					return self;
 				}
+				if (isStatic && ret.EndsWith ("$Builder;")) {
+					var o = New (FindClass (ret.Substring (1, ret.Length - 2)));
+					Construct (o, null, args);
+					return o;
+				}
 				if (isStatic && args.Length == 0 && ret.StartsWith ("L") && ret != "Ljava/lang/String;") {
 					var o = Default (ret) ?? New (FindClass (ret.Substring (1, ret.Length - 2)));
 					f [name] = o;
@@ -318,6 +323,8 @@ namespace Java.Vm
 				return v is JObject o0 ? JavaString (o0) : Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture);
 			if (t == typeof (IntPtr))
 				return v is JObject o1 ? o1.Handle : IntPtr.Zero;
+			if (typeof (IJavaObject).IsAssignableFrom (t))
+				return Peer (ToVmObject (v).Handle, t);
 			if (v is JBox b)
 				v = b.Value;
 			if (t.IsPrimitive)
@@ -330,8 +337,6 @@ namespace Java.Vm
 					r.SetValue (ToManaged (items.GetValue (i), et), i);
 				return r;
 			}
-			if (typeof (IJavaObject).IsAssignableFrom (t) && v is JObject o)
-				return Peer (o.Handle, t);
 			throw new InvalidCastException ("Cannot give the Java value " + v + " as " + t);
 		}
 
@@ -423,7 +428,7 @@ namespace Java.Vm
 			return a;
 		}
 
-		internal static IntPtr RetObject (object v) => ToVm (v) is JObject o ? o.Handle : IntPtr.Zero;
+		internal static IntPtr RetObject (object v) => ToVmObject (v)?.Handle ?? IntPtr.Zero;
 
 		internal static T Ret<T> (object v) => v == null ? default : (T) ToManaged (v, typeof (T));
 

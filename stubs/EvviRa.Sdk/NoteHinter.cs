@@ -1,0 +1,68 @@
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.ui.drawable.PdfDrawableProvider (its observers told of
+// changed drawables) and com.evvira.ui.note.AnnotationNoteHinter: a hinter drawable for each annotation of a page that
+// carries a note (contents), of the kind that fits the annotation; the hinter hears annotation changes and tells its
+// observers. Nothing is drawn.
+using System.Linq;
+using Java.Vm;
+
+namespace EvviRa.Sdk
+{
+	[JavaClass ("com/evvira/ui/drawable/PdfDrawableProvider")]
+	public class PdfDrawableProvider : JObject
+	{
+		const string P = "onDrawablesChanged.(Lcom/evvira/ui/drawable/PdfDrawableProvider;";
+		JList Observers => List ("drawableProviderObservers");
+
+		[JavaMethod ("registerDrawableProviderObserver")] void Register (JObject observer) => Observers.Add (observer);
+		[JavaMethod ("unregisterDrawableProviderObserver")] void Unregister (JObject observer) => Observers.Remove (observer);
+
+		[JavaMethod ("notifyDrawablesChanged.()V")]
+		protected void Notify ()
+		{
+			foreach (var o in Observers.Items.ToList ())
+				Jvm.Call (o, P + ")V", this);
+		}
+
+		[JavaMethod ("notifyDrawablesChanged.(I)V")]
+		protected void Notify (int pageIndex)
+		{
+			foreach (var o in Observers.Items.ToList ())
+				Jvm.Call (o, P + "I)V", this, pageIndex);
+		}
+	}
+
+	[JavaClass ("com/evvira/ui/note/AnnotationNoteHinter")]
+	public class AnnotationNoteHinter : PdfDrawableProvider
+	{
+		const string N = "com/evvira/ui/note/Note";
+		static readonly (string annotation, string drawable) [] kinds = {
+			("com/evvira/annotations/TextMarkupAnnotation", N + "TextMarkupAnnotationHinterDrawable"),
+			("com/evvira/annotations/ShapeAnnotation", N + "ShapeAnnotationHinterDrawable"),
+			("com/evvira/annotations/StampAnnotation", N + "StampAnnotationHinterDrawable"),
+			("com/evvira/annotations/LineAnnotation", N + "LineAnnotationHinterDrawable"),
+			("com/evvira/annotations/InkAnnotation", N + "MultilineAnnotationHinterDrawable") };
+		JObject theme;
+
+		[JavaMethod ("<init>")]
+		void Init (JObject context) => theme = Jvm.New ("com/evvira/ui/note/AnnotationNoteHinterThemeConfiguration", context);
+
+		[JavaMethod ("getDrawablesForPage")]
+		JList Drawables (JObject context, JObject document, int pageIndex)
+		{
+			var drawables = new JList ();
+			var annotations = (JList) Jvm.Call ((JObject) Jvm.Call (document, "getAnnotationProvider"), "getAnnotations.(I)Ljava/util/List;", pageIndex);
+			foreach (var a in annotations.Items) {
+				var kind = kinds.FirstOrDefault (k => a.IsInstanceOf (k.annotation)).drawable;
+				if (kind != null && !string.IsNullOrEmpty (Jvm.Call<string> (a, "getContents.()Ljava/lang/String;")))
+					drawables.Add (Jvm.New (kind, null, a, theme));
+			}
+			return drawables;
+		}
+
+		void Changed (JObject annotation) => Notify (Jvm.Call<int> (annotation, "getPageIndex.()I"));
+
+		[JavaMethod ("onAnnotationCreated")] void Created (JObject a) => Changed (a);
+		[JavaMethod ("onAnnotationUpdated")] void Updated (JObject a) => Changed (a);
+		[JavaMethod ("onAnnotationRemoved")] void Removed (JObject a) => Changed (a);
+	}
+}

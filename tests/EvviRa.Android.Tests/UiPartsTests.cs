@@ -1,0 +1,284 @@
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Graphics;
+using EvviRa.Annotations;
+using EvviRa.Document;
+using EvviRa.Document.Search;
+using EvviRa.Document.Sharing;
+using EvviRa.Media;
+using EvviRa.UI;
+using EvviRa.UI.ActionMenuSdk;
+using EvviRa.UI.Audio;
+using EvviRa.UI.Drawable;
+using EvviRa.UI.Inspector;
+using EvviRa.UI.Inspector.Annotation;
+using EvviRa.UI.Inspector.Views;
+using EvviRa.UI.Note;
+using EvviRa.UI.Search;
+using EvviRa.UI.SpecialMode.Controller;
+using EvviRa.UI.Toolbar;
+using EvviRa.UI.Toolbar.Grouping.Presets;
+using Java.Vm;
+using Xunit;
+
+namespace EvviRa.Android.Tests {
+	public class UiPartsTests {
+		readonly Context context = new Context ();
+		readonly List<string> heard = new List<string> ();
+
+		class TwoGroups : AnnotationCreationToolbarGroupingRule {
+			public readonly List<(int, int)> Asked = new List<(int, int)> ();
+			public TwoGroups (Context context) : base (context) { }
+			public override IList<MenuItem> GetGroupPreset (int capacity, int itemsCount)
+			{
+				Asked.Add ((capacity, itemsCount));
+				return new List<MenuItem> { new MenuItem (1), new MenuItem (2, new [] { 3, 4 }) };
+			}
+		}
+
+		class MenuListener : SimpleActionMenuListener {
+			public readonly List<string> Heard;
+			public MenuListener (List<string> heard) { Heard = heard; }
+			public override void OnDisplayActionMenu (ActionMenu menu) => Heard.Add ("display");
+			public override bool OnActionMenuItemClicked (ActionMenu menu, ActionMenuItem item)
+			{
+				Heard.Add ((item is FixedActionMenuItem ? "fixed " : "") + item.Label);
+				return false;
+			}
+		}
+
+		class SharingListener : Java.Lang.Object, DefaultSharingMenu.ISharingMenuListener {
+			public readonly List<string> Heard;
+			public SharingListener (List<string> heard) { Heard = heard; }
+			public void PerformPrint () => Heard.Add ("print");
+			public void PerformSaveAs () => Heard.Add ("save as");
+			public void ShowShareMenu (ShareAction action) => Heard.Add ("share " + action.Name ());
+			public void PerformShare (ShareTarget target) => Heard.Add ("share to " + target.PackageName);
+		}
+
+		class ColorListener : Java.Lang.Object, ColorPickerInspectorView.IColorPickerListener {
+			public readonly List<string> Heard;
+			public ColorListener (List<string> heard) { Heard = heard; }
+			public void OnColorPicked (IPropertyInspectorView view, int color) => Heard.Add ((view is ColorPickerInspectorView ? "picker " : "") + color);
+		}
+
+		class InspectorLifecycle : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
+			public readonly List<string> Heard;
+			public InspectorLifecycle (List<string> heard) { Heard = heard; }
+			public void OnPreparePropertyInspector (PropertyInspector inspector) => Heard.Add ("prepare");
+			public void OnDisplayPropertyInspector (PropertyInspector inspector) => Heard.Add ("display");
+			public void OnRemovePropertyInspector (PropertyInspector inspector) => Heard.Add ("remove");
+		}
+
+		class CreationController : Java.Lang.Object, IAnnotationCreationController { }
+
+		class SearchListener : Java.Lang.Object, IPdfSearchViewListener {
+			public readonly List<string> Heard;
+			public SearchListener (List<string> heard) { Heard = heard; }
+			public void OnSearchStarted (string query) => Heard.Add ("started " + query);
+			public void OnMoreSearchResults (IList<SearchResult> results) => Heard.Add ("results " + string.Join (",", results.Select (r => r.PageIndex)));
+			public void OnSearchCompleted () => Heard.Add ("completed");
+			public void OnSearchError (Java.Lang.Throwable error) => Heard.Add ("error");
+			public void OnSearchCleared () => Heard.Add ("cleared");
+			public void OnSearchResultSelected (SearchResult result) => Heard.Add ("selected");
+		}
+
+		class Marker : PdfDrawable { }
+
+		class MarkerProvider : PdfDrawableProvider {
+			public readonly List<int> Asked = new List<int> ();
+			public override IList<PdfDrawable> GetDrawablesForPage (Context context, IPdfDocument document, int pageIndex)
+			{
+				Asked.Add (pageIndex);
+				return new List<PdfDrawable> { new Marker () };
+			}
+		}
+
+		class DrawablesObserver : Java.Lang.Object, PdfDrawableProvider.IDrawableProviderObserver {
+			public readonly List<string> Heard;
+			public DrawablesObserver (List<string> heard) { Heard = heard; }
+			public void OnDrawablesChanged (PdfDrawableProvider provider) => Heard.Add ("all");
+			public void OnDrawablesChanged (PdfDrawableProvider provider, int pageIndex) => Heard.Add ("page " + pageIndex);
+		}
+
+		class MediaDialog : PdfMediaDialog {
+			public readonly List<string> Heard;
+			public MediaDialog (List<string> heard) { Heard = heard; }
+			public override void OnContentReady () => Heard.Add ("dialog ready");
+			public override void OnContentError () => Heard.Add ("dialog error");
+		}
+
+		class AudioListener : Java.Lang.Object, IAudioModeListenersAudioPlaybackModeChangeListener, IAudioModeListenersAudioRecordingModeChangeListener,
+			IAudioPlaybackControllerAudioPlaybackListener, IAudioRecordingControllerAudioRecordingListener {
+			public readonly List<string> Heard;
+			public IAudioPlaybackController Playback;
+			public IAudioRecordingController Recording;
+			public AudioListener (List<string> heard) { Heard = heard; }
+			public void OnEnterAudioPlaybackMode (IAudioPlaybackController c)
+			{
+				Heard.Add ("enter playback");
+				(Playback = c).AddAudioPlaybackListener (this);
+			}
+			public void OnEnterAudioRecordingMode (IAudioRecordingController c)
+			{
+				Heard.Add ("enter recording");
+				(Recording = c).AddAudioRecordingListener (this);
+			}
+			public void OnChangeAudioPlaybackMode (IAudioPlaybackController c) => Heard.Add ("change playback");
+			public void OnExitAudioPlaybackMode (IAudioPlaybackController c) => Heard.Add ("exit playback");
+			public void OnChangeAudioRecordingMode (IAudioRecordingController c) => Heard.Add ("change recording");
+			public void OnExitAudioRecordingMode (IAudioRecordingController c) => Heard.Add ("exit recording");
+			public void OnError (IAudioPlaybackController c, Java.Lang.Throwable e) => Heard.Add ("error");
+			public void OnPause (IAudioPlaybackController c) => Heard.Add ("pause");
+			public void OnPlay (IAudioPlaybackController c) => Heard.Add ("play");
+			public void OnReady (IAudioPlaybackController c) => Heard.Add ("ready");
+			public void OnStop (IAudioPlaybackController c) => Heard.Add ("stop");
+			public void OnError (IAudioRecordingController c, Java.Lang.Throwable e) => Heard.Add ("error");
+			public void OnPause (IAudioRecordingController c) => Heard.Add ("pause");
+			public void OnReady (IAudioRecordingController c) => Heard.Add ("ready");
+			public void OnRecord (IAudioRecordingController c) => Heard.Add ("record");
+			public void OnSave (IAudioRecordingController c) => Heard.Add ("save");
+			public void OnStop (IAudioRecordingController c) => Heard.Add ("stop");
+		}
+
+		IPdfDocument Open (params string [] pages) => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Ui", pages)));
+
+		static JObject Java (Java.Lang.Object o) => Jvm.Get (o.Handle);
+
+		[Fact]
+		public void ToolbarAsksItsGroupingRuleAndMenusReachTheirListeners ()
+		{
+			var toolbar = new AnnotationCreationToolbar (context);
+			var rule = new TwoGroups (context);
+			// What the SDK's fragment and Android do: hand the rule to the toolbar, lay it out 300 px wide.
+			Jvm.Call (Java (toolbar), "setMenuItemGroupingRule", rule);
+			Jvm.Call (Java (toolbar), "onLayout.(ZIIII)V", true, 0, 0, 300, 56);
+			Assert.Equal (new [] { (5, 8) }, rule.Asked);
+			var groups = Java (toolbar).Get<JList> ("groupedItems").Items;
+			Assert.Equal (new [] { 1, 2 }, groups.Select (i => i.Get<int> ("id")));
+			Assert.Equal (2, groups [1].Get<JList> ("subMenuItems").Items.Count);
+
+			var menu = new DefaultSharingMenu (new AndroidX.Fragment.App.FragmentActivity (), null, new SharingListener (heard));
+			menu.AddActionMenuListener (new MenuListener (heard));
+			menu.SetPrintingEnabled (false);
+			Assert.True (Jvm.Call<bool> (Java (menu), "show.()Z"));
+			foreach (var item in Java (menu).List ("menuItems").Items.ToList ())
+				Jvm.Call (Java (menu), "onMenuItemClicked", item);
+			Assert.Equal (new [] { "display", "fixed Share", "share SEND", "fixed Save as", "save as" }, heard);
+
+			heard.Clear ();
+			var sharing = new SharingMenu (new AndroidX.Fragment.App.FragmentActivity (), new SharingListener (heard));
+			sharing.SetShareIntents (new List<Intent> { new Intent (Intent.ActionSend) { Component = "com.example.mail" } });
+			Jvm.Call (Java (sharing), "show.()Z");
+			Jvm.Call (Java (sharing), "onMenuItemClicked", Java (sharing).List ("menuItems").Items [0]);
+			Assert.Equal (new [] { "share to com.example.mail" }, heard);
+		}
+	
+		[Fact]
+		public void InspectorShowsForABoundControllerAndPickersTellTheirListeners ()
+		{
+			var picker = new ColorPickerInspectorView (context, "Color", new [] { 0xff0000, 0x00ff00 }, 0xff0000, new ColorListener (heard));
+			picker.SetColor (0x00ff00, true);
+			picker.SetColor (0xff0000, false);
+			Assert.Equal (new [] { "picker 65280" }, heard);
+
+			heard.Clear ();
+			var layout = new PropertyInspectorCoordinatorLayout (context);
+			layout.AddPropertyInspectorLifecycleListener (new InspectorLifecycle (heard));
+			var inspector = new DefaultAnnotationCreationInspectorController (context, layout);
+			inspector.ShowAnnotationInspector (false);
+			Assert.False (inspector.HasAnnotationInspector);
+			Assert.Empty (heard);
+			var controller = new CreationController ();
+			inspector.BindAnnotationCreationController (controller);
+			Assert.Same (controller, inspector.AnnotationCreationController);
+			inspector.ToggleAnnotationInspector (true);
+			Assert.True (inspector.IsAnnotationInspectorVisible);
+			inspector.HideAnnotationInspector (true);
+			Assert.Equal (new [] { "prepare", "display", "remove" }, heard);
+		}
+	
+		[Fact]
+		public void SearchViewsRunTheSearchAndTellTheirListener ()
+		{
+			var document = Open ("apple pie", "no fruit", "apple tart");
+			var inline = new PdfSearchViewInline (context);
+			inline.SetSearchViewListener (new SearchListener (heard));
+			inline.SetInputFieldText ("apple", true);
+			inline.SetDocument (document, null);
+			inline.SetInputFieldText ("a", true);
+			inline.SetInputFieldText ("apple", true);
+			Assert.Equal (new [] { "started apple", "error", "started apple", "results 0,2", "completed" }, heard);
+
+			heard.Clear ();
+			var modular = new PdfSearchViewModular (context);
+			modular.SetDocument (document, null);
+			modular.SetSearchViewListener (new SearchListener (heard));
+			modular.MaxSearchResults = new Java.Lang.Integer (1);
+			modular.SetInputFieldText ("tart", true);
+			modular.SetInputFieldText ("pear", true);
+			Assert.Equal (new [] { "started tart", "results 2", "completed", "started pear", "completed" }, heard);
+
+			var highlighter = new SearchResultHighlighter (context);
+			highlighter.SetSearchResults (new TextSearch (document, null).PerformSearch ("apple"));
+			Assert.IsAssignableFrom<PdfDrawable> (Assert.Single (highlighter.GetDrawablesForPage (context, document, 2)));
+			Assert.Empty (highlighter.GetDrawablesForPage (context, document, 1));
+		}
+
+		[Fact]
+		public void NoteHinterGivesDrawablesForNotedAnnotationsAndProvidersAreAsked ()
+		{
+			var document = Open ("one", "two");
+			var hinter = new AnnotationNoteHinter (context);
+			hinter.RegisterDrawableProviderObserver (new DrawablesObserver (heard));
+			document.AnnotationProvider.AddOnAnnotationUpdatedListener (hinter);
+			var rects = new List<RectF> { new RectF (10, 10, 60, 20) };
+			document.AnnotationProvider.AddAnnotationToPage (new UnderlineAnnotation (1, rects) { Contents = "check this" });
+			document.AnnotationProvider.AddAnnotationToPage (new UnderlineAnnotation (1, rects));
+			Assert.Equal (new [] { "page 1", "page 1" }, heard);
+			Assert.IsType<NoteTextMarkupAnnotationHinterDrawable> (Assert.Single (hinter.GetDrawablesForPage (context, document, 1)));
+			Assert.Empty (hinter.GetDrawablesForPage (context, document, 0));
+
+			// The fragment's page view asks each provider for the drawables of the page it shows.
+			var provider = new MarkerProvider ();
+			var drawables = (JList) Jvm.Call (Java (provider), "getDrawablesForPage.(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)Ljava/util/List;", context, document, 1);
+			Assert.Equal (new [] { 1 }, provider.Asked);
+			Assert.IsType<Marker> (Assert.Single (drawables.Items).Peer);
+		}
+	
+		[Fact]
+		public void MediaLinksGalleryDialogAndAudioControllersReachTheirListeners ()
+		{
+			Assert.Equal (new [] { "autoplay:true", "media/clip.mp4" }, MediaLinkUtils.ExtractOptionsAndPath ("evvira://[autoplay:true]localhost/media/clip.mp4"));
+			Assert.Null (MediaLinkUtils.ExtractOptionsAndPath ("https://example.com/clip.mp4"));
+
+			var gallery = new MediaGalleryView (context);
+			gallery.ContentReady += (s, e) => heard.Add ("ready");
+			gallery.ContentError += (s, e) => heard.Add ("error");
+			gallery.Start ("{}", TestPdf.Make ("Media", "clip"));
+			gallery.Start ("{}", "/nonexistent/clip.mp4");
+			gallery.SetMediaViewListener (new MediaDialog (heard));
+			gallery.Start ("{}", "/nonexistent/clip.mp4");
+			Assert.Equal (new [] { "ready", "error", "dialog error" }, heard);
+
+			heard.Clear ();
+			var manager = Jvm.Peer<IAudioModeManager> (Jvm.New ("com/evvira/ui/audio/AudioModeManager"));
+			var audio = new AudioListener (heard);
+			manager.AddAudioPlaybackModeChangeListener (audio);
+			manager.AddAudioRecordingModeChangeListener (audio);
+			var sound = new SoundAnnotation (0, new RectF (0, 0, 32, 32));
+			manager.EnterAudioPlaybackMode (sound);
+			manager.EnterAudioRecordingMode (sound);
+			audio.Recording.Resume ();
+			System.Threading.Thread.Sleep (60);
+			audio.Recording.ExitAudioRecordingMode (true);
+			manager.EnterAudioPlaybackMode (sound);
+			Assert.True (audio.Playback.Duration >= 60, string.Join (";", heard));
+			audio.Playback.Toggle ();
+			manager.ExitActiveAudioMode ();
+			Assert.Equal (new [] { "enter playback", "error", "stop", "exit playback", "enter recording", "ready", "record", "pause", "save", "stop", "exit recording",
+				"enter playback", "ready", "play", "pause", "stop", "exit playback" }, heard);
+		}
+	}
+}
