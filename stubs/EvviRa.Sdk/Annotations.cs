@@ -34,6 +34,7 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("getType")] JObject Type () => TypeOf (Class, "com/evvira/annotations/AnnotationType", "ANNOTATION");
 		[JavaMethod ("isAttached")] bool Attached () => Provider != null;
+		[JavaMethod ("hasFlag")] bool HasFlag (JObject flag) => Get<JList> ("flags")?.Items.Contains (flag) == true;
 
 		internal void Update (string key, object value)
 		{

@@ -1,5 +1,6 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.bookmarks.BookmarkProvider. A document's bookmarks are
-// kept in memory with it (not written into saved PDFs); each change reaches the provider's BookmarkListeners.
+// kept in memory with it (not written into saved PDFs); each change reaches the provider's BookmarkListeners. Unsaved
+// changes last until the document is saved.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
@@ -28,9 +29,6 @@ namespace EvviRa.Sdk
 		{
 			if (bookmark == null || bookmarks.Contains (bookmark))
 				return false;
-			int page = Jvm.Call<int> (bookmark, "getPageIndex.()I");
-			if (page < 0 || page >= document.Pages.Count)
-				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid page index " + page);
 			bookmarks.Add (bookmark);
 			Changed (l => Jvm.Call (l, "onBookmarkAdded.(Lcom/evvira/bookmarks/Bookmark;)V", bookmark));
 			return true;

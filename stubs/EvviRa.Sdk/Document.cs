@@ -63,7 +63,7 @@ namespace EvviRa.Sdk
 		public List<UglyToad.PdfPig.Content.Page> Pages = new List<UglyToad.PdfPig.Content.Page> ();
 		string title;
 		public string Title => title;
-		JObject annotationProvider, checkpointer;
+		JObject annotationProvider, bookmarkProvider, formProvider, checkpointer;
 
 		/// <summary>Opens the PDF file of a DocumentSource; a missing or unreadable file throws a Java exception.</summary>
 		public static PdfDocument Load (JObject source)
@@ -154,6 +154,8 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("getAnnotationProvider")] JObject Annotations () => annotationProvider ??= AnnotationProvider.For (this);
+		[JavaMethod ("getBookmarkProvider")] JObject Bookmarks () => bookmarkProvider ??= BookmarkProvider.For (this);
+		[JavaMethod ("getFormProvider")] JObject Forms () => formProvider ??= FormProvider.For (this);
 		[JavaMethod ("getCheckpointer")] JObject Checkpointer () => checkpointer ??= PdfDocumentCheckpointer.For (this);
 
 		/// <summary>The document's annotations, on all pages.</summary>

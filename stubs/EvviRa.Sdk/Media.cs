@@ -184,7 +184,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("pause")] void PauseJ () => Pause ();
 		[JavaMethod ("toggle")] void ToggleJ () => Toggle ();
 		[JavaMethod ("getDuration")] int Duration () => (int) Limit;
-		[JavaMethod ("seekTo")] void SeekTo (int ms) => positionMs = Math.Clamp (ms - clock.ElapsedMilliseconds, 0, Limit);
 		[JavaMethod ("exitAudioPlaybackMode")] void ExitMode () => Exit (false);
 	}
 
@@ -224,13 +223,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("pause")] void PauseJ () => Pause ();
 		[JavaMethod ("toggle")] void ToggleJ () => Toggle ();
 		[JavaMethod ("getRecordingTimeLimit")] int TimeLimit () => LimitMs;
-		[JavaMethod ("discardRecording")]
-		void Discard ()
-		{
-			positionMs = 0;
-			if (resumed)
-				clock.Restart ();
-		}
 		[JavaMethod ("exitAudioRecordingMode.()V")] void ExitMode () => Exit (true);
 		[JavaMethod ("exitAudioRecordingMode.(Z)V")] void ExitMode (bool save) => Exit (save);
 	}

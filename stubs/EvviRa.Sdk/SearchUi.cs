@@ -19,7 +19,6 @@ namespace EvviRa.Sdk
 			this.configuration = configuration;
 		}
 
-		[JavaMethod ("clearDocument")] void ClearDocument () => document = null;
 		[JavaMethod ("setSearchViewListener")] void SetListener (JObject listener) => this.listener = listener;
 		[JavaMethod ("getStartSearchChars")] int StartSearchChars () => Get ("startSearchChars", 2);
 

@@ -37,7 +37,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromUri.(Landroid/net/Uri;)Lcom/evvira/ui/DocumentDescriptor;")] static JObject FromUri (Uri uri) => Of (false, uri, null);
 		[JavaMethod ("fromUri.(Landroid/net/Uri;Ljava/lang/String;)Lcom/evvira/ui/DocumentDescriptor;")] static JObject FromUri (Uri uri, string password) => Of (false, uri, password);
 		[JavaMethod ("imageDocumentFromUri")] static JObject FromImageUri (Uri uri) => Of (true, uri, null);
-		[JavaMethod ("fromDocumentSource")] static JObject FromSource (JObject source) => Of (false, Checks.NotNull (source, "fromDocumentSource", "documentSource"));
 		[JavaMethod ("getDocumentSource")] JObject Source () => Sources [0];
 		[JavaMethod ("getDocumentSources")] List<JObject> AllSources () => Sources;
 		[JavaMethod ("isImageDocument")] bool IsImage () => Image;
@@ -78,20 +77,18 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromUri")] public static JObject FromUri (Context context, Uri [] uris) => From (Name, context, Uris (uris, false));
 		[JavaMethod ("fromImageUri")] public static JObject FromImageUri (Context context, Uri uri) => From (Name, context, Uris (new [] { uri }, true));
 		[JavaMethod ("fromDocumentDescriptor")] static JObject FromDescriptors (Context context, DocumentDescriptor [] d) => From (Name, context, d);
-		[JavaMethod ("emptyActivity")] static JObject Empty (Context context) => From (Name, context, new DocumentDescriptor [0]);
 
-		/// <summary>The Intent that starts the activity: the first document's Uri as data, all Uris, passwords, whether they are
-		/// images, the visible document and the configuration as extras.</summary>
+		/// <summary>The Intent that starts the activity: the first document's Uri as data; all Uris, passwords, whether they are
+		/// images and the configuration as extras.</summary>
 		[JavaMethod ("build")]
 		Intent Build ()
 		{
 			var docs = WithPasswords ();
 			var uris = docs.Select (d => Jvm.Peer<Uri> (d.Sources [0].Get<JObject> ("fileUri"))).ToArray ();
-			var intent = new Intent { Component = (Get<JClass> ("activityClass")?.Name ?? "com/evvira/ui/PdfActivity").Replace ('/', '.'), Data = uris.FirstOrDefault () };
+			var intent = new Intent { Component = "com.evvira.ui.PdfActivity", Data = uris.FirstOrDefault () };
 			intent.Extras.Values ["EvviRa.DocumentUris"] = uris;
 			intent.Extras.Values ["EvviRa.Passwords"] = docs.Select (d => d.Sources [0].Get<string> ("password")).ToArray ();
 			intent.Extras.Values ["EvviRa.ImageDocument"] = docs.Any (d => d.Image);
-			intent.Extras.PutInt ("EvviRa.VisibleDocument", Get<int> ("visibleDocument"));
 			if (Get<JObject> ("configuration") is JObject c)
 				intent.Extras.Values ["EvviRa.Configuration"] = Jvm.ToManagedObject (c);
 			return intent;
@@ -132,7 +129,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromUri")] static JObject FromUri (Context context, Uri [] uris) => From (Name, context, Uris (uris, false));
 		[JavaMethod ("fromImageUri")] static JObject FromImageUri (Context context, Uri uri) => From (Name, context, Uris (new [] { uri }, true));
 		[JavaMethod ("fromDocumentDescriptor")] static JObject FromDescriptors (Context context, DocumentDescriptor [] d) => From (Name, context, d);
-		[JavaMethod ("emptyFragment")] static JObject Empty (Context context) => From (Name, context, new DocumentDescriptor [0]);
 
 		[JavaMethod ("build")]
 		JObject Build ()
@@ -164,7 +160,6 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("getDocument")] JObject Document () => fragment?.Document;
-		[JavaMethod ("requirePdfFragment")] JObject Require () => fragment ?? throw Jvm.Throw ("java/lang/IllegalStateException", "The PdfFragment is not created yet.");
 	}
 
 	[JavaClass ("com/evvira/ui/PdfFragment")]
@@ -189,15 +184,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
 		static JObject New (Uri uri, string password, JObject configuration) => Of (Jvm.New ("com/evvira/document/DocumentSource",
 			Checks.NotNull (uri, "newInstance", "documentUri"), password), Checks.NotNull (configuration, "newInstance", "configuration"));
-
-		[JavaMethod ("newInstance.(Lcom/evvira/document/PdfDocument;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
-		static JObject New (PdfDocument document, JObject configuration)
-		{
-			var f = Of (Checks.NotNull (document, "newInstance", "document").Source, Checks.NotNull (configuration, "newInstance", "configuration"));
-			f.Document = document;
-			f.Fields ["document"] = document;
-			return f;
-		}
 
 		void Tell (string listeners, string key, params object [] args)
 		{
@@ -242,41 +228,29 @@ namespace EvviRa.Sdk
 		[JavaMethod ("setSelectedAnnotations")]
 		void Select (JList annotations)
 		{
-			Clear ();
+			selected.Clear ();
 			foreach (var a in annotations.Items) {
 				if (!Loaded ().AllAnnotations.Contains (a))
 					throw Jvm.Throw ("java/lang/IllegalArgumentException", "The annotation is not attached to the document.");
-				var listeners = List ("onAnnotationSelectedListeners").Items.ToList ();
-				if (!listeners.All (l => Jvm.Call<bool> (l, "onPrepareAnnotationSelection.(Lcom/evvira/ui/special_mode/controller/AnnotationSelectionController;Lcom/evvira/annotations/Annotation;Z)Z", null, a, false)))
+				if (!Allowed ("onAnnotationSelectedListeners", "onPrepareAnnotationSelection.(Lcom/evvira/ui/special_mode/controller/AnnotationSelectionController;Lcom/evvira/annotations/Annotation;Z)Z", null, a, false))
 					continue;
 				selected.Add (a);
 				Tell ("onAnnotationSelectedListeners", "onAnnotationSelected.(Lcom/evvira/annotations/Annotation;Z)V", a, false);
 			}
 		}
 
+		bool Allowed (string listeners, string key, params object [] args) => List (listeners).Items.ToList ().All (l => Jvm.Call<bool> (l, key, args));
+
 		[JavaMethod ("setSelectedAnnotation")] void Select (JObject annotation) => Select (new JList { Items = { annotation } });
 		[JavaMethod ("getSelectedAnnotations")] List<JObject> Selected () => selected.ToList ();
 
-		[JavaMethod ("clearSelectedAnnotations")]
-		bool Clear ()
-		{
-			var was = selected.ToList ();
-			selected.Clear ();
-			foreach (var a in was)
-				Tell ("onAnnotationDeselectedListeners", "onAnnotationDeselected.(Lcom/evvira/annotations/Annotation;Z)V", a, false);
-			return was.Count > 0;
-		}
-
-		/// <summary>Selects a form element (null deselects): each selected listener may veto, else all hear it.</summary>
+		/// <summary>Selects a form element of the loaded document (null deselects): each selected listener may veto, else all hear it.</summary>
 		[JavaMethod ("setSelectedFormElement")]
 		void SelectFormElement (JObject element)
 		{
 			Loaded ();
-			if (Get<JObject> ("selectedFormElement") is JObject old) {
-				Fields.Remove ("selectedFormElement");
-				Tell ("onFormElementDeselectedListeners", "onFormElementDeselected.(Lcom/evvira/forms/FormElement;Z)V", old, false);
-			}
-			if (element == null || !List ("onFormElementSelectedListeners").Items.ToList ().All (l => Jvm.Call<bool> (l, "onPrepareFormElementSelection.(Lcom/evvira/forms/FormElement;)Z", element)))
+			Fields.Remove ("selectedFormElement");
+			if (element == null || !Allowed ("onFormElementSelectedListeners", "onPrepareFormElementSelection.(Lcom/evvira/forms/FormElement;)Z", element))
 				return;
 			Fields ["selectedFormElement"] = element;
 			Tell ("onFormElementSelectedListeners", "onFormElementSelected.(Lcom/evvira/forms/FormElement;)V", element);

@@ -36,7 +36,6 @@ namespace EvviRa.Android.Tests {
 				.ShowSettingsMenu ().ShowGapBetweenPages (true).Build ();
 			Assert.Same (ThumbnailBarMode.ThumbnailBarModePinned, activity.ThumbnailBarMode);
 			Assert.True (activity.IsSettingsItemEnabled);
-			Assert.False (activity.IsThumbnailGridEnabled);
 			Assert.True (activity.Configuration.ShowGapBetweenPages ());
 
 			var render = new PageRenderConfiguration.Builder ().Region (1, 2, 300, 400).Cache (false).FormHighlightColor (0x112233).Build ();

@@ -26,7 +26,10 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (2, document.PageCount);
 			Assert.Equal ("Report", document.Title);
 			Assert.Equal (595, (int) document.GetPageSize (0).Width);
+			Assert.Equal (842, (int) document.GetPageBox (0, PdfBox.MediaBox).Top);
 			Assert.Contains ("hello first page", document.GetPageText (0));
+			Assert.Equal (document.Uid, PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)).Uid);
+			Assert.NotEqual (document.Uid, Open ("other").Uid);
 			Assert.False (document.WasModified ());
 		}
 

@@ -52,7 +52,6 @@ namespace EvviRa.Android.Tests {
 		public void ListsAndChangesAcroFormFields ()
 		{
 			var document = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (FormPdf ()));
-			var jd = (EvviRa.Sdk.PdfDocument) Java.Vm.Jvm.Get (((Java.Lang.Object) document).Handle); jd.Fields ["formProvider"] = EvviRa.Sdk.FormProvider.For (jd); // TEMP
 			var forms = document.FormProvider;
 			var listener = new Listener ();
 			forms.AddOnFormFieldUpdatedListener (listener);
@@ -74,9 +73,9 @@ namespace EvviRa.Android.Tests {
 
 			var combo = (ComboBoxFormElement) forms.FormElements [2];
 			Assert.Equal (new[] { "Red", "Green", "Blue" }, combo.Options.Select (o => o.Label));
-//TEMP			Assert.Equal (1, combo.SelectedIndexes.Single ().IntValue ());
+			Assert.Equal (1, combo.SelectedIndexes.Single ().IntValue ());
 			combo.SelectedIndexes = new List<Java.Lang.Integer> { new Java.Lang.Integer (2) };
-//TEMP			Assert.Equal (2, combo.SelectedIndexes.Single ().IntValue ());
+			Assert.Equal (2, combo.SelectedIndexes.Single ().IntValue ());
 
 			Assert.Equal (new[] { "updated name", "button agree True", "updated agree", "option color 2", "updated color" }, listener.Heard);
 		}

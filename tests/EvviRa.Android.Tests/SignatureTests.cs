@@ -33,11 +33,12 @@ namespace EvviRa.Android.Tests {
 			var pem = Path.GetTempFileName ();
 			File.WriteAllText (pem, certificate.ExportCertificatePem ());
 			var loaded = SignatureManager.LoadCertificateFromFile (new Java.IO.File (pem));
+			Assert.Equal (certificate.RawData, loaded.Encoded);
 			SignatureManager.ClearTrustedCertificates ();
 			SignatureManager.AddTrustedCertificate (loaded);
 			Assert.Same (loaded, Assert.Single (SignatureManager.TrustedCertificates));
 			SignatureManager.AddTrustedCertificate (new MemoryStream (certificate.RawData));
-			Assert.Equal (2, SignatureManager.TrustedCertificates.Count);
+			Assert.Equal (certificate.RawData, SignatureManager.TrustedCertificates [1].Encoded);
 
 			var key = SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 (certificate, "secret"), "secret", null, null);
 			SignatureManager.AddSigner ("jane", new MemorySigner ("Jane Doe", key));

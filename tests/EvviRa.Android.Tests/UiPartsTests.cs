@@ -37,9 +37,7 @@ namespace EvviRa.Android.Tests {
 			}
 		}
 
-		class MenuListener : SimpleActionMenuListener {
-			public readonly List<string> Heard;
-			public MenuListener (List<string> heard) { Heard = heard; }
+		class MenuListener (List<string> Heard) : SimpleActionMenuListener {
 			public override void OnDisplayActionMenu (ActionMenu menu) => Heard.Add ("display");
 			public override bool OnActionMenuItemClicked (ActionMenu menu, ActionMenuItem item)
 			{
@@ -48,24 +46,18 @@ namespace EvviRa.Android.Tests {
 			}
 		}
 
-		class SharingListener : Java.Lang.Object, DefaultSharingMenu.ISharingMenuListener {
-			public readonly List<string> Heard;
-			public SharingListener (List<string> heard) { Heard = heard; }
+		class SharingListener (List<string> Heard) : Java.Lang.Object, DefaultSharingMenu.ISharingMenuListener {
 			public void PerformPrint () => Heard.Add ("print");
 			public void PerformSaveAs () => Heard.Add ("save as");
 			public void ShowShareMenu (ShareAction action) => Heard.Add ("share " + action.Name ());
 			public void PerformShare (ShareTarget target) => Heard.Add ("share to " + target.PackageName);
 		}
 
-		class ColorListener : Java.Lang.Object, ColorPickerInspectorView.IColorPickerListener {
-			public readonly List<string> Heard;
-			public ColorListener (List<string> heard) { Heard = heard; }
+		class ColorListener (List<string> Heard) : Java.Lang.Object, ColorPickerInspectorView.IColorPickerListener {
 			public void OnColorPicked (IPropertyInspectorView view, int color) => Heard.Add ((view is ColorPickerInspectorView ? "picker " : "") + color);
 		}
 
-		class InspectorLifecycle : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
-			public readonly List<string> Heard;
-			public InspectorLifecycle (List<string> heard) { Heard = heard; }
+		class InspectorLifecycle (List<string> Heard) : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
 			public void OnPreparePropertyInspector (PropertyInspector inspector) => Heard.Add ("prepare");
 			public void OnDisplayPropertyInspector (PropertyInspector inspector) => Heard.Add ("display");
 			public void OnRemovePropertyInspector (PropertyInspector inspector) => Heard.Add ("remove");
@@ -73,9 +65,7 @@ namespace EvviRa.Android.Tests {
 
 		class CreationController : Java.Lang.Object, IAnnotationCreationController { }
 
-		class SearchListener : Java.Lang.Object, IPdfSearchViewListener {
-			public readonly List<string> Heard;
-			public SearchListener (List<string> heard) { Heard = heard; }
+		class SearchListener (List<string> Heard) : Java.Lang.Object, IPdfSearchViewListener {
 			public void OnSearchStarted (string query) => Heard.Add ("started " + query);
 			public void OnMoreSearchResults (IList<SearchResult> results) => Heard.Add ("results " + string.Join (",", results.Select (r => r.PageIndex)));
 			public void OnSearchCompleted () => Heard.Add ("completed");
@@ -95,26 +85,20 @@ namespace EvviRa.Android.Tests {
 			}
 		}
 
-		class DrawablesObserver : Java.Lang.Object, PdfDrawableProvider.IDrawableProviderObserver {
-			public readonly List<string> Heard;
-			public DrawablesObserver (List<string> heard) { Heard = heard; }
+		class DrawablesObserver (List<string> Heard) : Java.Lang.Object, PdfDrawableProvider.IDrawableProviderObserver {
 			public void OnDrawablesChanged (PdfDrawableProvider provider) => Heard.Add ("all");
 			public void OnDrawablesChanged (PdfDrawableProvider provider, int pageIndex) => Heard.Add ("page " + pageIndex);
 		}
 
-		class MediaDialog : PdfMediaDialog {
-			public readonly List<string> Heard;
-			public MediaDialog (List<string> heard) { Heard = heard; }
+		class MediaDialog (List<string> Heard) : PdfMediaDialog {
 			public override void OnContentReady () => Heard.Add ("dialog ready");
 			public override void OnContentError () => Heard.Add ("dialog error");
 		}
 
-		class AudioListener : Java.Lang.Object, IAudioModeListenersAudioPlaybackModeChangeListener, IAudioModeListenersAudioRecordingModeChangeListener,
+		class AudioListener (List<string> Heard) : Java.Lang.Object, IAudioModeListenersAudioPlaybackModeChangeListener, IAudioModeListenersAudioRecordingModeChangeListener,
 			IAudioPlaybackControllerAudioPlaybackListener, IAudioRecordingControllerAudioRecordingListener {
-			public readonly List<string> Heard;
 			public IAudioPlaybackController Playback;
 			public IAudioRecordingController Recording;
-			public AudioListener (List<string> heard) { Heard = heard; }
 			public void OnEnterAudioPlaybackMode (IAudioPlaybackController c)
 			{
 				Heard.Add ("enter playback");
@@ -158,6 +142,10 @@ namespace EvviRa.Android.Tests {
 			var groups = Java (toolbar).Get<JList> ("groupedItems").Items;
 			Assert.Equal (new [] { 1, 2 }, groups.Select (i => i.Get<int> ("id")));
 			Assert.Equal (2, groups [1].Get<JList> ("subMenuItems").Items.Count);
+			Java.Lang.Object controller = new CreationController ();
+			toolbar.BindController (controller);
+			Assert.True (toolbar.IsControllerBound);
+			Assert.Throws<System.InvalidCastException> (() => new DocumentEditingToolbar (context).BindController (controller));
 
 			var menu = new DefaultSharingMenu (new AndroidX.Fragment.App.FragmentActivity (), null, new SharingListener (heard));
 			menu.AddActionMenuListener (new MenuListener (heard));
@@ -216,9 +204,10 @@ namespace EvviRa.Android.Tests {
 			modular.SetDocument (document, null);
 			modular.SetSearchViewListener (new SearchListener (heard));
 			modular.MaxSearchResults = new Java.Lang.Integer (1);
-			modular.SetInputFieldText ("tart", true);
+			modular.SetInputFieldText ("apple", true);
 			modular.SetInputFieldText ("pear", true);
-			Assert.Equal (new [] { "started tart", "results 2", "completed", "started pear", "completed" }, heard);
+			modular.ClearSearch ();
+			Assert.Equal (new [] { "started apple", "results 0", "completed", "started pear", "completed", "cleared" }, heard);
 
 			var highlighter = new SearchResultHighlighter (context);
 			highlighter.SetSearchResults (new TextSearch (document, null).PerformSearch ("apple"));

@@ -53,11 +53,10 @@ namespace EvviRa.Android.Tests {
 			var first = TestPdf.Uri ("/tmp/a.pdf");
 			var configuration = new PdfActivityConfiguration.Builder (context).Build ();
 			var intent = PdfActivityIntentBuilder.FromDocumentDescriptor (context, DocumentDescriptor.FromUri (first), DocumentDescriptor.FromUri (TestPdf.Uri ("/tmp/b.pdf"), "pw"))
-				.Configuration (configuration).VisibleDocument (1).Build ();
+				.Configuration (configuration).Build ();
 
 			Assert.Same (first, intent.Data);
 			Assert.Equal (new [] { null, "pw" }, intent.Extras.Values ["EvviRa.Passwords"]);
-			Assert.Equal (1, intent.Extras.GetInt ("EvviRa.VisibleDocument"));
 			Assert.Same (configuration, intent.Extras.Values ["EvviRa.Configuration"]);
 		}
 

@@ -209,9 +209,10 @@ namespace Java.Security.Cert
 	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
 	public class X509Certificate : Java.Lang.Object
 	{
-		public X509Certificate (byte [] encoded) { Encoded = encoded; }
+		public X509Certificate (byte [] encoded) { Java.Vm.Jvm.Get (Handle).Set ("encoded", encoded); }
 		protected X509Certificate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public byte [] Encoded { get; }
+		/// <summary>The DER, kept on the Java object (field "encoded", what getEncoded gives).</summary>
+		public byte [] Encoded => Java.Vm.Jvm.Get (Handle).Get<byte []> ("encoded");
 	}
 }
 

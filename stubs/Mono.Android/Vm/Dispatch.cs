@@ -53,9 +53,11 @@ namespace Java.Vm
 			lock (gate) {
 				if (!methodCache.TryGetValue (impl, out map)) {
 					map = new Dictionary<string, MethodInfo> ();
-					foreach (var m in impl.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-						foreach (var a in m.GetCustomAttributes<JavaMethodAttribute> ())
-							map [a.Key] = m;
+					// the JavaClass type and its plain C# base types (up to the next JavaClass type)
+					for (var t = impl; t != null && t != typeof (JObject) && (t == impl || t.GetCustomAttribute<JavaClassAttribute> (false) == null); t = t.BaseType)
+						foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+							foreach (var a in m.GetCustomAttributes<JavaMethodAttribute> ())
+								map.TryAdd (a.Key, m);
 					methodCache [impl] = map;
 				}
 			}
