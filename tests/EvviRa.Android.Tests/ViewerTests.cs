@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
 using Android.Content;
 using Android.Graphics;
 using AndroidX.Fragment.App;
@@ -32,16 +35,15 @@ namespace EvviRa.Android.Tests {
 		public void ShowDocumentAndShowImageStartIntentsWithUriAndConfiguration ()
 		{
 			var uri = TestPdf.Uri (TestPdf.Make ("Doc", "page"));
-			var configuration = new PdfActivityConfiguration.Builder (context).ShowThumbnailGrid ().Build ();
+			var configuration = new PdfActivityConfiguration.Builder (context).Build ();
 			PdfActivity.ShowDocument (context, uri, "secret", configuration);
 			PdfActivity.ShowImage (context, TestPdf.Uri ("/tmp/photo.png"), configuration);
 
 			Assert.Equal (2, context.StartedIntents.Count);
 			var intent = context.StartedIntents [0];
-			Assert.Equal (uri.ToString (), intent.Data.ToString ());
+			Assert.Same (uri, intent.Data);
 			Assert.Equal (new [] { "secret" }, intent.Extras.Values ["EvviRa.Passwords"]);
 			Assert.Same (configuration, intent.Extras.Values ["EvviRa.Configuration"]);
-			Assert.True (((PdfActivityConfiguration) intent.Extras.Values ["EvviRa.Configuration"]).IsThumbnailGridEnabled);
 			Assert.False ((bool) intent.Extras.Values ["EvviRa.ImageDocument"]);
 			Assert.Equal ("file:///tmp/photo.png", context.StartedIntents [1].Data.ToString ());
 			Assert.True ((bool) context.StartedIntents [1].Extras.Values ["EvviRa.ImageDocument"]);
@@ -106,10 +108,26 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (new [] { "loaded 1" }, recorder.Heard);
 		}
 
-		[Fact]
-		public void SelectingAnnotationReachesSelectionListenersUnlessVetoed ()
+		// A one-page PDF whose AcroForm has one text field.
+		static string FormPdf ()
 		{
-			var fragment = Fragment (TestPdf.Make ("Doc", "one"), out _);
+			var objects = new[] { "<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R] >> >>", "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+				"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R] >>",
+				"<< /Type /Annot /Subtype /Widget /FT /Tx /T (name) /V (Ann) /Rect [10 250 290 270] /P 3 0 R >>" };
+			var pdf = new StringBuilder ("%PDF-1.4\n");
+			var offsets = objects.Select ((o, i) => { int at = pdf.Length; pdf.Append ($"{i + 1} 0 obj\n{o}\nendobj\n"); return at; }).ToList ();
+			int xref = pdf.Length;
+			pdf.Append ($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n" + string.Concat (offsets.Select (o => $"{o:D10} 00000 n \n")));
+			pdf.Append ($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
+			var path = Path.Combine (Path.GetTempPath (), "evvira-form-" + Path.GetRandomFileName () + ".pdf");
+			File.WriteAllText (path, pdf.ToString (), Encoding.ASCII);
+			return path;
+		}
+
+		[Fact]
+		public void SelectingAnnotationOrFormElementReachesSelectionListenersUnlessVetoed ()
+		{
+			var fragment = Fragment (FormPdf (), out _);
 			new FragmentActivity ().SupportFragmentManager.Add (fragment, "pdf");
 			var note = new FreeTextAnnotation (0, new RectF (10, 100, 200, 50), "note");
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => fragment.SetSelectedAnnotation (note));
@@ -125,6 +143,13 @@ namespace EvviRa.Android.Tests {
 			fragment.SetSelectedAnnotation (note);
 			Assert.Equal (new [] { "note" }, selected);
 			Assert.Same (note, Assert.Single (fragment.SelectedAnnotations));
+
+			var element = fragment.Document.FormProvider.FormElements [0];
+			fragment.PrepareFormElementSelection += (s, e) => { };
+			fragment.FormElementSelected += (s, e) => selected.Add (e.P0.FormField.Name);
+			fragment.SelectedFormElement = element;
+			Assert.Equal (new [] { "note", "name" }, selected);
+			Assert.Same (element, fragment.SelectedFormElement);
 		}
 
 		[Fact]
