@@ -203,8 +203,29 @@ namespace EvviRa.Sdk
 					return;
 				}
 				Fields ["document"] = Document;
+				Annotations ().List (AnnotationListeners).Items.AddRange (List (AnnotationListeners).Items);
 			}
 			Tell ("documentListeners", "onDocumentLoaded.(Lcom/evvira/document/PdfDocument;)V", Document);
+		}
+
+		const string AnnotationListeners = "onAnnotationUpdatedListeners";
+		JObject Annotations () => Jvm.Call<JObject> (Document, "getAnnotationProvider.()Lcom/evvira/annotations/AnnotationProvider;");
+
+		/// <summary>The fragment hands its annotation listeners on to its document's annotation provider.</summary>
+		[JavaMethod ("addOnAnnotationUpdatedListener")]
+		void AddAnnotationListener (JObject listener)
+		{
+			List (AnnotationListeners).Items.Add (listener);
+			if (Document != null)
+				Annotations ().List (AnnotationListeners).Items.Add (listener);
+		}
+
+		[JavaMethod ("removeOnAnnotationUpdatedListener")]
+		void RemoveAnnotationListener (JObject listener)
+		{
+			List (AnnotationListeners).Items.Remove (listener);
+			if (Document != null)
+				Annotations ().List (AnnotationListeners).Items.Remove (listener);
 		}
 
 		PdfDocument Loaded () => Document ?? throw Jvm.Throw ("java/lang/IllegalStateException", "No document is loaded yet.");

@@ -20,6 +20,26 @@ namespace EvviRa.Android.Tests {
 			return Write (".pdf", builder.Build ());
 		}
 
+		// A one-page PDF with a small AcroForm: text field "name" (Ann), check box "agree" (off), combo box "color" (Green).
+		public static string Form ()
+		{
+			var objects = new[] {
+				"<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R 5 0 R 6 0 R] >> >>",
+				"<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+				"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R 5 0 R 6 0 R] >>",
+				"<< /Type /Annot /Subtype /Widget /FT /Tx /T (name) /V (Ann) /Rect [10 250 290 270] /P 3 0 R >>",
+				"<< /Type /Annot /Subtype /Widget /FT /Btn /T (agree) /V /Off /AS /Off /Rect [10 220 30 240] /P 3 0 R /AP << /N << /Yes 7 0 R /Off 7 0 R >> >> >>",
+				"<< /Type /Annot /Subtype /Widget /FT /Ch /Ff 131072 /T (color) /Opt [(Red) (Green) (Blue)] /V (Green) /Rect [10 190 290 210] /P 3 0 R >>",
+				"<< /Length 0 >>\nstream\n\nendstream",
+			};
+			var pdf = new System.Text.StringBuilder ("%PDF-1.4\n");
+			var offsets = objects.Select ((o, i) => { int at = pdf.Length; pdf.Append ($"{i + 1} 0 obj\n{o}\nendobj\n"); return at; }).ToList ();
+			int xref = pdf.Length;
+			pdf.Append ($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n" + string.Concat (offsets.Select (o => $"{o:D10} 00000 n \n")));
+			pdf.Append ($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
+			return Write (".pdf", System.Text.Encoding.ASCII.GetBytes (pdf.ToString ()));
+		}
+
 		// A white RGB PNG of the given size.
 		public static string Png (int width, int height)
 		{

@@ -78,9 +78,16 @@ namespace EvviRa.Android.Tests {
 			var pages = new List<int> ();
 			fragment.DocumentLoaded += (s, e) => loaded = e.Document;
 			fragment.PageChanged += (s, e) => pages.Add (e.PageIndex);
+			var annotations = new List<string> ();
+			fragment.AnnotationCreated += (s, e) => annotations.Add ("created " + e.P0.PageIndex);
+			fragment.AnnotationRemoved += (s, e) => annotations.Add ("removed " + e.P0.PageIndex);
 
 			new FragmentActivity ().SupportFragmentManager.Add (fragment, "pdf");
 			fragment.PageIndex = 1;
+			var note = new FreeTextAnnotation (1, new RectF (0, 20, 20, 0), "note");
+			fragment.Document.AnnotationProvider.AddAnnotationToPage (note);
+			fragment.Document.AnnotationProvider.RemoveAnnotationFromPage (note);
+			Assert.Equal (new [] { "created 1", "removed 1" }, annotations);
 
 			Assert.Equal (2, loaded.PageCount);
 			Assert.Equal ("Doc", fragment.Document.Title);
