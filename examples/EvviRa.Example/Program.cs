@@ -1,4 +1,5 @@
-// Opens a PDF through the EvviRa binding, searches a word in it and writes a processed copy with one new page.
+// Opens a PDF through the EvviRa binding, searches a word in it, adds an annotation and a bookmark and saves,
+// and writes a processed copy with one new page.
 // Usage: dotnet run --project examples/EvviRa.Example -- <file.pdf> <word>
 using System;
 using System.IO;
@@ -22,6 +23,11 @@ var hits = new TextSearch (document, new EvviRa.Configuration.PdfConfiguration.B
 Console.WriteLine ($"'{args [1]}': {hits.Count} hit(s)");
 foreach (var hit in hits)
 	Console.WriteLine ($"  page {hit.PageIndex + 1}: {hit.Snippet.Text}");
+
+document.AnnotationProvider.AddAnnotationToPage (new EvviRa.Annotations.FreeTextAnnotation (0, new Android.Graphics.RectF (50, 100, 250, 50), "Reviewed"));
+document.BookmarkProvider.AddBookmark (new EvviRa.Bookmarks.Bookmark ("Start", 0));
+var saved = Path.ChangeExtension (Path.GetFullPath (args [0]), ".saved.pdf");
+Console.WriteLine ($"annotations on page 1: {document.AnnotationProvider.GetAnnotations (0).Count}, bookmarks: {document.BookmarkProvider.Bookmarks.Count}, saved: {document.SaveIfModified (saved)}");
 
 var output = Path.ChangeExtension (Path.GetFullPath (args [0]), ".processed.pdf");
 var task = PdfProcessorTask.FromDocument (document).AddNewPage (NewPage.EmptyPage (size).Build (), document.PageCount);
