@@ -54,7 +54,7 @@ namespace EvviRa.Sdk
 	}
 
 	[JavaClass ("com/evvira/document/PdfDocument")]
-	public class PdfDocument : JObject
+	public partial class PdfDocument : JObject
 	{
 		public string Path, Password;
 		public byte [] Bytes;

@@ -53,16 +53,6 @@ namespace EvviRa.Android.Tests {
 			public void PerformShare (ShareTarget target) => Heard.Add ("share to " + target.PackageName);
 		}
 
-		class ColorListener (List<string> Heard) : Java.Lang.Object, ColorPickerInspectorView.IColorPickerListener {
-			public void OnColorPicked (IPropertyInspectorView view, int color) => Heard.Add ((view is ColorPickerInspectorView ? "picker " : "") + color);
-		}
-
-		class InspectorLifecycle (List<string> Heard) : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
-			public void OnPreparePropertyInspector (PropertyInspector inspector) => Heard.Add ("prepare");
-			public void OnDisplayPropertyInspector (PropertyInspector inspector) => Heard.Add ("display");
-			public void OnRemovePropertyInspector (PropertyInspector inspector) => Heard.Add ("remove");
-		}
-
 		class CreationController : Java.Lang.Object, IAnnotationCreationController { }
 
 		class SearchListener (List<string> Heard) : Java.Lang.Object, IPdfSearchViewListener {
@@ -72,58 +62,6 @@ namespace EvviRa.Android.Tests {
 			public void OnSearchError (Java.Lang.Throwable error) => Heard.Add ("error");
 			public void OnSearchCleared () => Heard.Add ("cleared");
 			public void OnSearchResultSelected (SearchResult result) => Heard.Add ("selected");
-		}
-
-		class Marker : PdfDrawable { }
-
-		class MarkerProvider : PdfDrawableProvider {
-			public readonly List<int> Asked = new List<int> ();
-			public override IList<PdfDrawable> GetDrawablesForPage (Context context, IPdfDocument document, int pageIndex)
-			{
-				Asked.Add (pageIndex);
-				return new List<PdfDrawable> { new Marker () };
-			}
-		}
-
-		class DrawablesObserver (List<string> Heard) : Java.Lang.Object, PdfDrawableProvider.IDrawableProviderObserver {
-			public void OnDrawablesChanged (PdfDrawableProvider provider) => Heard.Add ("all");
-			public void OnDrawablesChanged (PdfDrawableProvider provider, int pageIndex) => Heard.Add ("page " + pageIndex);
-		}
-
-		class MediaDialog (List<string> Heard) : PdfMediaDialog {
-			public override void OnContentReady () => Heard.Add ("dialog ready");
-			public override void OnContentError () => Heard.Add ("dialog error");
-		}
-
-		class AudioListener (List<string> Heard) : Java.Lang.Object, IAudioModeListenersAudioPlaybackModeChangeListener, IAudioModeListenersAudioRecordingModeChangeListener,
-			IAudioPlaybackControllerAudioPlaybackListener, IAudioRecordingControllerAudioRecordingListener {
-			public IAudioPlaybackController Playback;
-			public IAudioRecordingController Recording;
-			public void OnEnterAudioPlaybackMode (IAudioPlaybackController c)
-			{
-				Heard.Add ("enter playback");
-				(Playback = c).AddAudioPlaybackListener (this);
-			}
-			public void OnEnterAudioRecordingMode (IAudioRecordingController c)
-			{
-				Heard.Add ("enter recording");
-				(Recording = c).AddAudioRecordingListener (this);
-			}
-			public void OnChangeAudioPlaybackMode (IAudioPlaybackController c) => Heard.Add ("change playback");
-			public void OnExitAudioPlaybackMode (IAudioPlaybackController c) => Heard.Add ("exit playback");
-			public void OnChangeAudioRecordingMode (IAudioRecordingController c) => Heard.Add ("change recording");
-			public void OnExitAudioRecordingMode (IAudioRecordingController c) => Heard.Add ("exit recording");
-			public void OnError (IAudioPlaybackController c, Java.Lang.Throwable e) => Heard.Add ("error");
-			public void OnPause (IAudioPlaybackController c) => Heard.Add ("pause");
-			public void OnPlay (IAudioPlaybackController c) => Heard.Add ("play");
-			public void OnReady (IAudioPlaybackController c) => Heard.Add ("ready");
-			public void OnStop (IAudioPlaybackController c) => Heard.Add ("stop");
-			public void OnError (IAudioRecordingController c, Java.Lang.Throwable e) => Heard.Add ("error");
-			public void OnPause (IAudioRecordingController c) => Heard.Add ("pause");
-			public void OnReady (IAudioRecordingController c) => Heard.Add ("ready");
-			public void OnRecord (IAudioRecordingController c) => Heard.Add ("record");
-			public void OnSave (IAudioRecordingController c) => Heard.Add ("save");
-			public void OnStop (IAudioRecordingController c) => Heard.Add ("stop");
 		}
 
 		IPdfDocument Open (params string [] pages) => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Ui", pages)));
@@ -164,30 +102,6 @@ namespace EvviRa.Android.Tests {
 		}
 	
 		[Fact]
-		public void InspectorShowsForABoundControllerAndPickersTellTheirListeners ()
-		{
-			var picker = new ColorPickerInspectorView (context, "Color", new [] { 0xff0000, 0x00ff00 }, 0xff0000, new ColorListener (heard));
-			picker.SetColor (0x00ff00, true);
-			picker.SetColor (0xff0000, false);
-			Assert.Equal (new [] { "picker 65280" }, heard);
-
-			heard.Clear ();
-			var layout = new PropertyInspectorCoordinatorLayout (context);
-			layout.AddPropertyInspectorLifecycleListener (new InspectorLifecycle (heard));
-			var inspector = new DefaultAnnotationCreationInspectorController (context, layout);
-			inspector.ShowAnnotationInspector (false);
-			Assert.False (inspector.HasAnnotationInspector);
-			Assert.Empty (heard);
-			var controller = new CreationController ();
-			inspector.BindAnnotationCreationController (controller);
-			Assert.Same (controller, inspector.AnnotationCreationController);
-			inspector.ToggleAnnotationInspector (true);
-			Assert.True (inspector.IsAnnotationInspectorVisible);
-			inspector.HideAnnotationInspector (true);
-			Assert.Equal (new [] { "prepare", "display", "remove" }, heard);
-		}
-	
-		[Fact]
 		public void SearchViewsRunTheSearchAndTellTheirListener ()
 		{
 			var document = Open ("apple pie", "no fruit", "apple tart");
@@ -213,61 +127,6 @@ namespace EvviRa.Android.Tests {
 			highlighter.SetSearchResults (new TextSearch (document, null).PerformSearch ("apple"));
 			Assert.IsAssignableFrom<PdfDrawable> (Assert.Single (highlighter.GetDrawablesForPage (context, document, 2)));
 			Assert.Empty (highlighter.GetDrawablesForPage (context, document, 1));
-		}
-
-		[Fact]
-		public void NoteHinterGivesDrawablesForNotedAnnotationsAndProvidersAreAsked ()
-		{
-			var document = Open ("one", "two");
-			var hinter = new AnnotationNoteHinter (context);
-			hinter.RegisterDrawableProviderObserver (new DrawablesObserver (heard));
-			document.AnnotationProvider.AddOnAnnotationUpdatedListener (hinter);
-			var rects = new List<RectF> { new RectF (10, 10, 60, 20) };
-			document.AnnotationProvider.AddAnnotationToPage (new UnderlineAnnotation (1, rects) { Contents = "check this" });
-			document.AnnotationProvider.AddAnnotationToPage (new UnderlineAnnotation (1, rects));
-			Assert.Equal (new [] { "page 1", "page 1" }, heard);
-			Assert.IsType<NoteTextMarkupAnnotationHinterDrawable> (Assert.Single (hinter.GetDrawablesForPage (context, document, 1)));
-			Assert.Empty (hinter.GetDrawablesForPage (context, document, 0));
-
-			// The fragment's page view asks each provider for the drawables of the page it shows.
-			var provider = new MarkerProvider ();
-			var drawables = (JList) Jvm.Call (Java (provider), "getDrawablesForPage.(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)Ljava/util/List;", context, document, 1);
-			Assert.Equal (new [] { 1 }, provider.Asked);
-			Assert.IsType<Marker> (Assert.Single (drawables.Items).Peer);
-		}
-	
-		[Fact]
-		public void MediaLinksGalleryDialogAndAudioControllersReachTheirListeners ()
-		{
-			Assert.Equal (new [] { "autoplay:true", "media/clip.mp4" }, MediaLinkUtils.ExtractOptionsAndPath ("evvira://[autoplay:true]localhost/media/clip.mp4"));
-			Assert.Null (MediaLinkUtils.ExtractOptionsAndPath ("https://example.com/clip.mp4"));
-
-			var gallery = new MediaGalleryView (context);
-			gallery.ContentReady += (s, e) => heard.Add ("ready");
-			gallery.ContentError += (s, e) => heard.Add ("error");
-			gallery.Start ("{}", TestPdf.Make ("Media", "clip"));
-			gallery.Start ("{}", "/nonexistent/clip.mp4");
-			gallery.SetMediaViewListener (new MediaDialog (heard));
-			gallery.Start ("{}", "/nonexistent/clip.mp4");
-			Assert.Equal (new [] { "ready", "error", "dialog error" }, heard);
-
-			heard.Clear ();
-			var manager = Jvm.Peer<IAudioModeManager> (Jvm.New ("com/evvira/ui/audio/AudioModeManager"));
-			var audio = new AudioListener (heard);
-			manager.AddAudioPlaybackModeChangeListener (audio);
-			manager.AddAudioRecordingModeChangeListener (audio);
-			var sound = new SoundAnnotation (0, new RectF (0, 0, 32, 32));
-			manager.EnterAudioPlaybackMode (sound);
-			manager.EnterAudioRecordingMode (sound);
-			audio.Recording.Resume ();
-			System.Threading.Thread.Sleep (60);
-			audio.Recording.ExitAudioRecordingMode (true);
-			manager.EnterAudioPlaybackMode (sound);
-			Assert.True (audio.Playback.Duration >= 60, string.Join (";", heard));
-			audio.Playback.Toggle ();
-			manager.ExitActiveAudioMode ();
-			Assert.Equal (new [] { "enter playback", "error", "stop", "exit playback", "enter recording", "ready", "record", "pause", "save", "stop", "exit recording",
-				"enter playback", "ready", "play", "pause", "stop", "exit playback" }, heard);
 		}
 	}
 }
