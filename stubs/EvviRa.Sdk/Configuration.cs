@@ -1,6 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): the configuration builders whose setters keep a value under another
 // name or type than its getter reads (com.evvira.configuration.PdfConfiguration$Builder, activity.PdfActivityConfiguration$
-// Builder, rendering.PageRenderConfiguration$Builder, search.SearchConfiguration$Builder) and CopyPasteFeatures.allFeatures.
+// Builder, rendering.PageRenderConfiguration$Builder, search.SearchConfiguration$Builder), the PdfConfiguration$Builder
+// that starts from a configuration's values, CopyPasteFeatures.allFeatures and ShareFeatures.all/none.
 // All other setters, getters and build () are the VM's plain builder behaviour.
 using Java.Vm;
 
@@ -31,6 +32,14 @@ namespace EvviRa.Sdk
 		[JavaMethod ("setEnableNoteAnnotationNoZoomHandling")] JObject NoZoom (bool on) => Keep ("noteAnnotationNoZoomHandlingEnabled", on);
 		[JavaMethod ("zoomOutBounce")] JObject Bounce (bool on) => Keep ("shouldZoomOutBounce", on);
 		[JavaMethod ("setResizeGuideLineIntervals")] JObject Guides (JList intervals) => Keep ("guideLineIntervals", intervals);
+
+		/// <summary>Starts from all of the given configuration's values.</summary>
+		[JavaMethod ("<init>.(Lcom/evvira/configuration/PdfConfiguration;)V")]
+		void Init (JObject configuration)
+		{
+			foreach (var kv in configuration.Fields)
+				Fields [kv.Key] = kv.Value;
+		}
 	}
 
 	/// <summary>build () gives the activity configuration and, as its getConfiguration (), the PdfConfiguration of the same values.</summary>
@@ -115,5 +124,21 @@ namespace EvviRa.Sdk
 				set.Add (f);
 			return set;
 		}
+	}
+
+	[JavaClass ("com/evvira/configuration/sharing/ShareFeatures")]
+	public class ShareFeatures : JObject
+	{
+		/// <summary>A new set of every constant.</summary>
+		[JavaMethod ("all")]
+		static JSet All ()
+		{
+			var set = new JSet ();
+			foreach (var f in ((JArray) Jvm.CallStatic ("com/evvira/configuration/sharing/ShareFeatures", "values.()[Lcom/evvira/configuration/sharing/ShareFeatures;")).Value)
+				set.Add (f);
+			return set;
+		}
+
+		[JavaMethod ("none")] static JSet None () => new JSet ();
 	}
 }

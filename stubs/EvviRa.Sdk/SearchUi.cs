@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): the search views (com.evvira.ui.search.PdfSearchViewInline and
 // PdfSearchViewModular over AbstractPdfSearchView) and SearchResultHighlighter. Text put in a view's input field with
-// "search" runs TextSearch on the view's document at once (no worker thread); the view tells its listener of the start,
-// the results and the end. The highlighter gives a drawable per kept result of a page. Nothing is drawn.
+// "search" runs TextSearch on the view's document at once (no worker thread), with the view's max results, snippet length
+// and start characters (its own, or a search configuration's); the view tells its listener of the start, the results and
+// the end. The highlighter gives a drawable per kept result of a page. Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -21,6 +22,17 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("setSearchViewListener")] void SetListener (JObject listener) => this.listener = listener;
 		[JavaMethod ("getStartSearchChars")] int StartSearchChars () => Get ("startSearchChars", 2);
+
+		/// <summary>The configuration's max results, snippet length and start characters become the view's (unset: defaults).</summary>
+		[JavaMethod ("setSearchConfiguration")]
+		void SetConfiguration (JObject searchConfiguration)
+		{
+			foreach (var key in new [] { "maxSearchResults", "snippetLength", "startSearchChars" })
+				if (searchConfiguration.Fields.TryGetValue (key, out var v))
+					Fields [key] = v;
+				else
+					Fields.Remove (key);
+		}
 
 		void Tell (string key, params object [] args)
 		{

@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): the contextual toolbars' item layout with a grouping rule
 // (com.evvira.ui.toolbar, .grouping.presets) and the action menus (com.evvira.ui.actionmenu). Nothing is drawn: Android
 // lays a toolbar out through onLayout and a tap on a menu item arrives as onMenuItemClicked (Java calls, no binding);
-// the toolbar groups the items that fit through its rule, a menu tells its listeners of showing and of taps.
+// the toolbar groups the items that fit through its rule, a menu tells its listeners of showing and of taps. A fixed
+// menu item's type is FIXED; other items keep the type they were made with.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
@@ -99,6 +100,13 @@ namespace EvviRa.Sdk
 			if (!Listeners.Any (l => Jvm.Call<bool> (l, "onActionMenuItemClicked.(" + M + "Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z", this, item)))
 				OnItemClicked (item);
 		}
+	}
+
+	[JavaClass ("com/evvira/ui/actionmenu/FixedActionMenuItem")]
+	public class FixedActionMenuItem : JObject
+	{
+		[JavaMethod ("getItemType")]
+		JObject ItemType () => (JObject) Jvm.CallStatic ("com/evvira/ui/actionmenu/ActionMenuItem$MenuItemType", "valueOf", "FIXED");
 	}
 
 	[JavaClass ("com/evvira/ui/actionmenu/SimpleActionMenuListener")]

@@ -5,6 +5,7 @@ using EvviRa.Configuration.Annotations;
 using EvviRa.Configuration.Page;
 using EvviRa.Configuration.Rendering;
 using EvviRa.Configuration.Search;
+using EvviRa.Configuration.Sharing;
 using EvviRa.Configuration.Theming;
 using EvviRa.Datastructures;
 using EvviRa.Document.Processor;
@@ -21,7 +22,7 @@ namespace EvviRa.Android.Tests {
 			var pdf = new PdfConfiguration.Builder ().ScrollDirection (PageScrollDirection.Vertical).LayoutMode (PageLayoutMode.Double)
 				.ThemeMode (ThemeMode.Night).AnnotationReplyFeatures (AnnotationReplyFeatures.ReadOnly)
 				.SetEnabledCopyPasteFeatures (CopyPasteFeatures.AllFeatures ()).EnableCopyPaste ().DisableFormEditing ()
-				.MaxZoomScale (8).RestoreLastViewedPage (true).Build ();
+				.SetEnabledShareFeatures (ShareFeatures.All ()).MaxZoomScale (8).RestoreLastViewedPage (true).Build ();
 			Assert.Same (PageScrollDirection.Vertical, pdf.ScrollDirection);
 			Assert.Same (PageLayoutMode.Double, pdf.LayoutMode);
 			Assert.Same (ThemeMode.Night, pdf.ThemeMode);
@@ -31,6 +32,15 @@ namespace EvviRa.Android.Tests {
 			Assert.False (pdf.IsFormEditingEnabled);
 			Assert.Equal (8f, pdf.MaxZoomScale);
 			Assert.True (pdf.IsLastViewedPageRestorationEnabled);
+			Assert.Equal (ShareFeatures.Values ().Length, pdf.EnabledShareFeatures.Count);
+			Assert.True (pdf.EnabledShareFeatures.Contains (ShareFeatures.ImageSharing));
+
+			var copy = new PdfConfiguration.Builder (pdf).SetEnabledShareFeatures (ShareFeatures.None ()).MaxZoomScale (4).Build ();
+			Assert.Same (PageScrollDirection.Vertical, copy.ScrollDirection);
+			Assert.Same (ThemeMode.Night, copy.ThemeMode);
+			Assert.True (copy.IsCopyPasteEnabled);
+			Assert.Empty (copy.EnabledShareFeatures);
+			Assert.Equal ((4f, 8f), (copy.MaxZoomScale, pdf.MaxZoomScale));
 
 			var activity = new PdfActivityConfiguration.Builder (context).SetThumbnailBarMode (ThumbnailBarMode.ThumbnailBarModePinned)
 				.ShowSettingsMenu ().ShowGapBetweenPages (true).Build ();

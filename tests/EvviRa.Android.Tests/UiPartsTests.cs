@@ -3,6 +3,7 @@ using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using EvviRa.Annotations;
+using EvviRa.Configuration.Search;
 using EvviRa.Document;
 using EvviRa.Document.Search;
 using EvviRa.Document.Sharing;
@@ -41,10 +42,12 @@ namespace EvviRa.Android.Tests {
 			public override void OnDisplayActionMenu (ActionMenu menu) => Heard.Add ("display");
 			public override bool OnActionMenuItemClicked (ActionMenu menu, ActionMenuItem item)
 			{
-				Heard.Add ((item is FixedActionMenuItem ? "fixed " : "") + item.Label);
+				Heard.Add ((item is FixedActionMenuItem && item.ItemType == ActionMenuItem.MenuItemType.Fixed ? "fixed " : "") + item.Label);
 				return false;
 			}
 		}
+
+		class LinkItem () : ActionMenuItem (7, MenuItemType.Standard, null, "Link") { }
 
 		class SharingListener (List<string> Heard) : Java.Lang.Object, DefaultSharingMenu.ISharingMenuListener {
 			public void PerformPrint () => Heard.Add ("print");
@@ -57,7 +60,7 @@ namespace EvviRa.Android.Tests {
 
 		class SearchListener (List<string> Heard) : Java.Lang.Object, IPdfSearchViewListener {
 			public void OnSearchStarted (string query) => Heard.Add ("started " + query);
-			public void OnMoreSearchResults (IList<SearchResult> results) => Heard.Add ("results " + string.Join (",", results.Select (r => r.PageIndex)));
+			public void OnMoreSearchResults (IList<SearchResult> results) => Heard.Add ("results " + string.Join (",", results.Select (r => r.PageIndex + ":" + r.Snippet.Text)));
 			public void OnSearchCompleted () => Heard.Add ("completed");
 			public void OnSearchError (Java.Lang.Throwable error) => Heard.Add ("error");
 			public void OnSearchCleared () => Heard.Add ("cleared");
@@ -92,6 +95,8 @@ namespace EvviRa.Android.Tests {
 			foreach (var item in Java (menu).List ("menuItems").Items.ToList ())
 				Jvm.Call (Java (menu), "onMenuItemClicked", item);
 			Assert.Equal (new [] { "display", "fixed Share", "share SEND", "fixed Save as", "save as" }, heard);
+			Assert.Same (ActionMenuItem.MenuItemType.Fixed, new FixedActionMenuItem (4, null, "Mine").ItemType);
+			Assert.Same (ActionMenuItem.MenuItemType.Standard, new LinkItem ().ItemType);
 
 			heard.Clear ();
 			var sharing = new SharingMenu (new AndroidX.Fragment.App.FragmentActivity (), new SharingListener (heard));
@@ -111,7 +116,10 @@ namespace EvviRa.Android.Tests {
 			inline.SetDocument (document, null);
 			inline.SetInputFieldText ("a", true);
 			inline.SetInputFieldText ("apple", true);
-			Assert.Equal (new [] { "started apple", "error", "started apple", "results 0,2", "completed" }, heard);
+			inline.SetSearchConfiguration (new SearchConfiguration.Builder ().MaxSearchResults (1).SetStartSearchChars (1).Build ());
+			inline.SetInputFieldText ("a", true);
+			Assert.Equal (new [] { "started apple", "error", "started apple", "results 0:apple pie,2:apple tart", "completed",
+				"started a", "results 0:apple pie", "completed" }, heard);
 
 			heard.Clear ();
 			var modular = new PdfSearchViewModular (context);
@@ -121,7 +129,10 @@ namespace EvviRa.Android.Tests {
 			modular.SetInputFieldText ("apple", true);
 			modular.SetInputFieldText ("pear", true);
 			modular.ClearSearch ();
-			Assert.Equal (new [] { "started apple", "results 0", "completed", "started pear", "completed", "cleared" }, heard);
+			modular.SetSearchConfiguration (new SearchConfiguration.Builder ().SetSnippetLength (7).Build ());
+			modular.SetInputFieldText ("apple", true);
+			Assert.Equal (new [] { "started apple", "results 0:apple pie", "completed", "started pear", "completed", "cleared",
+				"started apple", "results 0:apple p,2:apple t", "completed" }, heard);
 
 			var highlighter = new SearchResultHighlighter (context);
 			highlighter.SetSearchResults (new TextSearch (document, null).PerformSearch ("apple"));
