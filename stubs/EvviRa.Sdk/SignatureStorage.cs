@@ -1,6 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.signatures.Signature.create and DatabaseSignatureStorage.
 // The database is kept in memory, one per name for the process: storages of one name share it; deleteDatabase empties it.
+// Each signature stored gets the database's next id, which it then carries.
 using System.Collections.Generic;
+using System.Linq;
 using Java.Vm;
 
 namespace EvviRa.Sdk
@@ -48,11 +50,20 @@ namespace EvviRa.Sdk
 			return l;
 		}
 
-		[JavaMethod ("addSignature")] void Add (JObject signature) { lock (db) db.Items.Add (signature); }
+		[JavaMethod ("addSignature")] void Add (JObject signature) { lock (db) db.Items.Add (Stored (signature)); }
 		[JavaMethod ("removeSignature")] void Remove (JObject signature) { lock (db) db.Items.Remove (signature); }
-		[JavaMethod ("addSignatures")] void Add (JList signatures) { lock (db) db.Items.AddRange (signatures.Items); }
+		[JavaMethod ("addSignatures")] void Add (JList signatures) { lock (db) db.Items.AddRange (signatures.Items.Select (Stored)); }
 		[JavaMethod ("removeSignatures")] void Remove (JList signatures) { lock (db) db.Items.RemoveAll (signatures.Items.Contains); }
 		[JavaMethod ("clear")] void Clear () { lock (db) db.Items.Clear (); }
 		[JavaMethod ("deleteDatabase")] void Delete (Android.Content.Context context) => Clear ();
+
+		/// <summary>The signature with the database's next id (ids are not reused).</summary>
+		JObject Stored (JObject signature)
+		{
+			long id = db.Get<long> ("lastId") + 1;
+			db.Set ("lastId", id);
+			signature.Set ("id", id);
+			return signature;
+		}
 	}
 }

@@ -1,8 +1,10 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.signatures.SignatureManager (signers, trusted certificates,
 // certificates read from PEM/DER and key entries from PKCS#12), PrivateKeySignatureProvider and PKCS7SignatureContents
 // (a detached CMS SignedData), all with .NET's System.Security.Cryptography. A java/security/cert/X509Certificate object keeps its DER in "encoded";
-// a KeyStore$PrivateKeyEntry keeps "certificate" and "privateKey" (algorithm, PKCS#8 "encoded"). .NET reads no PKCS#12
-// aliases: the first entry with a key is taken.
+// a KeyStore$PrivateKeyEntry keeps "certificate" and "privateKey" (algorithm, PKCS#8 "encoded"). A PKCS#12 alias is the
+// friendlyName of the entry's certificate bag; with no alias the first entry with a key is taken.
+using System;
+using System.Formats.Asn1;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -117,10 +119,10 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("loadPrivateKeyPairFromStream")]
-		static JObject LoadKey (Android.Runtime.JStream stream, string password, string alias, string keyPassword) => Key (Keys.Read (stream), password, keyPassword);
+		static JObject LoadKey (Android.Runtime.JStream stream, string password, string alias, string keyPassword) => Key (Keys.Read (stream), password, alias, keyPassword);
 
 		[JavaMethod ("loadPrivateKeyFromFile")]
-		static JObject LoadKey (Java.IO.File file, string password, string alias, string keyPassword) => Key (Open (file), password, keyPassword);
+		static JObject LoadKey (Java.IO.File file, string password, string alias, string keyPassword) => Key (Open (file), password, alias, keyPassword);
 
 		static byte [] Open (Java.IO.File file)
 		{
@@ -129,21 +131,38 @@ namespace EvviRa.Sdk
 			return File.ReadAllBytes (file.AbsolutePath);
 		}
 
-		static JObject Key (byte [] data, string password, string keyPassword)
+		static JObject Key (byte [] data, string password, string alias, string keyPassword)
 		{
 			if (X509Certificate2.GetCertContentType (data) != X509ContentType.Pkcs12)
 				throw Jvm.Throw ("java/io/IOException", "Not a PKCS#12 keystore");
 			X509Certificate2 c;
 			try {
-				c = X509CertificateLoader.LoadPkcs12Collection (data, password, X509KeyStorageFlags.Exportable).FirstOrDefault (x => x.HasPrivateKey);
+				var all = X509CertificateLoader.LoadPkcs12Collection (data, password, X509KeyStorageFlags.Exportable);
+				var named = alias == null ? null : Named (data, password, alias);
+				c = all.FirstOrDefault (x => x.HasPrivateKey && (alias == null || named != null && x.RawData.SequenceEqual (named)));
 			} catch (CryptographicException) {
 				throw Jvm.Throw ("java/io/IOException", "keystore password was incorrect");
 			}
 			if (c == null)
-				throw Jvm.Throw ("java/security/KeyStoreException", "The keystore holds no private key");
+				throw Jvm.Throw ("java/security/KeyStoreException", alias == null ? "The keystore holds no private key" : "No private key entry under the alias " + alias);
 			if ((keyPassword ?? password) != password)
 				throw Jvm.Throw ("java/security/UnrecoverableKeyException", "Get Key failed: the key password is incorrect");
 			return Keys.Entry (c);
+		}
+
+		/// <summary>The DER of the certificate whose bag has the friendlyName alias (matched ignoring case, as Java's keystores do).</summary>
+		static byte [] Named (byte [] data, string password, string alias)
+		{
+			foreach (var safe in Pkcs12Info.Decode (data, out _).AuthenticatedSafe) {
+				if (safe.ConfidentialityMode == Pkcs12ConfidentialityMode.Password)
+					safe.Decrypt (password);
+				foreach (var bag in safe.GetBags ().OfType<Pkcs12CertBag> ())
+					foreach (var a in bag.Attributes)
+						if (a.Oid.Value == "1.2.840.113549.1.9.20" && string.Equals (alias, AsnDecoder.ReadCharacterString (a.Values [0].RawData,
+								AsnEncodingRules.BER, UniversalTagNumber.BMPString, out _), StringComparison.OrdinalIgnoreCase))
+							return bag.GetCertificate ().RawData;
+			}
+			return null;
 		}
 	}
 
@@ -151,6 +170,14 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/signatures/provider/PrivateKeySignatureProvider")]
 	public class PrivateKeySignatureProvider : JObject
 	{
+		[JavaMethod ("getEncryptionAlgorithm")]
+		JObject Algorithm ()
+		{
+			var algorithm = Get<JObject> ("privateKey").Get<JObject> ("privateKey").Get<string> ("algorithm");
+			return (JObject) Jvm.CallStatic ("com/evvira/signatures/EncryptionAlgorithm", "valueOf.(Ljava/lang/String;)Lcom/evvira/signatures/EncryptionAlgorithm;",
+				algorithm == "EC" ? "ECDSA" : algorithm);
+		}
+
 		[JavaMethod ("signData")]
 		byte [] SignData (byte [] data, JObject hashAlgorithm)
 		{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Formats.Asn1;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -24,7 +25,23 @@ namespace EvviRa.Android.Tests {
 			new CertificateRequest ("CN=" + name, RSA.Create (2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
 				.CreateSelfSigned (DateTimeOffset.Now.AddDays (-1), DateTimeOffset.Now.AddDays (1));
 
-		static Stream Pkcs12 (X509Certificate2 certificate, string password) => new MemoryStream (certificate.Export (X509ContentType.Pkcs12, password));
+		/// <summary>A PKCS#12 key store holding an entry per certificate, its alias the certificate's CN.</summary>
+		static Stream Pkcs12 (string password, params X509Certificate2 [] certificates)
+		{
+			var safe = new Pkcs12SafeContents ();
+			foreach (var c in certificates) {
+				var alias = new AsnWriter (AsnEncodingRules.DER);
+				alias.WriteCharacterString (UniversalTagNumber.BMPString, c.GetNameInfo (X509NameType.SimpleName, false));
+				var friendlyName = new Pkcs9AttributeObject ("1.2.840.113549.1.9.20", alias.Encode ());
+				safe.AddCertificate (c).Attributes.Add (friendlyName);
+				var key = (AsymmetricAlgorithm) c.GetRSAPrivateKey () ?? c.GetECDsaPrivateKey ();
+				safe.AddShroudedKey (key, password, new PbeParameters (PbeEncryptionAlgorithm.Aes256Cbc, HashAlgorithmName.SHA256, 1000)).Attributes.Add (friendlyName);
+			}
+			var store = new Pkcs12Builder ();
+			store.AddSafeContentsUnencrypted (safe);
+			store.SealWithMac (password, HashAlgorithmName.SHA256, 1000);
+			return new MemoryStream (store.Encode ());
+		}
 
 		[Fact]
 		public void ManagesCertificatesAndSignersAndSignsWithALoadedKey ()
@@ -40,7 +57,11 @@ namespace EvviRa.Android.Tests {
 			SignatureManager.AddTrustedCertificate (new MemoryStream (certificate.RawData));
 			Assert.Equal (certificate.RawData, SignatureManager.TrustedCertificates [1].Encoded);
 
-			var key = SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 (certificate, "secret"), "secret", null, null);
+			var john = new CertificateRequest ("CN=John", ECDsa.Create (), HashAlgorithmName.SHA256).CreateSelfSigned (DateTimeOffset.Now.AddDays (-1), DateTimeOffset.Now.AddDays (1));
+			var key = SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", john, certificate), "secret", "jane", null);
+			Assert.Equal (EncryptionAlgorithm.Rsa, new PrivateKeySignatureProvider (key).EncryptionAlgorithm);
+			var johnKey = SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", john, certificate), "secret", "John", null);
+			Assert.Equal (EncryptionAlgorithm.Ecdsa, new PrivateKeySignatureProvider (johnKey).EncryptionAlgorithm);
 			SignatureManager.AddSigner ("jane", new MemorySigner ("Jane Doe", key));
 			Assert.Equal ("Jane Doe", SignatureManager.Signers ["jane"].DisplayName);
 			SignatureManager.RemoveSigner ("jane");
@@ -60,9 +81,11 @@ namespace EvviRa.Android.Tests {
 		public void WrongPasswordOrBadDataSurfaceAsJavaExceptions ()
 		{
 			var certificate = NewCertificate ("Jane");
-			var ex = Assert.Throws<Java.IO.IOException> (() => SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 (certificate, "secret"), "wrong", null, null));
+			var ex = Assert.Throws<Java.IO.IOException> (() => SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", certificate), "wrong", null, null));
 			Assert.Contains ("password", ex.Message);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 (certificate, "secret"), "secret", null, "wrong"));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", certificate), "secret", null, "wrong"));
+			var unknown = Assert.ThrowsAny<Java.Lang.Throwable> (() => SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", certificate), "secret", "john", null));
+			Assert.Contains ("john", unknown.Message);
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => SignatureManager.LoadCertificateFromStream (new MemoryStream (new byte [] { 1, 2, 3 })));
 			Assert.Throws<Java.IO.FileNotFoundException> (() => SignatureManager.LoadCertificateFromFile (new Java.IO.File ("/nonexistent/signer.pem")));
 		}
@@ -77,7 +100,13 @@ namespace EvviRa.Android.Tests {
 			var b = DatabaseSignatureStorage.WithName (context, "signatures-shared");
 			var jane = NewSignature ("jane");
 			a.AddSignatures (new List<Signature> { jane, NewSignature ("john") });
-			Assert.Equal (new [] { "jane", "john" }, b.Signatures.Select (s => s.SignerIdentifier));
+			var stored = b.Signatures;
+			Assert.Equal (new [] { "jane", "john" }, stored.Select (s => s.SignerIdentifier));
+			Assert.Equal (new [] { 0f, 10f }, Assert.Single (stored [1].Lines).Select (p => p.X));
+			Assert.Equal (5f, stored [1].Lines [0] [1].Y);
+			Assert.Equal (jane.Id, stored [0].Id);
+			Assert.NotEqual (stored [0].Id, stored [1].Id);
+			Assert.True (jane.Id >= 0);
 			Assert.Empty (DatabaseSignatureStorage.WithName (context, "signatures-other").Signatures);
 			b.RemoveSignature (jane);
 			Assert.Equal ("john", Assert.Single (a.Signatures).SignerIdentifier);

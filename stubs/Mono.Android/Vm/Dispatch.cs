@@ -339,6 +339,8 @@ namespace Java.Vm
 					r.SetValue (ToManaged (items.GetValue (i), et), i);
 				return r;
 			}
+			if (v is JList jl && t.IsGenericType && t.GetGenericTypeDefinition () == typeof (IList<>))
+				return Peer (jl.Handle, typeof (JavaList<>).MakeGenericType (t.GetGenericArguments ()));
 			throw new InvalidCastException ("Cannot give the Java value " + v + " as " + t);
 		}
 
