@@ -1,5 +1,6 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.checkpoint.PdfDocumentCheckpointer (a checkpoint
-// file holding the document's annotations as JSON: class and kept values).
+// file holding the document's annotations as JSON: class and kept values), beside the document's file or, for documents
+// opened after setCheckpointPath, in that folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +13,7 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/document/checkpoint/PdfDocumentCheckpointer")]
 	public class PdfDocumentCheckpointer : JObject
 	{
+		static string folder;
 		PdfDocument document;
 		string path;
 		bool dirty;
@@ -20,7 +22,7 @@ namespace EvviRa.Sdk
 		{
 			var c = (PdfDocumentCheckpointer) Jvm.New (Jvm.FindClass ("com/evvira/document/checkpoint/PdfDocumentCheckpointer"));
 			c.document = document;
-			c.path = document.Path + ".checkpoint";
+			c.path = (folder == null ? document.Path : System.IO.Path.Combine (folder, System.IO.Path.GetFileName (document.Path))) + ".checkpoint";
 			return c;
 		}
 
@@ -28,11 +30,15 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("<init>")] void Init (Java.IO.File checkpointFile) => path = checkpointFile?.AbsolutePath;
 
+		/// <summary>Sets the folder of later documents' checkpoints (null: beside the document); gives the sources of the
+		/// documents whose checkpoints that folder holds.</summary>
 		[JavaMethod ("setCheckpointPath")]
-		List<JObject> SetPath (Android.Content.Context context, JObject source, string checkpointPath)
+		static List<JObject> SetPath (Android.Content.Context context, JObject source, string checkpointFolder)
 		{
-			path = checkpointPath;
-			return new List<JObject> ();
+			folder = checkpointFolder;
+			return (folder != null && Directory.Exists (folder) ? Directory.GetFiles (folder, "*.checkpoint") : new string [0])
+				.Select (f => JsonDocument.Parse (File.ReadAllText (f)).RootElement.GetProperty ("document").GetString ())
+				.Select (d => (JObject) Jvm.New ("com/evvira/document/DocumentSource", Android.Net.Uri.FromFile (new Java.IO.File (d)), null)).ToList ();
 		}
 
 		[JavaMethod ("checkpointExists")] bool Exists () => File.Exists (path);

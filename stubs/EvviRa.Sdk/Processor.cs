@@ -1,7 +1,9 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.processor (PdfProcessorTask, PdfProcessor,
-// NewPage) and com.evvira.document.editor.PdfDocumentEditor. A task is a list of output pages (a source page or a new
-// empty page, each with its rotation) and its metadata; PdfProcessor writes them with PdfPig's PdfDocumentBuilder. Not
-// written: annotations, redactions, page labels, canvas/image/merged content (those task calls are kept and ignored).
+// NewPage), com.evvira.document.editor.PdfDocumentEditor and PdfDocument's page labels. A task is a list of output pages
+// (a source page or a new empty page, each with its size and rotation) and its metadata; PdfProcessor writes them with
+// PdfPig's PdfDocumentBuilder (a resized source page: its content on a page of the new size). Not written: annotations,
+// redactions, page labels, canvas/image/merged content (those task calls are kept and ignored). The editor gives one
+// EditingChange (operation, page index) per page added or removed; its page labels live in memory with the document.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,10 +69,11 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("newPage")]
-		JObject NewPage (JObject newPage)
+		static JObject NewPage (JObject newPage)
 		{
-			Pages.Add (Spec (newPage));
-			return this;
+			var t = (PdfProcessorTask) Empty ();
+			t.Pages.Add (Spec (newPage));
+			return t;
 		}
 
 		[JavaMethod ("removePages")]
@@ -132,8 +135,12 @@ namespace EvviRa.Sdk
 			var b = new PdfDocumentBuilder ();
 			using (var pdf = task.Source?.OpenPdf ())
 				foreach (var p in task.Pages) {
-					var page = p.SourceIndex >= 0 ? b.AddPage (pdf, p.SourceIndex + 1) : b.AddPage (p.Width, p.Height);
-					if (p.SourceIndex < 0 || p.Rotation != task.Source.Pages [p.SourceIndex].Rotation.Value)
+					var source = p.SourceIndex >= 0 ? task.Source.Pages [p.SourceIndex] : null;
+					bool resized = source != null && (p.Width != (float) source.Width || p.Height != (float) source.Height);
+					var page = source != null && !resized ? b.AddPage (pdf, p.SourceIndex + 1) : b.AddPage (p.Width, p.Height);
+					if (resized)
+						page.CopyFrom (pdf.GetPage (p.SourceIndex + 1));
+					if (source == null || resized || p.Rotation != source.Rotation.Value)
 						page.SetRotation (new UglyToad.PdfPig.Content.PageRotationDegrees (p.Rotation));
 				}
 			var info = b.DocumentInformation;
@@ -169,7 +176,8 @@ namespace EvviRa.Sdk
 	{
 		PdfDocument document;
 		List<PageSpec> pages, begun;
-		readonly Stack<List<PageSpec>> undo = new Stack<List<PageSpec>> (), redo = new Stack<List<PageSpec>> ();
+		List<JObject> changes;
+		readonly Stack<(List<PageSpec>, List<JObject>)> undo = new Stack<(List<PageSpec>, List<JObject>)> (), redo = new Stack<(List<PageSpec>, List<JObject>)> ();
 
 		public static JObject For (PdfDocument document)
 		{
@@ -198,6 +206,7 @@ namespace EvviRa.Sdk
 			if (begun != null)
 				throw Jvm.Throw ("java/lang/IllegalStateException", "A transaction is already active.");
 			begun = pages.ToList ();
+			changes = new List<JObject> ();
 		}
 
 		[JavaMethod ("commitTransaction")]
@@ -205,19 +214,20 @@ namespace EvviRa.Sdk
 		{
 			if (begun == null)
 				throw Jvm.Throw ("java/lang/IllegalStateException", "No transaction is active.");
-			undo.Push (begun);
+			undo.Push ((begun, changes));
 			redo.Clear ();
 			begun = null;
-			return new List<JObject> ();
+			return changes;
 		}
 
 		[JavaMethod ("discardTransaction")]
 		List<JObject> DiscardTransaction ()
 		{
-			if (begun != null)
-				pages = begun;
+			if (begun == null)
+				return new List<JObject> ();
+			pages = begun;
 			begun = null;
-			return new List<JObject> ();
+			return changes;
 		}
 
 		[JavaMethod ("undo")]
@@ -225,9 +235,10 @@ namespace EvviRa.Sdk
 		{
 			if (undo.Count == 0)
 				throw Jvm.Throw ("java/lang/IllegalStateException", "Nothing to undo.");
-			redo.Push (pages);
-			pages = undo.Pop ();
-			return new List<JObject> ();
+			var (before, done) = undo.Pop ();
+			redo.Push ((pages, done));
+			pages = before;
+			return done;
 		}
 
 		[JavaMethod ("redo")]
@@ -235,20 +246,49 @@ namespace EvviRa.Sdk
 		{
 			if (redo.Count == 0)
 				throw Jvm.Throw ("java/lang/IllegalStateException", "Nothing to redo.");
-			undo.Push (pages);
-			pages = redo.Pop ();
-			return new List<JObject> ();
+			var (after, done) = redo.Pop ();
+			undo.Push ((pages, done));
+			pages = after;
+			return done;
 		}
 
 		/// <summary>Page changes (the SDK's editor has them; the binding reaches them through Jvm.Call).</summary>
 		[JavaMethod ("addPage")]
-		void AddPage (int index, JObject newPage) => pages.Insert (Math.Clamp (index, 0, pages.Count), new PageSpec { Width = Size.Read (newPage.Get<JObject> ("pageSize")).w, Height = Size.Read (newPage.Get<JObject> ("pageSize")).h });
+		void AddPage (int index, JObject newPage)
+		{
+			index = Math.Clamp (index, 0, pages.Count);
+			pages.Insert (index, new PageSpec { Width = Size.Read (newPage.Get<JObject> ("pageSize")).w, Height = Size.Read (newPage.Get<JObject> ("pageSize")).h });
+			Changed ("INSERT", index);
+		}
 
 		[JavaMethod ("removePages")]
 		void RemovePages (int [] indexes)
 		{
-			foreach (var i in indexes.Distinct ().OrderByDescending (i => i))
+			foreach (var i in indexes.Distinct ().OrderByDescending (i => i)) {
 				pages.RemoveAt (i);
+				Changed ("REMOVE", i);
+			}
 		}
+
+		/// <summary>Records one EditingChange of the active transaction.</summary>
+		void Changed (string operation, int pageIndex)
+		{
+			if (begun == null)
+				return;
+			var c = Jvm.New (Jvm.FindClass ("com/evvira/undo/EditingChange"));
+			c.Fields ["operation"] = new JString (operation);
+			c.Fields ["pageIndex"] = pageIndex;
+			changes.Add (c);
+		}
+
+		[JavaMethod ("setPageLabel")] void SetPageLabel (int pageIndex, string label) => document.PageLabels [pageIndex] = label;
+	}
+
+	public partial class PdfDocument
+	{
+		/// <summary>Page labels set through the document editor, by page index.</summary>
+		public readonly Dictionary<int, string> PageLabels = new Dictionary<int, string> ();
+
+		[JavaMethod ("getPageLabel")] string PageLabel (int pageIndex, bool substitute) => PageLabels.TryGetValue (pageIndex, out var label) ? label : null;
 	}
 }

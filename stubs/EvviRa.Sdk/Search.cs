@@ -1,6 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.search.TextSearch over the pages' text (as PdfPig
-// reads it). SearchOptions are the plain objects their builder makes; honoured: compare options (case, regular
-// expression), max results, snippet length, priority pages (ranges; only those when searchOnlyInPriorityPages).
+// reads it). SearchOptions are the plain objects their builder makes (compare options, from an array or an EnumSet, kept as
+// the EnumSet compareOptionsFlags); honoured: compare options (case, regular expression), max results, snippet length,
+// priority pages (ranges; only those when searchOnlyInPriorityPages).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +24,7 @@ namespace EvviRa.Sdk
 			var results = new List<JObject> ();
 			if (string.IsNullOrEmpty (query))
 				return results;
-			var compare = Constants (options, "compareOptionsFlags") ?? Constants (options, "compareOptions");
+			var compare = Constants (options, "compareOptionsFlags");
 			bool ignoreCase = compare == null || compare.Contains ("CASE_INSENSITIVE");
 			var pattern = compare != null && compare.Contains ("REGULAR_EXPRESSION") ? query : Regex.Escape (query);
 			var regex = new Regex (pattern, ignoreCase ? RegexOptions.IgnoreCase | RegexOptions.CultureInvariant : RegexOptions.None);
@@ -85,6 +86,20 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/document/search/SearchOptions$Builder")]
 	public class SearchOptionsBuilder : JObject
 	{
+		/// <summary>Both overloads (array, EnumSet) keep the options as the EnumSet the built SearchOptions has.</summary>
+		[JavaMethod ("compareOptions")]
+		JObject CompareOptions (JObject options)
+		{
+			var set = options as JSet;
+			if (options is JArray a) {
+				set = new JSet ();
+				foreach (var o in a.Value)
+					set.Add (o);
+			}
+			Fields ["compareOptionsFlags"] = set;
+			return this;
+		}
+
 		[JavaMethod ("priorityPages.(Ljava/util/List;Z)Lcom/evvira/document/search/SearchOptions$Builder;")]
 		JObject PriorityPages (JObject pages, bool only)
 		{

@@ -1,6 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.sharing (DocumentSharingManager,
 // DefaultDocumentSharingController, DocumentSharingIntentHelper). No other app: the share Intent is started on the
 // controller's Context (Context.StartedIntents); the shared file is the document's own file.
+using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Java.Vm;
 
@@ -24,6 +26,9 @@ namespace EvviRa.Sdk
 				intent.Extras.Values [Intent.ExtraStream] = uri;
 			return intent;
 		}
+
+		[JavaMethod ("getShareIntents")]
+		static List<Intent> ShareIntents (Context context, Android.Net.Uri uri, JObject [] shareActions) => shareActions.Select (a => ShareIntent (context, uri, a)).ToList ();
 	}
 
 	[JavaClass ("com/evvira/document/sharing/DefaultDocumentSharingController")]

@@ -4,6 +4,7 @@ using System.Linq;
 using Android.Content;
 using EvviRa.Datastructures;
 using EvviRa.Document;
+using EvviRa.Document.Checkpoint;
 using EvviRa.Document.Editor;
 using EvviRa.Document.Processor;
 using EvviRa.Document.Search;
@@ -71,6 +72,9 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (new[] { (0, 0), (2, 10) }, search.PerformSearch ("apple", exact).Select (h => (h.PageIndex, h.TextBlock.Range.StartPosition)));
 			var regex = new SearchOptions.Builder ().CompareOptions (CompareOptions.RegularExpression).MaxSearchResults (2).Build ();
 			Assert.Equal (2, search.PerformSearch ("a.p", regex).Count);
+			Assert.True (regex.CompareOptionsFlags.Contains (CompareOptions.RegularExpression));
+			var ignoreCase = new SearchOptions.Builder ().CompareOptions (new Java.Util.EnumSet { CompareOptions.CaseInsensitive }).Build ();
+			Assert.Equal (3, search.PerformSearch ("APPLE", ignoreCase).Count);
 			var priority = new SearchOptions.Builder ().PriorityPages (new List<Range> { new Range (2, 1) }, true).Build ();
 			Assert.Equal (new[] { 2, 2 }, search.PerformSearch ("apple", priority).Select (h => h.PageIndex));
 		}
@@ -84,15 +88,20 @@ namespace EvviRa.Android.Tests {
 				.MovePages (new List<Java.Lang.Integer> { new Java.Lang.Integer (1) }, 0)
 				.AddNewPage (EmptyPage (200, 300), 2)
 				.RotatePage (0, 90)
+				.ResizePage (1, new Size (300, 400))
 				.WithMetadata (new Dictionary<string, string> { ["Title"] = "Copy" });
 			PdfProcessor.ProcessDocument (task, new Java.IO.File (output));
 			var result = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (output));
 			Assert.Equal (3, result.PageCount);
 			Assert.Contains ("three", result.GetPageText (0));
 			Assert.Contains ("two", result.GetPageText (1));
+			Assert.Equal (300, (int) result.GetPageBox (1, PdfBox.MediaBox).Right);
+			Assert.Equal (400, (int) result.GetPageBox (1, PdfBox.MediaBox).Top);
 			Assert.Equal (200, (int) result.GetPageSize (2).Width);
 			Assert.Equal (90, result.GetPageRotation (0));
 			Assert.Equal ("Copy", result.Title);
+			PdfProcessor.ProcessDocument (PdfProcessorTask.NewPage (EmptyPage (120, 80)), new Java.IO.File (output));
+			Assert.Equal (120, (int) PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (output)).GetPageSize (0).Width);
 		}
 
 		[Fact]
@@ -104,16 +113,21 @@ namespace EvviRa.Android.Tests {
 			editor.BeginTransaction ();
 			Assert.True (editor.IsTransactionActive);
 			AddPage ();
-			editor.CommitTransaction ();
-			Assert.Equal (3, editor.PageCount);
-			editor.Undo ();
+			Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (((Java.Lang.Object) editor).Handle), "removePages", new[] { 1, 2 });
+			Assert.Equal (3, editor.CommitTransaction ().Count);
+			Assert.Equal (1, editor.PageCount);
+			Assert.Equal (3, editor.Undo ().Count);
 			Assert.Equal (2, editor.PageCount);
 			Assert.True (editor.CanRedo ());
+			Assert.Equal (3, editor.Redo ().Count);
+			editor.Undo ();
 			editor.BeginTransaction ();
 			AddPage ();
-			editor.DiscardTransaction ();
+			Assert.Single (editor.DiscardTransaction ());
 			Assert.False (editor.IsTransactionActive);
 			Assert.Equal (2, editor.PageCount);
+			editor.SetPageLabel (1, "ii");
+			Assert.Equal ("ii", editor.Document.GetPageLabel (1, false));
 		}
 
 		[Fact]
@@ -145,6 +159,13 @@ namespace EvviRa.Android.Tests {
 			Assert.True (checkpointer.DeleteCheckpoint ());
 			Assert.False (checkpointer.CheckpointExists ());
 			Assert.ThrowsAny<Java.IO.IOException> (() => document.Save ("/nonexistent/dir/out.pdf"));
+			var folder = Directory.CreateTempSubdirectory ().FullName;
+			Assert.Empty (PdfDocumentCheckpointer.SetCheckpointPath (context, null, folder));
+			var later = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path));
+			Assert.True (later.Checkpointer.SaveCheckpoint ());
+			Assert.True (File.Exists (Path.Combine (folder, Path.GetFileName (path) + ".checkpoint")));
+			Assert.Equal (path, Assert.Single (PdfDocumentCheckpointer.SetCheckpointPath (context, null, folder)).FileUri.Path);
+			PdfDocumentCheckpointer.SetCheckpointPath (context, null, null);
 		}
 	}
 }

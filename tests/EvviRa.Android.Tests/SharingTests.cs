@@ -25,6 +25,10 @@ namespace EvviRa.Android.Tests {
 		{
 			var path = TestPdf.Make ("Report", "one");
 			AssertSends (DocumentSharingIntentHelper.GetShareIntent (context, TestPdf.Uri (path), ShareAction.Send), path);
+			var intents = DocumentSharingIntentHelper.GetShareIntents (context, TestPdf.Uri (path), ShareAction.Send, ShareAction.View);
+			Assert.Equal (2, intents.Count);
+			AssertSends (intents [0], path);
+			Assert.Equal (path, intents [1].Data.Path);
 			Share (new DefaultDocumentSharingController (context, ShareAction.Send), PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)));
 			AssertSends (Assert.Single (context.StartedIntents), path);
 		}
