@@ -1,6 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.ui.special_mode.controller.AnnotationTool (to and from
-// AnnotationType by constant name) and AnnotationToolVariant (one variant per name). The configuration builders are
-// served by the VM's plain builder behaviour.
+// AnnotationType by constant name), AnnotationToolVariant (one variant per name) and the annotation configuration
+// builders' supported properties (without the disabled ones); their other setters and build are the VM's plain builder
+// behaviour.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
@@ -50,5 +51,59 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("fromPreset")] static JObject FromPreset (JObject preset) => FromName (Jvm.Call<string> (preset, "getName.()Ljava/lang/String;"));
 		[JavaMethod ("defaultVariant")] static JObject Default () => FromName (null);
+	}
+
+	/// <summary>com/evvira/annotations/configuration/AnnotationConfiguration$Builder: the supported properties it keeps (and the
+	/// built configuration lists) leave out each disabled property.</summary>
+	[JavaClass ("com/evvira/annotations/configuration/AnnotationConfiguration$Builder")]
+	public class AnnotationConfigurationBuilder : JObject
+	{
+		[JavaMethod ("setSupportedProperties")]
+		JObject Supported (JList properties)
+		{
+			var kept = new JSet ();
+			foreach (var p in properties?.Items ?? new List<JObject> ())
+				if (!List ("disabledProperties").Items.Contains (p))
+					kept.Add (p);
+			Fields ["supportedProperties"] = kept;
+			return this;
+		}
+
+		[JavaMethod ("disableProperty")]
+		JObject Disable (JObject property)
+		{
+			List ("disabledProperties").Add (property);
+			return Supported (Get<JList> ("supportedProperties"));
+		}
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/FreeTextAnnotationConfiguration$Builder")]
+	public class FreeTextConfigurationBuilder : AnnotationConfigurationBuilder
+	{
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/InkAnnotationConfiguration$Builder")]
+	public class InkConfigurationBuilder : AnnotationConfigurationBuilder
+	{
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/MarkupAnnotationConfiguration$Builder")]
+	public class MarkupConfigurationBuilder : AnnotationConfigurationBuilder
+	{
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/NoteAnnotationConfiguration$Builder")]
+	public class NoteConfigurationBuilder : AnnotationConfigurationBuilder
+	{
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/RedactionAnnotationConfiguration$Builder")]
+	public class RedactionConfigurationBuilder : AnnotationConfigurationBuilder
+	{
+	}
+
+	[JavaClass ("com/evvira/annotations/configuration/ShapeAnnotationConfiguration$Builder")]
+	public class ShapeConfigurationBuilder : AnnotationConfigurationBuilder
+	{
 	}
 }

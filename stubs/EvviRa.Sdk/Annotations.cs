@@ -1,6 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.annotations.AnnotationProvider (annotations kept in
-// memory with their document, listeners told of each change), and the annotation and action classes where their
-// constructors or getType need more than the plain object behaviour. Annotations are not written into saved PDFs.
+// memory with their document, listeners told of each change), and the annotation, action and embedded file classes
+// where their constructors, setters or getters need more than the plain object behaviour. Annotations are not written
+// into saved PDFs.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -48,6 +49,39 @@ namespace EvviRa.Sdk
 		[JavaMethod ("setBoundingBox")] void BoundingBox (object v) => Update ("boundingBox", v);
 		[JavaMethod ("setSubject")] void Subject (object v) => Update ("subject", v);
 		[JavaMethod ("setCreator")] void Creator (object v) => Update ("creator", v);
+		[JavaMethod ("setName")] void Name (object v) => Update ("name", v);
+		[JavaMethod ("setFlags")] void Flags (object v) => Update ("flags", v);
+		[JavaMethod ("setRotation")] void Rotation (int v) => Update ("rotation", v);
+		[JavaMethod ("setBlendMode")] void BlendMode (object v) => Update ("blendMode", v);
+		[JavaMethod ("setBorderColor")] void BorderColor (int v) => Update ("borderColor", v);
+		[JavaMethod ("setBorderStyle")] void BorderStyle (object v) => Update ("borderStyle", v);
+		[JavaMethod ("setBorderEffect")] void BorderEffect (object v) => Update ("borderEffect", v);
+		[JavaMethod ("setBorderEffectIntensity")] void BorderEffectIntensity (float v) => Update ("borderEffectIntensity", v);
+		[JavaMethod ("setBorderDashArray")] void BorderDashArray (object v) => Update ("borderDashArray", v);
+		[JavaMethod ("setOutlineColor")] void OutlineColor (int v) => Update ("outlineColor", v);
+		[JavaMethod ("setCreatedDate")] void CreatedDate (object v) => Update ("createdDate", v);
+		[JavaMethod ("setModifiedDate")] void ModifiedDate (object v) => Update ("modifiedDate", v);
+		[JavaMethod ("setCustomData")] void CustomData (object v) => Update ("customData", v);
+		[JavaMethod ("setInReplyTo")] void InReplyTo (object v) => Update ("inReplyTo", v);
+		[JavaMethod ("setRichText")] void RichText (object v) => Update ("richText", v);
+		[JavaMethod ("setAppearanceStreamGenerator")] void AppearanceStreamGenerator (object v) => Update ("appearanceStreamGenerator", v);
+		[JavaMethod ("setAction")] void Action (object v) => Update ("action", v);
+		[JavaMethod ("setRects")] void Rects (object v) => Update ("rects", v);
+		[JavaMethod ("setOverlayText")] void OverlayText (object v) => Update ("overlayText", v);
+		[JavaMethod ("setRepeatOverlayText")] void RepeatOverlayText (bool v) => Update ("repeatOverlayText", v);
+		[JavaMethod ("setTextSize")] void TextSize (float v) => Update ("textSize", v);
+		[JavaMethod ("setTextStrokeColor")] void TextStrokeColor (int v) => Update ("textStrokeColor", v);
+		[JavaMethod ("setTextInsets")] void TextInsets (object v) => Update ("textInsets", v);
+		[JavaMethod ("setTextJustification")] void TextJustification (object v) => Update ("textJustification", v);
+		[JavaMethod ("setFontName")] void FontName (object v) => Update ("fontName", v);
+		[JavaMethod ("setIntent")] void Intent (object v) => Update ("intent", v);
+		[JavaMethod ("setCallOutPoints")] void CallOutPoints (object v) => Update ("callOutPoints", v);
+		[JavaMethod ("setLineEnd")] void LineEnd (object v) => Update ("lineEnd", v);
+		[JavaMethod ("setLineWidth")] void LineWidth (float v) => Update ("lineWidth", v);
+		[JavaMethod ("setIconName")] void IconName (object v) => Update ("iconName", v);
+		[JavaMethod ("setAudioSource")] void AudioSource (object v) => Update ("audioSource", v);
+		[JavaMethod ("setMediaOptions")] void MediaOptions (object v) => Update ("mediaOptions", v);
+		[JavaMethod ("setWindowMediaType")] void WindowMediaType (object v) => Update ("windowMediaType", v);
 	}
 
 	[JavaClass ("com/evvira/annotations/FreeTextAnnotation")]
@@ -93,6 +127,33 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("setPoints")] void Points (Android.Graphics.PointF p1, Android.Graphics.PointF p2) => Update ("points", new AndroidX.Core.Util.Pair (p1, p2));
+		[JavaMethod ("setLineEnds")] void LineEnds (Java.Lang.Object start, Java.Lang.Object end) => Update ("lineEnds", new AndroidX.Core.Util.Pair (start, end));
+	}
+
+	/// <summary>com/evvira/annotations/FileAnnotation: the embedded file of its file source.</summary>
+	[JavaClass ("com/evvira/annotations/FileAnnotation")]
+	public class FileAnnotation : Annotation
+	{
+		[JavaMethod ("setFileSource")] void FileSource (object v) => Update ("embeddedFileSource", v);
+
+		[JavaMethod ("getFile")]
+		JObject File ()
+		{
+			var source = Get<JObject> ("embeddedFileSource");
+			if (source == null)
+				return null;
+			var file = Jvm.New (Jvm.FindClass ("com/evvira/document/files/EmbeddedFile"));
+			foreach (var k in new [] { "fileName", "fileDescription", "fileData" })
+				file.Fields [k] = source.Fields.GetValueOrDefault (k);
+			return file;
+		}
+	}
+
+	/// <summary>com/evvira/document/files/EmbeddedFile: a file's name, description and bytes; its size is the bytes' count.</summary>
+	[JavaClass ("com/evvira/document/files/EmbeddedFile")]
+	public class EmbeddedFile : JObject
+	{
+		[JavaMethod ("getFileSize")] long Size () => Get<JArray> ("fileData")?.Value.Length ?? 0;
 	}
 
 	[JavaClass ("com/evvira/annotations/actions/Action")]
@@ -149,6 +210,9 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("getAnnotations.(I)Ljava/util/List;")]
 		List<JObject> OnPage (int pageIndex) => Items.Where (a => PageOf (a) == pageIndex).ToList ();
+
+		[JavaMethod ("getAnnotations.(Ljava/util/Collection;)Ljava/util/List;")]
+		List<JObject> OnPages (JList pages) => pages.Items.SelectMany (p => OnPage ((int) Jvm.ToManaged (p, typeof (int)))).ToList ();
 
 		[JavaMethod ("getAllAnnotationsOfType")]
 		List<JObject> OfType (JList types, object firstPage, object pageCount) => Items.Where (a => types.Items.Contains ((JObject) Jvm.Call (a, "getType.()Lcom/evvira/annotations/AnnotationType;"))

@@ -16,7 +16,7 @@ namespace EvviRa.Android.Tests {
 		class Listener : Java.Lang.Object, IAnnotationProviderOnAnnotationUpdatedListener {
 			public readonly List<string> Heard = new List<string> ();
 			public void OnAnnotationCreated (Annotation a) => Heard.Add ("created " + a.Type);
-			public void OnAnnotationUpdated (Annotation a) => Heard.Add ("updated " + a.Contents);
+			public void OnAnnotationUpdated (Annotation a) => Heard.Add ("updated " + a.Type);
 			public void OnAnnotationRemoved (Annotation a) => Heard.Add ("removed " + a.Type);
 			public void OnAnnotationZOrderChanged (int page, IList<Annotation> before, IList<Annotation> after) => Heard.Add ("z " + page + " " + after.IndexOf (before [0]));
 		}
@@ -47,6 +47,7 @@ namespace EvviRa.Android.Tests {
 				provider.AddAnnotationToPage (a);
 			provider.AddAnnotationToPage (file, 0);
 			Assert.Equal (0, file.PageIndex);
+			Assert.Equal (("a.txt", "a file", 1L), (file.File.FileName, file.File.FileDescription, file.File.FileSize));
 			Assert.Equal (new [] { AnnotationType.Freetext, AnnotationType.Link, AnnotationType.Redact, AnnotationType.File }, provider.GetAnnotations (0).Select (a => a.Type));
 			var links = new Java.Util.EnumSet ();
 			links.Add (AnnotationType.Link);
@@ -55,9 +56,13 @@ namespace EvviRa.Android.Tests {
 			provider.MoveAnnotation (freeText, AnnotationZIndexMove.MoveToFront);
 			Assert.Equal (3, provider.GetZIndex (freeText));
 			freeText.Contents = "bye";
+			redaction.OverlayText = "hidden";
+			line.SetLineEnds (LineEndType.OpenArrow, LineEndType.Circle);
+			Assert.Equal (LineEndType.Circle, line.LineEnds.Second);
 			provider.RemoveAnnotationFromPage (freeText);
 			Assert.Equal (3, provider.GetAnnotations (0).Count);
-			Assert.Equal (new [] { "created FREETEXT", "created LINK", "created REDACT", "created LINE", "created FILE", "z 0 3", "updated bye", "removed FREETEXT" }, listener.Heard);
+			Assert.Equal (new Annotation [] { line, link, redaction, file }, provider.GetAnnotations (new [] { new Java.Lang.Integer (1), new Java.Lang.Integer (0) }));
+			Assert.Equal (new [] { "created FREETEXT", "created LINK", "created REDACT", "created LINE", "created FILE", "z 0 3", "updated FREETEXT", "updated REDACT", "updated LINE", "removed FREETEXT" }, listener.Heard);
 		}
 
 		[Fact]
@@ -79,7 +84,9 @@ namespace EvviRa.Android.Tests {
 			builder.SetAvailableColors (new List<Java.Lang.Integer> { new Java.Lang.Integer (5), new Java.Lang.Integer (7) });
 			var properties = new Java.Util.EnumSet ();
 			properties.Add (AnnotationProperty.Color);
+			properties.Add (AnnotationProperty.Font);
 			builder.SetSupportedProperties (properties);
+			builder.DisableProperty (AnnotationProperty.Font);
 			var freeText = (IFreeTextAnnotationConfiguration) builder.Build ();
 			Assert.Equal ((18f, 5, 7), (freeText.DefaultTextSize, freeText.DefaultColor, freeText.AvailableColors [1].IntValue ()));
 			Assert.Equal (AnnotationProperty.Color, freeText.SupportedProperties.Cast<AnnotationProperty> ().Single ());
