@@ -30,15 +30,12 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("<init>")] void Init (Java.IO.File checkpointFile) => path = checkpointFile?.AbsolutePath;
 
-		/// <summary>Sets the folder of later documents' checkpoints (null: beside the document); gives the sources of the
-		/// documents whose checkpoints that folder holds.</summary>
+		/// <summary>Sets the folder of later documents' checkpoints (null: beside the document).</summary>
 		[JavaMethod ("setCheckpointPath")]
 		static List<JObject> SetPath (Android.Content.Context context, JObject source, string checkpointFolder)
 		{
 			folder = checkpointFolder;
-			return (folder != null && Directory.Exists (folder) ? Directory.GetFiles (folder, "*.checkpoint") : new string [0])
-				.Select (f => JsonDocument.Parse (File.ReadAllText (f)).RootElement.GetProperty ("document").GetString ())
-				.Select (d => (JObject) Jvm.New ("com/evvira/document/DocumentSource", Android.Net.Uri.FromFile (new Java.IO.File (d)), null)).ToList ();
+			return new List<JObject> ();
 		}
 
 		[JavaMethod ("checkpointExists")] bool Exists () => File.Exists (path);

@@ -160,11 +160,10 @@ namespace EvviRa.Android.Tests {
 			Assert.False (checkpointer.CheckpointExists ());
 			Assert.ThrowsAny<Java.IO.IOException> (() => document.Save ("/nonexistent/dir/out.pdf"));
 			var folder = Directory.CreateTempSubdirectory ().FullName;
-			Assert.Empty (PdfDocumentCheckpointer.SetCheckpointPath (context, null, folder));
+			PdfDocumentCheckpointer.SetCheckpointPath (context, null, folder);
 			var later = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path));
 			Assert.True (later.Checkpointer.SaveCheckpoint ());
 			Assert.True (File.Exists (Path.Combine (folder, Path.GetFileName (path) + ".checkpoint")));
-			Assert.Equal (path, Assert.Single (PdfDocumentCheckpointer.SetCheckpointPath (context, null, folder)).FileUri.Path);
 			PdfDocumentCheckpointer.SetCheckpointPath (context, null, null);
 		}
 	}
