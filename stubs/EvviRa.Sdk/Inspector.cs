@@ -1,6 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): the property inspector (com.evvira.ui.inspector): the annotation
 // creation/editing inspector controllers show an inspector through their coordinator layout, which tells its lifecycle
-// listeners; the color picker view tells its listener of a color set on it. Nothing is drawn.
+// listeners; the picker views (color, option, border style, line end, toggle, text input, font, z-index) keep their
+// selection and tell their listener of one set with notify or picked (a tap arrives as onItemPicked, a Java call; the
+// binding has it for the border style and line-end pickers). Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -79,15 +81,79 @@ namespace EvviRa.Sdk
 		[JavaMethod ("hidePropertyInspector")] void Hide (JObject inspector) => Tell ("onRemove", inspector);
 	}
 
-	[JavaClass ("com/evvira/ui/inspector/views/ColorPickerInspectorView")]
-	public class ColorPickerInspectorView : JObject
+	/// <summary>An inspector view's selection: kept, set through the binding or picked (onItemPicked, the Java call a tap
+	/// makes); its listener is told of one set with notify or picked, through the listener method Told names.</summary>
+	public abstract class PickerInspectorView : JObject
 	{
-		[JavaMethod ("setColor.(IZ)V")]
-		void SetColor (int color, bool notifyListeners)
+		protected const string V = "Lcom/evvira/ui/inspector/views/";
+
+		protected abstract string Told { get; }
+		protected virtual void Tell (JObject listener, object value) => Jvm.Call (listener, Told, this, value);
+
+		protected void Select (object value, bool notifyListeners)
 		{
-			Fields ["color"] = color;
-			if (notifyListeners && Get<JObject> ("listener") is JObject l)
-				Jvm.Call (l, "onColorPicked.(Lcom/evvira/ui/inspector/PropertyInspectorView;I)V", this, color);
+			Fields ["selection"] = value;
+			if (notifyListeners && (Get<JObject> ("listener") ?? Get<JObject> ("zIndexChangeListener")) is JObject l)
+				Tell (l, value);
 		}
+
+		[JavaMethod ("onItemPicked")] void Picked (object item) => Select (item, true);
+	}
+
+	[JavaClass ("com/evvira/ui/inspector/views/ColorPickerInspectorView")]
+	public class ColorPickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onColorPicked.(Lcom/evvira/ui/inspector/PropertyInspectorView;I)V";
+
+		[JavaMethod ("setColor.(IZ)V")] void SetColor (int color, bool notifyListeners) => Select (color, notifyListeners);
+	}
+
+	/// <summary>The selection is the default options it was made with until one is set.</summary>
+	[JavaClass ("com/evvira/ui/inspector/views/OptionPickerInspectorView")]
+	public class OptionPickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onOptionsSelected.(" + V + "OptionPickerInspectorView;Ljava/util/List;)V";
+
+		[JavaMethod ("setSelectedOptions")] void SetSelected (JList options, bool notifyListeners) => Select (options, notifyListeners);
+		[JavaMethod ("getSelectedOptions")] JList Selected () => Get<JList> ("selection") ?? Get<JList> ("defaultSelectedOptions");
+	}
+
+	[JavaClass ("com/evvira/ui/inspector/views/BorderStylePickerInspectorView")]
+	public class BorderStylePickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onBorderStylePicked.(" + V + "BorderStylePickerInspectorView;" + V + "BorderStylePreset;)V";
+	}
+
+	[JavaClass ("com/evvira/ui/inspector/views/LineEndTypePickerInspectorView")]
+	public class LineEndTypePickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onLineEndTypePicked.(" + V + "LineEndTypePickerInspectorView;Lcom/evvira/annotations/LineEndType;)V";
+	}
+
+	[JavaClass ("com/evvira/ui/inspector/views/TogglePickerInspectorView")]
+	public class TogglePickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onSelectionChanged.(" + V + "TogglePickerInspectorView;Z)V";
+	}
+
+	[JavaClass ("com/evvira/ui/inspector/views/TextInputInspectorView")]
+	public class TextInputInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onValuePicked.(" + V + "TextInputInspectorView;Ljava/lang/String;)V";
+	}
+
+	/// <summary>Its listener hears the font alone.</summary>
+	[JavaClass ("com/evvira/ui/inspector/views/FontPickerInspectorView")]
+	public class FontPickerInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onFontSelected.(Lcom/evvira/ui/fonts/Font;)V";
+		protected override void Tell (JObject listener, object font) => Jvm.Call (listener, Told, font);
+	}
+
+	/// <summary>A pick is the move tapped; the listener is the zIndexChangeListener it was made with.</summary>
+	[JavaClass ("com/evvira/ui/inspector/views/ZIndexInspectorView")]
+	public class ZIndexInspectorView : PickerInspectorView
+	{
+		protected override string Told => "onMoveExecuted.(" + V + "ZIndexInspectorView;Lcom/evvira/annotations/AnnotationZIndexMove;)V";
 	}
 }

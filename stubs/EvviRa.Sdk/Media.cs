@@ -1,8 +1,9 @@
-// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.media (MediaLinkUtils, MediaGalleryView) and the audio
-// mode manager with its playback and recording controllers (com.evvira.ui.audio). No media is decoded or played and no
-// microphone records: a gallery is ready when the media file exists; a recording is silence (16-bit mono, 22050 Hz) as
-// long as the wall-clock time it was resumed, saved into the sound annotation as its audio source; playback time is the
-// wall-clock time it runs, up to the audio's duration.
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.media (MediaLinkUtils: a link's options and path, video
+// settings from options; MediaGalleryView), the sound annotation's audio and the audio mode manager with its playback and
+// recording controllers (com.evvira.ui.audio). No media is decoded or played and no microphone records: a gallery is
+// ready when the media file exists; a recording is silence (16-bit mono, 22050 Hz) as long as the wall-clock time it was
+// resumed, saved into the sound annotation as its audio source, whose audio the annotation keeps under the names its
+// getters read; playback time is the wall-clock time it runs from the position sought, up to the audio's duration.
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -29,6 +30,19 @@ namespace EvviRa.Sdk
 			}
 			return new [] { options, rest.StartsWith ("localhost/") ? rest.Substring ("localhost/".Length) : rest };
 		}
+
+		/// <summary>The video settings of a link's options "autoplay:true,offset:12".</summary>
+		[JavaMethod ("getVideoSettingsFromOptions")]
+		static JObject VideoSettings (string options)
+		{
+			var settings = Jvm.New ("com/evvira/media/MediaLinkUtils$VideoSettings");
+			foreach (var option in options.Split (',').Select (o => o.Split (':', 2)).Where (o => o.Length == 2))
+				if (option [0] == "autoplay")
+					settings.Fields ["autoplay"] = option [1].Equals ("true", StringComparison.OrdinalIgnoreCase);
+				else if (option [0] == "offset" && int.TryParse (option [1], out var offset))
+					settings.Fields ["offset"] = offset;
+			return settings;
+		}
 	}
 
 	[JavaClass ("com/evvira/media/MediaGalleryView")]
@@ -41,6 +55,20 @@ namespace EvviRa.Sdk
 			var path = url?.StartsWith (MediaLinkUtils.Scheme) == true ? MediaLinkUtils.Extract (url) [1] : url?.StartsWith ("file://") == true ? new Uri (url).LocalPath : url;
 			if (Get<JObject> ("mediaViewListener") is JObject l)
 				Jvm.Call (l, System.IO.File.Exists (path) ? "onContentReady.()V" : "onContentError.()V");
+		}
+	}
+
+	/// <summary>com/evvira/annotations/SoundAnnotation: its audio source's audio kept under the names its getters read.</summary>
+	[JavaClass ("com/evvira/annotations/SoundAnnotation")]
+	public class SoundAnnotation : Annotation
+	{
+		[JavaMethod ("setAudioSource")]
+		void SetAudioSource (JObject source)
+		{
+			Fields ["audioSource"] = source;
+			Fields ["hasAudioData"] = source != null;
+			foreach (var key in new [] { "audioData", "sampleRate", "sampleSize", "channels", "audioEncoding" })
+				Fields [key] = source?.Get<object> (key);
 		}
 	}
 
@@ -171,7 +199,7 @@ namespace EvviRa.Sdk
 			Tell ("onReady");
 		}
 
-		protected override long Limit => source == null ? 0 : source.Get<byte []> ("data").LongLength * 1000 /
+		protected override long Limit => source == null ? 0 : source.Get<byte []> ("audioData").LongLength * 1000 /
 			(source.Get<int> ("sampleRate") * source.Get<int> ("channels") * source.Get<int> ("sampleSize") / 8);
 
 		protected override void Finish (bool save) { }
@@ -185,6 +213,15 @@ namespace EvviRa.Sdk
 		[JavaMethod ("toggle")] void ToggleJ () => Toggle ();
 		[JavaMethod ("getDuration")] int Duration () => (int) Limit;
 		[JavaMethod ("exitAudioPlaybackMode")] void ExitMode () => Exit (false);
+
+		/// <summary>Moves the playback position (within the audio); playing goes on from there.</summary>
+		[JavaMethod ("seekTo")]
+		void SeekTo (int ms)
+		{
+			positionMs = Math.Clamp (ms, 0, Limit);
+			if (resumed)
+				clock.Restart ();
+		}
 	}
 
 	[JavaClass ("com/evvira/ui/audio/AudioRecordingController")]
@@ -206,7 +243,7 @@ namespace EvviRa.Sdk
 			if (!save || positionMs == 0)
 				return;
 			var source = Jvm.New (Jvm.FindClass ("com/evvira/annotations/sound/EmbeddedAudioSource"));
-			source.Fields ["data"] = new JArray (new byte [positionMs * Rate / 1000 * 2]);
+			source.Fields ["audioData"] = new JArray (new byte [positionMs * Rate / 1000 * 2]);
 			source.Fields ["sampleRate"] = Rate;
 			source.Fields ["sampleSize"] = 16;
 			source.Fields ["channels"] = 1;

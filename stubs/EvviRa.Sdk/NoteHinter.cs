@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.ui.drawable.PdfDrawableProvider (its observers told of
-// changed drawables) and com.evvira.ui.note.AnnotationNoteHinter: a hinter drawable for each annotation of a page that
-// carries a note (contents), of the kind that fits the annotation; the hinter hears annotation changes and tells its
-// observers. Nothing is drawn.
+// changed drawables), com.evvira.ui.drawable.PdfDrawable (keeps the transformation it is given) and
+// com.evvira.ui.note.AnnotationNoteHinter: a hinter drawable for each annotation of a page that carries a note
+// (contents), of the kind that fits the annotation; the hinter hears annotation changes and tells its observers.
+// Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -29,6 +30,13 @@ namespace EvviRa.Sdk
 			foreach (var o in Observers.Items.ToList ())
 				Jvm.Call (o, P + "I)V", this, pageIndex);
 		}
+	}
+
+	[JavaClass ("com/evvira/ui/drawable/PdfDrawable")]
+	public class PdfDrawable : JObject
+	{
+		[JavaMethod ("updatePDFToViewTransformation")] void Update (JObject matrix) => Fields ["transformation"] = matrix;
+		[JavaMethod ("getPDFToPageTransformation")] JObject Transformation () => Get<JObject> ("transformation");
 	}
 
 	[JavaClass ("com/evvira/ui/note/AnnotationNoteHinter")]

@@ -31,6 +31,12 @@ namespace EvviRa.Android.Tests {
 			public void OnColorPicked (IPropertyInspectorView view, int color) => Heard.Add ((view is ColorPickerInspectorView ? "picker " : "") + color);
 		}
 
+		class Picks (List<string> Heard) : Java.Lang.Object, OptionPickerInspectorView.IOnOptionPickedListener, ZIndexInspectorView.IZIndexChangeListener {
+			public void OnCustomValueChanged (string value) { }
+			public void OnOptionsSelected (OptionPickerInspectorView view, IList<Java.Lang.Integer> options) => Heard.Add ("options " + string.Join (",", options.Select (o => o.IntValue ())));
+			public void OnMoveExecuted (ZIndexInspectorView view, AnnotationZIndexMove move) => Heard.Add ("move " + move.Name ());
+		}
+
 		class InspectorLifecycle (List<string> Heard) : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
 			public void OnPreparePropertyInspector (PropertyInspector inspector) => Heard.Add ("prepare");
 			public void OnDisplayPropertyInspector (PropertyInspector inspector) => Heard.Add ("display");
@@ -39,7 +45,9 @@ namespace EvviRa.Android.Tests {
 
 		class CreationController : Java.Lang.Object, IAnnotationCreationController { }
 
-		class Marker : PdfDrawable { }
+		class Marker : PdfDrawable {
+			public Matrix Transformation => PDFToPageTransformation;
+		}
 
 		class MarkerProvider : PdfDrawableProvider {
 			public readonly List<int> Asked = new List<int> ();
@@ -103,6 +111,17 @@ namespace EvviRa.Android.Tests {
 			picker.SetColor (0xff0000, false);
 			Assert.Equal (new [] { "picker 65280" }, heard);
 
+			// The other pickers keep their selection and tell their listener alike; a tap arrives as onItemPicked.
+			heard.Clear ();
+			var options = new OptionPickerInspectorView (context, new [] { "solid", "dashed", "dotted" }, new List<Java.Lang.Integer> { new Java.Lang.Integer (0) }, false, false, null, new Picks (heard));
+			Assert.Equal (new [] { 0 }, options.SelectedOptions.Select (o => o.IntValue ()));
+			options.SetSelectedOptions (new List<Java.Lang.Integer> { new Java.Lang.Integer (2) }, true);
+			options.SetSelectedOptions (new List<Java.Lang.Integer> { new Java.Lang.Integer (1) }, false);
+			Assert.Equal (new [] { 1 }, options.SelectedOptions.Select (o => o.IntValue ()));
+			var zIndex = new ZIndexInspectorView (context, "Order", new Picks (heard));
+			Jvm.Call (Java (zIndex), "onItemPicked", AnnotationZIndexMove.MoveToFront);
+			Assert.Equal (new [] { "options 2", "move MOVE_TO_FRONT" }, heard);
+
 			heard.Clear ();
 			var layout = new PropertyInspectorCoordinatorLayout (context);
 			layout.AddPropertyInspectorLifecycleListener (new InspectorLifecycle (heard));
@@ -137,7 +156,10 @@ namespace EvviRa.Android.Tests {
 			var provider = new MarkerProvider ();
 			var drawables = (JList) Jvm.Call (Java (provider), "getDrawablesForPage.(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)Ljava/util/List;", context, document, 1);
 			Assert.Equal (new [] { 1 }, provider.Asked);
-			Assert.IsType<Marker> (Assert.Single (drawables.Items).Peer);
+			var marker = Assert.IsType<Marker> (Assert.Single (drawables.Items).Peer);
+			var matrix = new Matrix ();
+			marker.UpdatePDFToViewTransformation (matrix);
+			Assert.Same (matrix, marker.Transformation);
 		}
 	
 		[Fact]
@@ -145,6 +167,9 @@ namespace EvviRa.Android.Tests {
 		{
 			Assert.Equal (new [] { "autoplay:true", "media/clip.mp4" }, MediaLinkUtils.ExtractOptionsAndPath ("evvira://[autoplay:true]localhost/media/clip.mp4"));
 			Assert.Null (MediaLinkUtils.ExtractOptionsAndPath ("https://example.com/clip.mp4"));
+			var video = MediaLinkUtils.GetVideoSettingsFromOptions ("autoplay:true,offset:12");
+			Assert.True (video.Autoplay);
+			Assert.Equal (12, video.Offset);
 
 			var gallery = new MediaGalleryView (context);
 			gallery.ContentReady += (s, e) => heard.Add ("ready");
@@ -166,8 +191,13 @@ namespace EvviRa.Android.Tests {
 			audio.Recording.Resume ();
 			System.Threading.Thread.Sleep (60);
 			audio.Recording.ExitAudioRecordingMode (true);
+			Assert.True (sound.HasAudioData);
+			Assert.Equal ((22050, 1), (sound.SampleRate, sound.Channels));
+			Assert.NotEmpty (sound.GetAudioData ());
 			manager.EnterAudioPlaybackMode (sound);
 			Assert.True (audio.Playback.Duration >= 60, string.Join (";", heard));
+			audio.Playback.SeekTo (40);
+			Assert.Equal (40, audio.Playback.CurrentPosition);
 			audio.Playback.Toggle ();
 			manager.ExitActiveAudioMode ();
 			Assert.Equal (new [] { "enter playback", "error", "stop", "exit playback", "enter recording", "ready", "record", "pause", "save", "stop", "exit recording",
