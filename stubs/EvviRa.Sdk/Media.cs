@@ -62,13 +62,21 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/annotations/SoundAnnotation")]
 	public class SoundAnnotation : Annotation
 	{
+		[JavaMethod ("<init>.(ILandroid/graphics/RectF;Lcom/evvira/annotations/sound/EmbeddedAudioSource;)V")]
+		void Init (int pageIndex, object rect, JObject source)
+		{
+			Fields ["pageIndex"] = pageIndex;
+			Fields ["boundingBox"] = rect;
+			SetAudioSource (source);
+		}
+
 		[JavaMethod ("setAudioSource")]
 		void SetAudioSource (JObject source)
 		{
-			Fields ["audioSource"] = source;
 			Fields ["hasAudioData"] = source != null;
 			foreach (var key in new [] { "audioData", "sampleRate", "sampleSize", "channels", "audioEncoding" })
 				Fields [key] = source?.Get<object> (key);
+			Update ("audioSource", source);
 		}
 	}
 
