@@ -1,6 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.PdfDocumentLoader, DocumentSource, PdfDocument,
 // ImageDocumentLoader/ImageDocument, Size and Range. A document is the PDF file behind its Uri or DocumentSource, read
-// with PdfPig (pages, sizes, boxes, text, title) and written with PdfPig's PdfDocumentBuilder. No rendering.
+// with PdfPig (pages, sizes, boxes, text, title); saving writes its annotations and form values into the PDF (Saving.cs).
+// An image document's PDF is made with PdfPig's PdfDocumentBuilder. No rendering.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -153,7 +154,7 @@ namespace EvviRa.Sdk
 			return b;
 		}
 
-		[JavaMethod ("getAnnotationProvider")] JObject Annotations () => annotationProvider ??= AnnotationProvider.For (this);
+		[JavaMethod ("getAnnotationProvider")] JObject Annotations () => annotationProvider ??= ReadAnnotations (AnnotationProvider.For (this));
 		[JavaMethod ("getBookmarkProvider")] JObject Bookmarks () => bookmarkProvider ??= BookmarkProvider.For (this);
 		[JavaMethod ("getFormProvider")] JObject Forms () => formProvider ??= FormProvider.For (this);
 		[JavaMethod ("getCheckpointer")] JObject Checkpointer () => checkpointer ??= PdfDocumentCheckpointer.For (this);
@@ -164,20 +165,16 @@ namespace EvviRa.Sdk
 		[JavaMethod ("save")]
 		void Save (string path, JObject options)
 		{
-			var b = new PdfDocumentBuilder ();
-			using (var pdf = OpenPdf ())
-				for (int i = 1; i <= pdf.NumberOfPages; i++)
-					b.AddPage (pdf, i);
-			if (title != null)
-				b.DocumentInformation.Title = title;
-			var bytes = b.Build ();
+			var bytes = WritePdf (out var written);
 			try {
 				File.WriteAllBytes (path, bytes);
 			} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) {
 				throw Jvm.Throw ("java/io/IOException", e.Message);
 			}
-			if (System.IO.Path.GetFullPath (path) == System.IO.Path.GetFullPath (Path))
+			if (System.IO.Path.GetFullPath (path) == System.IO.Path.GetFullPath (Path)) {
 				Read (bytes);
+				fromFile = written;
+			}
 			Modified = false;
 			((PdfDocumentCheckpointer) Checkpointer ()).DocumentSaved ();
 		}

@@ -1,6 +1,7 @@
-// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.forms.FormProvider and the form elements. The fields of
-// the document's AcroForm are read with PdfPig (name, type, value, options); values change in memory (not written into
-// saved PDFs) and each change reaches the provider's form-field listeners.
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.forms.FormProvider, the form fields and elements. The
+// fields of the document's AcroForm are read with PdfPig (name, type, value, options); values change in memory, each
+// change reaches the provider's form-field listeners, saving writes the changed values into the PDF (Saving.cs), and a
+// field's reset gives it back the value its PDF holds.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
@@ -60,21 +61,48 @@ namespace EvviRa.Sdk
 				e.Provider = this;
 			switch (f) {
 			case AcroTextField t:
-				element.Set ("text", t.Value ?? "");
 				element.Set ("maxLength", t.MaxLength ?? -1);
 				element.Set ("multiLine", t.IsMultiline);
+				break;
+			case AcroComboBoxField c:
+				element.Set ("options", c.Options.Select (o => Jvm.New ("com/evvira/forms/FormOption", o.Name, o.HasExportValue ? o.ExportValue : o.Name)).ToList ());
+				element.Set ("editable", (f.FieldFlags & (1 << 18)) != 0);
+				break;
+			}
+			Value (element, f);
+			return field;
+		}
+
+		/// <summary>Gives the element the value its field has in the PDF.</summary>
+		static void Value (JObject element, AcroFieldBase f)
+		{
+			switch (f) {
+			case AcroTextField t:
+				element.Set ("text", t.Value ?? "");
 				break;
 			case AcroCheckboxField c:
 				element.Set ("selected", c.IsChecked);
 				break;
 			case AcroComboBoxField c:
-				element.Set ("options", c.Options.Select (o => Jvm.New ("com/evvira/forms/FormOption", o.Name, o.HasExportValue ? o.ExportValue : o.Name)).ToList ());
 				element.Set ("selectedIndexes", c.Options.Where (o => o.IsSelected || c.SelectedOptions.Contains (o.Name)).Select (o => o.Index).ToList ());
-				element.Set ("editable", (f.FieldFlags & (1 << 18)) != 0);
+				element.Set ("customTextSet", false);
 				break;
 			}
-			return field;
 		}
+
+		/// <summary>The field's value as the document's PDF gives it; the form-field listeners hear the reset.</summary>
+		internal void Reset (JObject field)
+		{
+			var element = field.Get<JObject> ("formElement");
+			using (var pdf = document.OpenPdf ())
+				if (pdf.TryGetForm (out var form) && form.GetFields ().FirstOrDefault (f => !(f is AcroNonTerminalField) && f.Information.PartialName == field.Get<string> ("name")) is AcroFieldBase f)
+					Value (element, f);
+			foreach (var l in List ("onFormFieldUpdatedListeners").Items.ToList ())
+				Jvm.Call (l, "onFormFieldReset.(Lcom/evvira/forms/FormField;Lcom/evvira/forms/FormElement;)V", field, element);
+		}
+
+		/// <summary>The fields whose value changed.</summary>
+		internal IEnumerable<JObject> DirtyFields => fields?.Where (f => f.Get<bool> ("dirty")) ?? Enumerable.Empty<JObject> ();
 
 		[JavaMethod ("getFormFields")] List<JObject> AllFields () => FormFields ().ToList ();
 		[JavaMethod ("getFormElements")] List<JObject> Elements () => FormFields ().Select (f => f.Get<JObject> ("formElement")).ToList ();
@@ -88,6 +116,17 @@ namespace EvviRa.Sdk
 				Jvm.Call (l, key, args);
 			foreach (var l in List ("onFormFieldUpdatedListeners").Items.ToList ())
 				Jvm.Call (l, "onFormFieldUpdated.(Lcom/evvira/forms/FormField;)V", field);
+		}
+	}
+
+	[JavaClass ("com/evvira/forms/FormField")]
+	public class FormField : JObject
+	{
+		[JavaMethod ("reset")]
+		bool Reset ()
+		{
+			Get<FormElement> ("formElement").Provider.Reset (this);
+			return true;
 		}
 	}
 

@@ -77,7 +77,9 @@ namespace EvviRa.Android.Tests {
 			combo.SelectedIndexes = new List<Java.Lang.Integer> { new Java.Lang.Integer (2) };
 			Assert.Equal (2, combo.SelectedIndexes.Single ().IntValue ());
 
-			Assert.Equal (new[] { "updated name", "button agree True", "updated agree", "option color 2", "updated color" }, listener.Heard);
+			Assert.True (forms.FormFields [0].Reset ());
+			Assert.Equal ("Ann", text.Text);
+			Assert.Equal (new[] { "updated name", "button agree True", "updated agree", "option color 2", "updated color", "reset name" }, listener.Heard);
 		}
 	}
 }
