@@ -1,9 +1,10 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): what a document's PDF file holds of its annotations and form
-// values. Opening a PDF lists the annotations of its pages (widgets and popups aside), read with PdfPig, as objects of the
-// binding's annotation classes (kinds without a class of their own as UnknownAnnotation, whose getType gives the kind).
-// Saving writes the document's annotations (page, kind, rect, contents, colour, line points, ink lines, quad points, a
-// link's URI or GoTo action) and the values of changed form fields into the PDF with PDFsharp, the file opened in modify
-// mode; annotations read from the file and removed since are removed from it.
+// values. Opening a PDF lists the annotations of its pages, read with PdfPig, as objects of the binding's annotation
+// classes (kinds without a class of their own as UnknownAnnotation, whose getType gives the kind; widgets, popups and
+// kinds no AnnotationType names stay in the file unlisted). Saving writes the document's annotations (page, kind, rect,
+// contents, colour, line points, ink lines, quad points, a link's URI or GoTo action) and the values of changed form
+// fields into the PDF with PDFsharp, the file opened in modify mode; annotations read from the file and removed since
+// are removed from it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -89,11 +90,12 @@ namespace EvviRa.Sdk
 				foreach (var a in AllAnnotations.Where (a => a.Get<int> ("pageIndex") == p)) {
 					var d = fromFile.TryGetValue (a, out var at) ? dictionaries [at.page] [at.index] : null;
 					var type = (JObject) Jvm.Call (a, "getType.()Lcom/evvira/annotations/AnnotationType;");
-					if (d == null && type == null)
+					var subtype = Kinds.FirstOrDefault (k => type != null && k.Value == Jvm.JavaString (type)).Key;
+					if (d == null && subtype == null)
 						continue;
 					if (d == null)
 						pdf.Internals.AddObject (d = new PdfDictionary (pdf));
-					WriteAnnotation (pdf, d, a, pages [p], type == null ? null : Kinds.First (k => k.Value == Jvm.JavaString (type)).Key);
+					WriteAnnotation (pdf, d, a, pages [p], subtype);
 					written [a] = (p, annots.Count);
 					annots.Add (d);
 				}
