@@ -1,5 +1,5 @@
-// Opens a PDF through the EvviRa binding, searches a word in it, adds an annotation and a bookmark and saves,
-// and writes a processed copy with one new page.
+// Opens a PDF through the EvviRa binding, searches a word in it, adds an annotation and a bookmark, saves and
+// reopens the copy, and writes a processed copy with one new page.
 // Usage: dotnet run --project examples/EvviRa.Example -- <file.pdf> <word>
 using System;
 using System.IO;
@@ -28,6 +28,7 @@ document.AnnotationProvider.AddAnnotationToPage (new EvviRa.Annotations.FreeText
 document.BookmarkProvider.AddBookmark (new EvviRa.Bookmarks.Bookmark ("Start", 0));
 var saved = Path.ChangeExtension (Path.GetFullPath (args [0]), ".saved.pdf");
 Console.WriteLine ($"annotations on page 1: {document.AnnotationProvider.GetAnnotations (0).Count}, bookmarks: {document.BookmarkProvider.Bookmarks.Count}, saved: {document.SaveIfModified (saved)}");
+Console.WriteLine ($"{saved}: {PdfDocumentLoader.OpenDocument (context, Android.Net.Uri.FromFile (new Java.IO.File (saved))).AnnotationProvider.GetAnnotations (0).Count} annotation(s) on page 1");
 
 var output = Path.ChangeExtension (Path.GetFullPath (args [0]), ".processed.pdf");
 var task = PdfProcessorTask.FromDocument (document).AddNewPage (NewPage.EmptyPage (size).Build (), document.PageCount);

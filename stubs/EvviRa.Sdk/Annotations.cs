@@ -1,7 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.annotations.AnnotationProvider (annotations kept in
 // memory with their document, listeners told of each change), and the annotation, action and embedded file classes
-// where their constructors, setters or getters need more than the plain object behaviour. Annotations are not written
-// into saved PDFs.
+// where their constructors, setters or getters need more than the plain object behaviour. Saving.cs reads a PDF's
+// annotations into the provider and writes them into saved PDFs.
 using System;
 using System.Collections.Generic;
 using System.IO;
