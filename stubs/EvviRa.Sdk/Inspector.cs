@@ -2,7 +2,8 @@
 // creation/editing inspector controllers show an inspector through their coordinator layout, which tells its lifecycle
 // listeners; the picker views (color, option, border style, line end, toggle, text input, font, z-index) keep their
 // selection and tell their listener of one set with notify or picked (a tap arrives as onItemPicked, a Java call; the
-// binding has it for the border style and line-end pickers). Nothing is drawn.
+// binding has it for the border style and line-end pickers); a border style preset gives its style whichever constructor
+// made it. Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -122,6 +123,14 @@ namespace EvviRa.Sdk
 	public class BorderStylePickerInspectorView : PickerInspectorView
 	{
 		protected override string Told => "onBorderStylePicked.(" + V + "BorderStylePickerInspectorView;" + V + "BorderStylePreset;)V";
+	}
+
+	/// <summary>The binding's one- and two-argument constructors name the style "style", the others "borderStyle";
+	/// the other getters read the kept arguments.</summary>
+	[JavaClass ("com/evvira/ui/inspector/views/BorderStylePreset")]
+	public class BorderStylePreset : JObject
+	{
+		[JavaMethod ("getBorderStyle")] JObject Style () => Get<JObject> ("borderStyle") ?? Get<JObject> ("style");
 	}
 
 	[JavaClass ("com/evvira/ui/inspector/views/LineEndTypePickerInspectorView")]
