@@ -31,10 +31,12 @@ namespace EvviRa.Android.Tests {
 			public void OnColorPicked (IPropertyInspectorView view, int color) => Heard.Add ((view is ColorPickerInspectorView ? "picker " : "") + color);
 		}
 
-		class Picks (List<string> Heard) : Java.Lang.Object, OptionPickerInspectorView.IOnOptionPickedListener, ZIndexInspectorView.IZIndexChangeListener {
+		class Picks (List<string> Heard) : Java.Lang.Object, OptionPickerInspectorView.IOnOptionPickedListener, ZIndexInspectorView.IZIndexChangeListener,
+			BorderStylePickerInspectorView.IBorderStylePickerListener {
 			public void OnCustomValueChanged (string value) { }
 			public void OnOptionsSelected (OptionPickerInspectorView view, IList<Java.Lang.Integer> options) => Heard.Add ("options " + string.Join (",", options.Select (o => o.IntValue ())));
 			public void OnMoveExecuted (ZIndexInspectorView view, AnnotationZIndexMove move) => Heard.Add ("move " + move.Name ());
+			public void OnBorderStylePicked (BorderStylePickerInspectorView view, BorderStylePreset preset) => Heard.Add ("border " + preset.BorderStyle?.Name ());
 		}
 
 		class InspectorLifecycle (List<string> Heard) : Java.Lang.Object, IPropertyInspectorCoordinatorLayoutControllerPropertyInspectorLifecycleListener {
@@ -120,7 +122,9 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (new [] { 1 }, options.SelectedOptions.Select (o => o.IntValue ()));
 			var zIndex = new ZIndexInspectorView (context, "Order", new Picks (heard));
 			Jvm.Call (Java (zIndex), "onItemPicked", AnnotationZIndexMove.MoveToFront);
-			Assert.Equal (new [] { "options 2", "move MOVE_TO_FRONT" }, heard);
+			var presets = new List<BorderStylePreset> { new BorderStylePreset (BorderStyle.Solid), new BorderStylePreset (BorderStyle.Dashed, new List<Java.Lang.Integer> { new Java.Lang.Integer (3), new Java.Lang.Integer (2) }) };
+			Jvm.Call (Java (new BorderStylePickerInspectorView (context, "Border", presets, presets [0], new Picks (heard))), "onItemPicked", presets [1]);
+			Assert.Equal (new [] { "options 2", "move MOVE_TO_FRONT", "border DASHED" }, heard);
 
 			heard.Clear ();
 			var layout = new PropertyInspectorCoordinatorLayout (context);
