@@ -1,6 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.PdfDocumentLoader, DocumentSource, PdfDocument,
 // ImageDocumentLoader/ImageDocument, Size and Range. A document is the PDF file behind its Uri or DocumentSource, read
 // with PdfPig (pages, sizes, boxes, text, title); saving writes its annotations and form values into the PDF (Saving.cs).
+// A document of several sources is one PDF of their pages in order, copied with PdfPig's PdfDocumentBuilder; its path
+// (for saving without a path, the uid and checkpoints) is its first source's.
 // An image document's PDF is made with PdfPig's PdfDocumentBuilder. No rendering.
 using System;
 using System.Collections.Generic;
@@ -52,6 +54,9 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("openDocument")]
 		static JObject Open (Android.Content.Context context, JObject source) => PdfDocument.Load (source);
+
+		[JavaMethod ("openDocuments")]
+		static JObject Open (Android.Content.Context context, JList sources) => PdfDocument.Load (sources.Items.ToArray ());
 	}
 
 	[JavaClass ("com/evvira/document/PdfDocument")]
@@ -59,24 +64,37 @@ namespace EvviRa.Sdk
 	{
 		public string Path, Password;
 		public byte [] Bytes;
-		public JObject Source;
+		public JObject [] Sources;
+		public JObject Source => Sources [0];
 		public bool Modified;
 		public List<UglyToad.PdfPig.Content.Page> Pages = new List<UglyToad.PdfPig.Content.Page> ();
 		string title;
 		public string Title => title;
 		JObject annotationProvider, bookmarkProvider, formProvider, checkpointer;
 
-		/// <summary>Opens the PDF file of a DocumentSource; a missing or unreadable file throws a Java exception.</summary>
-		public static PdfDocument Load (JObject source)
+		/// <summary>Opens the PDF files of DocumentSources as one document; a missing or unreadable file throws a Java exception.</summary>
+		public static PdfDocument Load (params JObject [] sources)
 		{
-			var path = DocumentSource.FilePath (source);
-			if (path == null || !File.Exists (path))
-				throw Jvm.Throw ("java/io/FileNotFoundException", path + ": open failed: ENOENT (No such file or directory)");
+			var paths = sources.Select (DocumentSource.FilePath).ToList ();
+			foreach (var path in paths)
+				if (path == null || !File.Exists (path))
+					throw Jvm.Throw ("java/io/FileNotFoundException", path + ": open failed: ENOENT (No such file or directory)");
 			var d = (PdfDocument) Jvm.New (Jvm.FindClass ("com/evvira/document/PdfDocument"));
-			d.Path = path;
-			d.Password = source.Get<string> ("password");
-			d.Source = source;
-			d.Read (File.ReadAllBytes (path));
+			d.Path = paths [0];
+			d.Sources = sources;
+			if (sources.Length == 1) {
+				d.Password = sources [0].Get<string> ("password");
+				d.Read (File.ReadAllBytes (d.Path));
+				return d;
+			}
+			var b = new PdfDocumentBuilder ();
+			for (int i = 0; i < sources.Length; i++)
+				using (var pdf = OpenPdf (File.ReadAllBytes (paths [i]), sources [i].Get<string> ("password"))) {
+					b.DocumentInformation.Title ??= pdf.Information.Title;
+					for (int page = 1; page <= pdf.NumberOfPages; page++)
+						b.AddPage (pdf, page);
+				}
+			d.Read (b.Build ());
 			return d;
 		}
 
@@ -114,7 +132,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getUid")] string Uid () => Convert.ToHexString (System.Security.Cryptography.SHA256.HashData (System.Text.Encoding.UTF8.GetBytes (Path))).Substring (0, 32).ToLowerInvariant ();
 		[JavaMethod ("wasModified")] bool WasModified () => Modified;
 		[JavaMethod ("getDocumentSource")] JObject DocumentSourceOf () => Source;
-		[JavaMethod ("getDocumentSources")] List<JObject> DocumentSources () => new List<JObject> { Source };
+		[JavaMethod ("getDocumentSources")] List<JObject> DocumentSources () => Sources.ToList ();
 		[JavaMethod ("getPageRotation")] int PageRotation (int pageIndex) => Page (pageIndex).Rotation.Value;
 		[JavaMethod ("getPageSize")] JObject PageSize (int pageIndex) => Size.Of (Page (pageIndex).Width, Page (pageIndex).Height);
 		[JavaMethod ("isValidForEditing")] bool ValidForEditing () => true;
@@ -207,7 +225,7 @@ namespace EvviRa.Sdk
 			b.AddPage (w, h);
 			var d = (PdfDocument) Jvm.New (Jvm.FindClass ("com/evvira/document/PdfDocument"));
 			d.Path = path;
-			d.Source = source;
+			d.Sources = new [] { source };
 			d.Bytes = b.Build ();
 			d.Pages = d.OpenPdf ().GetPages ().ToList ();
 			var image = Jvm.New (Jvm.FindClass ("com/evvira/document/ImageDocument"));

@@ -49,6 +49,11 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (1, image.Document.PageCount);
 			Assert.Equal (300, (int) image.Document.GetPageSize (0).Width);
 			Assert.Equal (200, (int) image.Document.GetPageSize (0).Height);
+			var second = TestPdf.Make ("Second", "third page", "fourth page");
+			var both = PdfDocumentLoader.OpenDocuments (context, new List<DocumentSource> { new DocumentSource (TestPdf.Uri (TestPdf.Make ("First", "one", "two"))), new DocumentSource (TestPdf.Uri (second)) });
+			Assert.Equal (new[] { "one", "two", "third page", "fourth page" }, Enumerable.Range (0, both.PageCount).Select (both.GetPageText));
+			Assert.Equal (842, (int) both.GetPageSize (3).Height);
+			Assert.Equal (second, both.DocumentSources [1].FileUri.Path);
 		}
 
 		[Fact]
@@ -56,6 +61,8 @@ namespace EvviRa.Android.Tests {
 		{
 			var ex = Assert.ThrowsAny<Java.Lang.Throwable> (() => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri ("/nonexistent/none.pdf")));
 			Assert.Contains ("/nonexistent/none.pdf", ex.Message);
+			var sources = new List<DocumentSource> { new DocumentSource (TestPdf.Uri (TestPdf.Make ("Report", "one"))), new DocumentSource (TestPdf.Uri ("/nonexistent/two.pdf")) };
+			Assert.Contains ("/nonexistent/two.pdf", Assert.ThrowsAny<Java.Lang.Throwable> (() => PdfDocumentLoader.OpenDocuments (context, sources)).Message);
 		}
 
 		[Fact]
