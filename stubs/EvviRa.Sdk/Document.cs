@@ -2,7 +2,8 @@
 // ImageDocumentLoader/ImageDocument, Size and Range. A document is the PDF file behind its Uri or DocumentSource, read
 // with PdfPig (pages, sizes, boxes, text, title); saving writes its annotations and form values into the PDF (Saving.cs).
 // A document of several sources is one PDF of their pages in order, copied with PdfPig's PdfDocumentBuilder; its path
-// (for saving without a path, the uid and checkpoints) is its first source's.
+// (for saving without a path, the uid and checkpoints) is its first source's. Text rects and character positions are the
+// boxes of PdfPig's letters (their loose glyph rectangles: advance width, font ascent to descent).
 // An image document's PDF is made with PdfPig's PdfDocumentBuilder. No rendering.
 using System;
 using System.Collections.Generic;
@@ -149,7 +150,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getPageTextLength")] int PageTextLength (int pageIndex) => Page (pageIndex).Text.Length;
 
 		[JavaMethod ("getPageText.(III)Ljava/lang/String;")]
-		string PageText (int pageIndex, int start, int length)
+		public string PageText (int pageIndex, int start, int length)
 		{
 			var t = Page (pageIndex).Text;
 			start = Math.Clamp (start, 0, t.Length);
@@ -161,6 +162,50 @@ namespace EvviRa.Sdk
 			.Where (l => l.StartBaseLine.X >= Math.Min (rect.Left, rect.Right) && l.StartBaseLine.X <= Math.Max (rect.Left, rect.Right)
 				&& l.StartBaseLine.Y >= Math.Min (rect.Top, rect.Bottom) && l.StartBaseLine.Y <= Math.Max (rect.Top, rect.Bottom))
 			.Select (l => l.Value));
+
+		/// <summary>The page's letters, each with the index in the page text where its value (one or more characters) starts.</summary>
+		IEnumerable<(UglyToad.PdfPig.Content.Letter letter, int start)> Letters (int pageIndex)
+		{
+			int at = 0;
+			foreach (var l in Page (pageIndex).Letters) {
+				yield return (l, at);
+				at += l.Value.Length;
+			}
+		}
+
+		/// <summary>A letter's box in PDF page coordinates (top above bottom).</summary>
+		static RectF Box (UglyToad.PdfPig.Content.Letter l)
+		{
+			var r = l.GlyphRectangleLoose;
+			var corners = new [] { r.BottomLeft, r.BottomRight, r.TopLeft, r.TopRight };
+			return new RectF ((float) corners.Min (c => c.X), (float) corners.Max (c => c.Y), (float) corners.Max (c => c.X), (float) corners.Min (c => c.Y));
+		}
+
+		/// <summary>The boxes of the characters start to start + length of the page text, joined into one rect per line.</summary>
+		[JavaMethod ("getPageTextRects")]
+		public List<RectF> TextRects (int pageIndex, int start, int length)
+		{
+			var rects = new List<RectF> ();
+			foreach (var (letter, _) in Letters (pageIndex).Where (e => e.start < start + length && e.start + e.letter.Value.Length > start)) {
+				var b = Box (letter);
+				var line = rects.LastOrDefault ();
+				float middle = (b.Top + b.Bottom) / 2;
+				if (line == null || middle > line.Top || middle < line.Bottom)
+					rects.Add (b);
+				else
+					(line.Left, line.Top, line.Right, line.Bottom) = (Math.Min (line.Left, b.Left), Math.Max (line.Top, b.Top), Math.Max (line.Right, b.Right), Math.Min (line.Bottom, b.Bottom));
+			}
+			return rects;
+		}
+
+		[JavaMethod ("getCharIndexAt")]
+		int CharIndexAt (int pageIndex, float x, float y) => Letters (pageIndex).Where (e => Box (e.letter) is var b && x >= b.Left && x <= b.Right && y >= b.Bottom && y <= b.Top)
+			.Select (e => e.start).DefaultIfEmpty (-1).First ();
+
+		/// <summary>The first page whose label (as the editor set it, else its number) is the given one, or starts with it.</summary>
+		[JavaMethod ("getPageIndexForPageLabel")]
+		int? PageIndexForLabel (string label, bool partialMatch) => Enumerable.Range (0, Pages.Count).Select (i => (int?) i)
+			.FirstOrDefault (i => (PageLabel (i.Value, true) ?? (i + 1).ToString ()) is var l && (partialMatch ? l.StartsWith (label, StringComparison.Ordinal) : l == label));
 
 		/// <summary>No rendering engine: a blank (white) bitmap of the requested size.</summary>
 		[JavaMethod ("renderPageToBitmap")]

@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.search.TextSearch over the pages' text (as PdfPig
 // reads it). SearchOptions are the plain objects their builder makes (compare options, from an array or an EnumSet, kept as
 // the EnumSet compareOptionsFlags); honoured: compare options (case, regular expression), max results, snippet length,
-// priority pages (ranges; only those when searchOnlyInPriorityPages).
+// priority pages (ranges; only those when searchOnlyInPriorityPages). A hit is a SearchResult (Text.cs) whose text block
+// holds the rects of the hit's characters.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,30 +44,10 @@ namespace EvviRa.Sdk
 						continue;
 					if (max > 0 && results.Count >= max)
 						return results;
-					results.Add (Result (page, text, m.Index, m.Length, snippetLength));
+					results.Add (SearchResult.Of (document, TextBlock.Of (document, page, Range.Of (m.Index, m.Length)), text, snippetLength));
 				}
 			}
 			return results;
-		}
-
-		JObject Result (int page, string text, int start, int length, int snippetLength)
-		{
-			int from = Math.Max (0, start - (snippetLength - length) / 2);
-			int to = Math.Min (text.Length, Math.Max (from + snippetLength, start + length));
-			var snippet = Jvm.New (Jvm.FindClass ("com/evvira/document/search/SearchResult$TextSnippet"));
-			snippet.Fields ["text"] = new JString (text.Substring (from, to - from));
-			snippet.Fields ["rangeInSnippet"] = Range.Of (start - from, length);
-			var block = Jvm.New (Jvm.FindClass ("com/evvira/datastructures/TextBlock"));
-			block.Fields ["pageIndex"] = page;
-			block.Fields ["range"] = Range.Of (start, length);
-			block.Fields ["text"] = new JString (text.Substring (start, length));
-			block.Fields ["pageRects"] = new JList ();
-			var r = Jvm.New (Jvm.FindClass ("com/evvira/document/search/SearchResult"));
-			r.Fields ["document"] = document;
-			r.Fields ["pageIndex"] = page;
-			r.Fields ["textBlock"] = block;
-			r.Fields ["snippet"] = snippet;
-			return r;
 		}
 
 		/// <summary>Names of the enum constants in an options field (EnumSet, list or array), or null when not set.</summary>

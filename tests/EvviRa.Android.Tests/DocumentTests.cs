@@ -36,6 +36,20 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (document.Uid, PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)).Uid);
 			Assert.NotEqual (document.Uid, Open ("other").Uid);
 			Assert.False (document.WasModified ());
+
+			var builder = new UglyToad.PdfPig.Writer.PdfDocumentBuilder ();
+			var font = builder.AddStandard14Font (UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);
+			var page = builder.AddPage (UglyToad.PdfPig.Content.PageSize.A4);
+			page.AddText ("first line", 12, new UglyToad.PdfPig.Core.PdfPoint (50, 700), font);
+			page.AddText ("second line", 12, new UglyToad.PdfPig.Core.PdfPoint (50, 680), font);
+			var lines = Path.GetTempFileName ();
+			File.WriteAllBytes (lines, builder.Build ());
+			var two = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (lines));
+			// "first line" and "second line": the characters 6 to 15 run over both lines, one rect each.
+			var rects = two.GetPageTextRects (0, 6, 10);
+			Assert.Equal (new[] { (6, 9), (10, 15) }, rects.Select (r => (two.GetCharIndexAt (0, r.Left + 0.5f, (r.Top + r.Bottom) / 2), two.GetCharIndexAt (0, r.Right - 0.5f, (r.Top + r.Bottom) / 2))));
+			Assert.True (rects [0].Bottom < 700 && rects [0].Top > 700 && rects [1].Left == 50);
+			Assert.Equal (-1, two.GetCharIndexAt (0, 300, 300));
 		}
 
 		[Fact]
@@ -68,11 +82,45 @@ namespace EvviRa.Android.Tests {
 		[Fact]
 		public void SearchesPageText ()
 		{
-			var search = new TextSearch (Open ("apple pie", "no fruit", "Apple and apple"), new EvviRa.Configuration.PdfConfiguration.Builder ().Build ());
+			var document = Open ("apple pie", "no fruit", "Apple and apple");
+			var search = new TextSearch (document, new EvviRa.Configuration.PdfConfiguration.Builder ().Build ());
 			var hits = search.PerformSearch ("apple");
 			Assert.Equal (new[] { 0, 2, 2 }, hits.Select (h => h.PageIndex));
 			Assert.Equal ("apple pie", hits [0].Snippet.Text);
 			Assert.Empty (search.PerformSearch ("banana"));
+
+			// The last hit, "apple" at 10 on page 2: one rect, inside the page, over the word's first and last characters.
+			var rect = hits [2].TextBlock.PageRects.Cast<RectF> ().Single ();
+			var size = document.GetPageSize (2);
+			Assert.True (rect.Left > 0 && rect.Right < size.Width && rect.Bottom > 0 && rect.Top < size.Height);
+			Assert.Equal ((10, 14), (document.GetCharIndexAt (2, rect.Left + 0.5f, (rect.Top + rect.Bottom) / 2), document.GetCharIndexAt (2, rect.Right - 0.5f, (rect.Top + rect.Bottom) / 2)));
+
+			var selection = TextSelection.FromTextRange (document, 2, new Range (10, 5));
+			var block = selection.TextBlocks.Cast<TextBlock> ().Single ();
+			Assert.Equal ((2, "apple", "apple", 10), (selection.PageIndex, selection.Text, block.Text, selection.TextRange.StartPosition));
+			Assert.Equal (rect.ToString (), block.PageRects [0].ToString ());
+			var first = TextBlock.Create (document, 0, new Range (0, 5));
+			Assert.True (first.CompareTo (block) < 0 && block.CompareTo (first) > 0);
+			Assert.Equal ("applepie", TextBlock.GetTextForBlocks (document, new List<TextBlock> { TextBlock.Create (document, 0, new Range (6, 3)), first }));
+			var given = TextBlock.Create (1, new Range (3, 5), new List<RectF> { new RectF (1, 4, 3, 2) }, "fruit");
+			Assert.Equal ((1, "fruit", 4f), (given.PageIndex, given.Text, ((RectF) given.PageRects [0]).Top));
+
+			var made = SearchResult.Create (document, 2, new Range (10, 5), 80);
+			Assert.Equal ((hits [2].Snippet.Text, 0), (made.Snippet.Text, made.CompareTo (hits [2])));
+			Assert.True (hits [0].CompareTo (made) < 0 && hits [2].CompareTo (hits [1]) > 0);
+			var note = new FreeTextAnnotation (1, new RectF (10, 100, 200, 50), "a ripe apple");
+			var inNote = SearchResult.Create (document, note, new Range (7, 5), 6);
+			Assert.Equal ((1, "apple", "apple", 100f), (inNote.PageIndex, inNote.TextBlock.Text, inNote.Snippet.Text, ((RectF) inNote.TextBlock.PageRects [0]).Top));
+			Assert.Same (note, inNote.Annotation);
+
+			var pageRect = new PageRect (rect);
+			pageRect.Inset (1, 2);
+			var copy = new PageRect (0, 0, 0, 0);
+			copy.Set (pageRect);
+			Assert.Equal ((rect.Left + 1, rect.Top - 2, rect.Right - 1, rect.Bottom + 2), (copy.GetPageRect ().Left, copy.GetPageRect ().Top, copy.GetPageRect ().Right, copy.GetPageRect ().Bottom));
+			copy.Set (new RectF (1, 4, 3, 2));
+			pageRect.Set (5, 8, 7, 6);
+			Assert.Equal ((1f, 8f), (copy.GetPageRect ().Left, pageRect.GetPageRect ().Top));
 		}
 
 		[Fact]
@@ -139,6 +187,8 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (2, editor.PageCount);
 			editor.SetPageLabel (1, "ii");
 			Assert.Equal ("ii", editor.Document.GetPageLabel (1, false));
+			Assert.Equal ((0, 1), ((int) editor.Document.GetPageIndexForPageLabel ("1", false), (int) editor.Document.GetPageIndexForPageLabel ("i", true)));
+			Assert.Null (editor.Document.GetPageIndexForPageLabel ("i", false));
 		}
 
 		[Fact]
