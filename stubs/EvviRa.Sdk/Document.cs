@@ -4,7 +4,8 @@
 // A document of several sources is one PDF of their pages in order, copied with PdfPig's PdfDocumentBuilder; its path
 // (for saving without a path, the uid and checkpoints) is its first source's. Text rects and character positions are the
 // boxes of PdfPig's letters (their loose glyph rectangles: advance width, font ascent to descent).
-// An image document's PDF is made with PdfPig's PdfDocumentBuilder. No rendering.
+// An image document's PDF is made with PdfPig's PdfDocumentBuilder; its default configurations are the given ones' values
+// (built anew by Configuration.cs's builders). No rendering.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -277,6 +278,26 @@ namespace EvviRa.Sdk
 			image.Fields ["document"] = d;
 			image.Fields ["imageDocumentSource"] = source;
 			return image;
+		}
+
+		const string ActivityConfiguration = "com/evvira/configuration/activity/PdfActivityConfiguration";
+
+		[JavaMethod ("getDefaultImageDocumentConfiguration.(Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/configuration/PdfConfiguration;")]
+		static JObject DefaultConfiguration (JObject configuration) => Build ("com/evvira/configuration/PdfConfiguration", configuration.Fields);
+
+		[JavaMethod ("getDefaultImageDocumentActivityConfiguration.(Lcom/evvira/configuration/activity/PdfActivityConfiguration;)Lcom/evvira/configuration/activity/PdfActivityConfiguration;")]
+		static JObject DefaultActivityConfiguration (JObject configuration) => Build (ActivityConfiguration, configuration.Fields);
+
+		[JavaMethod ("getDefaultImageDocumentActivityConfiguration.(Landroid/content/Context;)Lcom/evvira/configuration/activity/PdfActivityConfiguration;")]
+		static JObject DefaultActivityConfiguration (Android.Content.Context context) => Build (ActivityConfiguration, new Dictionary<string, object> { ["context"] = Jvm.ToVm (context) });
+
+		/// <summary>What the configuration class's builder builds from the given values.</summary>
+		static JObject Build (string configurationClass, Dictionary<string, object> values)
+		{
+			var builder = Jvm.New (Jvm.FindClass (configurationClass + "$Builder"));
+			foreach (var kv in values)
+				builder.Fields [kv.Key] = kv.Value;
+			return (JObject) Jvm.Call (builder, "build.()L" + configurationClass + ";");
 		}
 
 		static (int, int) ImageSize (byte [] b)

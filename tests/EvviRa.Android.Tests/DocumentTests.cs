@@ -63,6 +63,13 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (1, image.Document.PageCount);
 			Assert.Equal (300, (int) image.Document.GetPageSize (0).Width);
 			Assert.Equal (200, (int) image.Document.GetPageSize (0).Height);
+			var pdf = new EvviRa.Configuration.PdfConfiguration.Builder ().DisableFormEditing ().MaxZoomScale (8).Build ();
+			var imagePdf = ImageDocumentLoader.GetDefaultImageDocumentConfiguration (pdf);
+			Assert.Equal ((false, 8f), (imagePdf.IsFormEditingEnabled, imagePdf.MaxZoomScale));
+			var activity = new EvviRa.Configuration.Activity.PdfActivityConfiguration.Builder (context).ShowSettingsMenu ().Build ();
+			var imageActivity = ImageDocumentLoader.GetDefaultImageDocumentActivityConfiguration (activity);
+			Assert.True (imageActivity.IsSettingsItemEnabled && imageActivity.Configuration != null);
+			Assert.NotNull (ImageDocumentLoader.GetDefaultImageDocumentActivityConfiguration (context).Configuration);
 			var second = TestPdf.Make ("Second", "third page", "fourth page");
 			var both = PdfDocumentLoader.OpenDocuments (context, new List<DocumentSource> { new DocumentSource (TestPdf.Uri (TestPdf.Make ("First", "one", "two"))), new DocumentSource (TestPdf.Uri (second)) });
 			Assert.Equal (new[] { "one", "two", "third page", "fourth page" }, Enumerable.Range (0, both.PageCount).Select (both.GetPageText));
