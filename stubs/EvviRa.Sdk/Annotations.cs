@@ -1,12 +1,15 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.annotations.AnnotationProvider (annotations kept in
-// memory with their document, listeners told of each change), and the annotation, action and embedded file classes
-// where their constructors, setters or getters need more than the plain object behaviour. Saving.cs reads a PDF's
+// memory with their document, each with an object number, listeners told of each change; replies found by InReplyTo;
+// annotations made from Instant JSON, which the stand-in writes plainly, see InstantJson), and the annotation, action and
+// embedded file classes where their constructors, setters or getters need more than the plain object behaviour; the
+// rendition action types by PDF operation code; the annotation creator input dialog. Saving.cs reads a PDF's
 // annotations into the provider and writes them into saved PDFs.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using AndroidX.Fragment.App;
 using Java.Vm;
 
 namespace EvviRa.Sdk
@@ -34,6 +37,16 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getType")] JObject Type () => TypeOf (Class, "com/evvira/annotations/AnnotationType", "ANNOTATION");
 		[JavaMethod ("isAttached")] bool Attached () => Provider != null;
 		[JavaMethod ("hasFlag")] bool HasFlag (JObject flag) => Get<JList> ("flags")?.Items.Contains (flag) == true;
+		[JavaMethod ("toInstantJson")] string ToInstantJson () => InstantJson.Write (this);
+
+		/// <summary>Fills the given rect with the bounding box (empty when none is kept).</summary>
+		[JavaMethod ("getBoundingBox.(Landroid/graphics/RectF;)Landroid/graphics/RectF;")]
+		Android.Graphics.RectF FillBoundingBox (Android.Graphics.RectF rect)
+		{
+			var box = Get<Android.Graphics.RectF> ("boundingBox") ?? new Android.Graphics.RectF ();
+			(rect.Left, rect.Top, rect.Right, rect.Bottom) = (box.Left, box.Top, box.Right, box.Bottom);
+			return rect;
+		}
 
 		internal void Update (string key, object value)
 		{
@@ -156,6 +169,17 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getFileSize")] long Size () => Get<JArray> ("fileData")?.Value.Length ?? 0;
 	}
 
+	/// <summary>Rendition operations by their PDF code (a rendition action's /OP).</summary>
+	[JavaClass ("com/evvira/annotations/actions/RenditionAction$RenditionActionType")]
+	public class RenditionActionType : JObject
+	{
+		static readonly string [] Operations = { "PLAY_STOP", "STOP", "PAUSE", "RESUME", "PLAY" };
+
+		[JavaMethod ("fromValue")]
+		static object FromValue (int op) => Jvm.CallStatic ("com/evvira/annotations/actions/RenditionAction$RenditionActionType", "valueOf",
+			op >= 0 && op < Operations.Length ? Operations [op] : "UNKNOWN");
+	}
+
 	[JavaClass ("com/evvira/annotations/actions/Action")]
 	public class AnnotationAction : JObject
 	{
@@ -167,6 +191,8 @@ namespace EvviRa.Sdk
 	{
 		PdfDocument document;
 		public readonly List<JObject> Items = new List<JObject> ();
+		/// <summary>The highest object number given so far (Saving.cs starts it past the PDF's objects).</summary>
+		internal int LastObjectNumber;
 
 		public static AnnotationProvider For (PdfDocument document)
 		{
@@ -182,7 +208,7 @@ namespace EvviRa.Sdk
 				Jvm.Call (l, method + ".(Lcom/evvira/annotations/Annotation;)V", annotation);
 		}
 
-		static int PageOf (JObject a) => a.Fields.ContainsKey ("pageIndex") || a.Args.Length == 0 || !(a.Args [0] is int i) ? a.Get<int> ("pageIndex") : i;
+		internal static int PageOf (JObject a) => a.Fields.ContainsKey ("pageIndex") || a.Args.Length == 0 || !(a.Args [0] is int i) ? a.Get<int> ("pageIndex") : i;
 
 		[JavaMethod ("addAnnotationToPage")]
 		void Add (JObject annotation, object pageIndex)
@@ -193,6 +219,8 @@ namespace EvviRa.Sdk
 				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid page index " + PageOf (annotation));
 			if (!Items.Contains (annotation))
 				Items.Add (annotation);
+			if (annotation.Get<int> ("objectNumber") == 0)
+				annotation.Fields ["objectNumber"] = ++LastObjectNumber;
 			if (annotation is Annotation a)
 				a.Provider = this;
 			Notify ("onAnnotationCreated", annotation);
@@ -210,6 +238,19 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("getAnnotations.(I)Ljava/util/List;")]
 		List<JObject> OnPage (int pageIndex) => Items.Where (a => PageOf (a) == pageIndex).ToList ();
+
+		[JavaMethod ("getAnnotation")] JObject Numbered (int pageIndex, int objectNumber) => OnPage (pageIndex).FirstOrDefault (a => a.Get<int> ("objectNumber") == objectNumber);
+		[JavaMethod ("getAnnotationReplies")] List<JObject> Replies (JObject annotation) => Items.Where (a => a.Get<JObject> ("inReplyTo") == annotation).ToList ();
+		[JavaMethod ("getFlattenedAnnotationReplies")] List<JObject> AllReplies (JObject annotation) => Replies (annotation).SelectMany (r => AllReplies (r).Prepend (r)).ToList ();
+
+		/// <summary>Adds the annotation that the JSON (as toInstantJson writes it) describes to its page.</summary>
+		[JavaMethod ("createAnnotationFromInstantJson")]
+		JObject FromInstantJson (string json)
+		{
+			var annotation = InstantJson.Read (json, this);
+			Add (annotation, null);
+			return annotation;
+		}
 
 		[JavaMethod ("getAnnotations.(Ljava/util/Collection;)Ljava/util/List;")]
 		List<JObject> OnPages (JList pages) => pages.Items.SelectMany (p => OnPage ((int) Jvm.ToManaged (p, typeof (int)))).ToList ();
@@ -245,5 +286,125 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("hasUnsavedChanges")] bool HasUnsavedChanges () => document.Modified;
+	}
+
+	/// <summary>Instant JSON as the stand-in writes it: one JSON object of an annotation's "class", "type" (its name),
+	/// "pageIndex" and kept values under their names. Numbers, booleans, strings and lists are written as such (read back
+	/// as int or float, and lists); a rect, point, pair, date, JSON object or enum constant, and any other object of the SDK,
+	/// as a JSON object naming its "class" and holding its values; a primitive array as its "array" element type and
+	/// "items"; an annotation it refers to (inReplyTo) by its "objectNumber". Objects of managed listeners or generators
+	/// are left out, and so is the annotation's own object number: the one made from the JSON gets a number of its own.</summary>
+	static class InstantJson
+	{
+		public static string Write (Annotation a)
+		{
+			var json = Fields (a);
+			json.Remove ("objectNumber");
+			json ["type"] = Jvm.JavaString ((JObject) Jvm.Call (a, "getType.()Lcom/evvira/annotations/AnnotationType;"));
+			json ["pageIndex"] = AnnotationProvider.PageOf (a);
+			return JsonSerializer.Serialize (json);
+		}
+
+		/// <summary>The annotation the JSON describes (not on a page yet); malformed JSON throws an IllegalArgumentException.</summary>
+		public static Annotation Read (string json, AnnotationProvider provider)
+		{
+			try {
+				var root = JsonDocument.Parse (json).RootElement;
+				var a = (Annotation) Value (root, provider);
+				a.Set ("type", Jvm.CallStatic ("com/evvira/annotations/AnnotationType", "valueOf", root.GetProperty ("type").GetString ()));
+				return a;
+			} catch (Exception e) when (e is JsonException || e is KeyNotFoundException || e is InvalidOperationException || e is InvalidCastException || e is FormatException) {
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Invalid Instant JSON: " + e.Message);
+			}
+		}
+
+		static Dictionary<string, object> Fields (JObject o)
+		{
+			var json = new Dictionary<string, object> { ["class"] = o.Class.Name };
+			foreach (var (key, value) in o.Fields)
+				if (!(value is JObject j && j.Peer != null && Jvm.IsUserType (j.Peer.GetType ())))
+					json [key] = Value (value);
+			return json;
+		}
+
+		static object Value (object v) => v switch {
+			JString s => s.Value,
+			JBox b => b.Value,
+			JList l => l.Items.Select (Value).ToList (),
+			JArray a when a.Value.GetType ().GetElementType ().IsPrimitive => new Dictionary<string, object> { ["array"] = a.Value.GetType ().GetElementType ().Name, ["items"] = a.Value.Cast<object> () },
+			JArray a => a.Value.Cast<object> ().Select (Value).ToList (),
+			JObject o when o.Peer is Android.Graphics.RectF r => Named (o, ("left", r.Left), ("top", r.Top), ("right", r.Right), ("bottom", r.Bottom)),
+			JObject o when o.Peer is Android.Graphics.PointF p => Named (o, ("x", p.X), ("y", p.Y)),
+			JObject o when o.Peer is AndroidX.Core.Util.Pair p => Named (o, ("first", Value (Jvm.ToVm (p.First))), ("second", Value (Jvm.ToVm (p.Second)))),
+			JObject o when o.Peer is Java.Util.Date d => Named (o, ("time", d.Time)),
+			JObject o when o.Peer is Org.Json.JSONObject j => Named (o, ("json", j.Json)),
+			JObject o when o.Fields.ContainsKey ("ordinal") => Named (o, ("constant", o.Get<string> ("name"))),
+			Annotation o => Named (o, ("objectNumber", o.Get<int> ("objectNumber"))),
+			JObject o => Fields (o),
+			_ => v,
+		};
+
+		static Dictionary<string, object> Named (JObject o, params (string key, object value) [] values) =>
+			values.Prepend (("class", o.Class.Name)).ToDictionary (e => e.key, e => e.value);
+
+		static object Value (JsonElement e, AnnotationProvider provider)
+		{
+			switch (e.ValueKind) {
+			case JsonValueKind.String: return new JString (e.GetString ());
+			case JsonValueKind.Number: return e.TryGetInt32 (out var i) ? i : (object) e.GetSingle ();
+			case JsonValueKind.True: return true;
+			case JsonValueKind.False: return false;
+			case JsonValueKind.Array:
+				var list = new JList ();
+				foreach (var item in e.EnumerateArray ())
+					list.Add (Value (item, provider));
+				return list;
+			case JsonValueKind.Object:
+				break;
+			default:
+				return null;
+			}
+			float F (string key) => e.GetProperty (key).GetSingle ();
+			Java.Lang.Object Peer (string key) => (Java.Lang.Object) Jvm.ToManaged (Jvm.ToVm (Value (e.GetProperty (key), provider)), typeof (Java.Lang.Object));
+			if (e.TryGetProperty ("array", out var type)) {
+				var items = e.GetProperty ("items").EnumerateArray ().ToList ();
+				var array = Array.CreateInstance (Type.GetType ("System." + type.GetString (), true), items.Count);
+				for (int k = 0; k < items.Count; k++)
+					array.SetValue (Convert.ChangeType (Value (items [k], provider), array.GetType ().GetElementType ()), k);
+				return new JArray (array);
+			}
+			var cls = e.GetProperty ("class").GetString ();
+			switch (cls) {
+			case "android/graphics/RectF": return new Android.Graphics.RectF (F ("left"), F ("top"), F ("right"), F ("bottom"));
+			case "android/graphics/PointF": return new Android.Graphics.PointF (F ("x"), F ("y"));
+			case "androidx/core/util/Pair": return new AndroidX.Core.Util.Pair (Peer ("first"), Peer ("second"));
+			case "java/util/Date": return new Java.Util.Date (e.GetProperty ("time").GetInt64 ());
+			case "org/json/JSONObject": return new Org.Json.JSONObject (e.GetProperty ("json").GetString ());
+			}
+			if (e.TryGetProperty ("constant", out var name))
+				return Jvm.CallStatic (cls, "valueOf", name.GetString ());
+			if (e.TryGetProperty ("objectNumber", out var number))
+				return provider.Items.FirstOrDefault (a => a.Get<int> ("objectNumber") == number.GetInt32 ());
+			var o = Jvm.New (Jvm.FindClass (cls));
+			foreach (var p in e.EnumerateObject ().Where (p => p.Name != "class"))
+				o.Set (p.Name, Value (p.Value, provider));
+			return o;
+		}
+	}
+
+	/// <summary>com/evvira/ui/AnnotationCreatorInputDialogFragment: asks for the creator name of new annotations, with a
+	/// suggested one (getSuggestedCreator); the name the user confirms arrives as onCreatorConfirmed (the Java call its OK
+	/// button makes) and reaches the listener.</summary>
+	[JavaClass ("com/evvira/ui/AnnotationCreatorInputDialogFragment")]
+	public class AnnotationCreatorInputDialogFragment : Dialog
+	{
+		const string Tag = "com.evvira.ui.AnnotationCreatorInputDialogFragment.FRAGMENT_TAG";
+
+		[JavaMethod ("show")]
+		static void Show (FragmentManager manager, string creatorSuggestion, JObject listener) =>
+			Dialog.Show (manager, "com/evvira/ui/AnnotationCreatorInputDialogFragment", Tag, listener, ("suggestedCreator", creatorSuggestion));
+
+		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
+		[JavaMethod ("onCreatorConfirmed")] void Confirmed (string creator) => Jvm.Call (Listener, "onAnnotationCreatorSet.(Ljava/lang/String;)V", creator);
 	}
 }

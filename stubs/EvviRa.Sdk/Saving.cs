@@ -1,7 +1,7 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): what a document's PDF file holds of its annotations and form
 // values. Opening a PDF lists the annotations of its pages, read with PdfPig, as objects of the binding's annotation
 // classes (kinds without a class of their own as UnknownAnnotation, whose getType gives the kind; widgets, popups and
-// kinds no AnnotationType names stay in the file unlisted). Saving writes the document's annotations (page, kind, rect,
+// kinds no AnnotationType names stay in the file unlisted), each with its PDF object number. Saving writes the document's annotations (page, kind, rect,
 // contents, colour, line points, ink lines, quad points, a link's URI or GoTo action) and the values of changed form
 // fields into the PDF with PDFsharp, the file opened in modify mode; annotations read from the file and removed since
 // are removed from it.
@@ -41,6 +41,7 @@ namespace EvviRa.Sdk
 		AnnotationProvider ReadAnnotations (AnnotationProvider provider)
 		{
 			using var pdf = OpenPdf ();
+			provider.LastObjectNumber = pdf.Structure.Trailer.Size - 1;
 			foreach (var page in pdf.GetPages ())
 				foreach (var (a, index) in page.GetAnnotations ().Select ((a, i) => (a, i))) {
 					var d = a.AnnotationDictionary.Data;
@@ -50,6 +51,7 @@ namespace EvviRa.Sdk
 					var o = Jvm.New (Jvm.FindClass ("com/evvira/annotations/" + Classes.GetValueOrDefault (subtype, "Unknown") + "Annotation"));
 					var r = Numbers (d.GetValueOrDefault ("Rect"));
 					o.Fields ["pageIndex"] = page.Number - 1;
+					o.Fields ["objectNumber"] = ObjectNumbers (pdf, page) [index];
 					if (r.Length == 4)
 						o.Set ("boundingBox", new RectF ((float) Math.Min (r [0], r [2]), (float) Math.Max (r [1], r [3]), (float) Math.Max (r [0], r [2]), (float) Math.Min (r [1], r [3])));
 					o.Set ("contents", a.Content);
@@ -72,6 +74,14 @@ namespace EvviRa.Sdk
 					fromFile [o] = (page.Number - 1, index);
 				}
 			return provider;
+		}
+
+		/// <summary>The object numbers of the page's annotation dictionaries in order (0 for one written in the array).</summary>
+		static List<int> ObjectNumbers (UglyToad.PdfPig.PdfDocument pdf, UglyToad.PdfPig.Content.Page page)
+		{
+			IToken Resolve (IToken t) => t is IndirectReferenceToken r ? pdf.Structure.GetObject (r.Data).Data : t;
+			return Resolve (page.Dictionary.Data.GetValueOrDefault ("Annots")) is ArrayToken annots
+				? annots.Data.Where (t => Resolve (t) is DictionaryToken).Select (t => t is IndirectReferenceToken r ? (int) r.Data.ObjectNumber : 0).ToList () : new List<int> ();
 		}
 
 		static double [] Numbers (IToken t) => t is ArrayToken a ? a.Data.OfType<NumericToken> ().Select (x => x.Double).ToArray () : new double [0];
