@@ -2,8 +2,9 @@
 // creation/editing inspector controllers show an inspector through their coordinator layout, which tells its lifecycle
 // listeners; the picker views (color, option, border style, line end, toggle, text input, font, z-index) keep their
 // selection and tell their listener of one set with notify or picked (a tap arrives as onItemPicked, a Java call; the
-// binding has it for the border style and line-end pickers); a border style preset gives its style whichever constructor
-// made it. Nothing is drawn.
+// binding has it for the border style and line-end pickers); an option picker's custom value is the default it was made
+// with until one is set; a border style preset gives its style whichever constructor made it, and has a border unless that
+// style is NONE. Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -109,7 +110,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("setColor.(IZ)V")] void SetColor (int color, bool notifyListeners) => Select (color, notifyListeners);
 	}
 
-	/// <summary>The selection is the default options it was made with until one is set.</summary>
+	/// <summary>The selection (and the custom value) is the default it was made with until one is set.</summary>
 	[JavaClass ("com/evvira/ui/inspector/views/OptionPickerInspectorView")]
 	public class OptionPickerInspectorView : PickerInspectorView
 	{
@@ -117,6 +118,7 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("setSelectedOptions")] void SetSelected (JList options, bool notifyListeners) => Select (options, notifyListeners);
 		[JavaMethod ("getSelectedOptions")] JList Selected () => Get<JList> ("selection") ?? Get<JList> ("defaultSelectedOptions");
+		[JavaMethod ("getCustomValue")] string CustomValue () => Fields.ContainsKey ("customValue") ? Get<string> ("customValue") : Get<string> ("defaultCustomValue");
 	}
 
 	[JavaClass ("com/evvira/ui/inspector/views/BorderStylePickerInspectorView")]
@@ -125,12 +127,13 @@ namespace EvviRa.Sdk
 		protected override string Told => "onBorderStylePicked.(" + V + "BorderStylePickerInspectorView;" + V + "BorderStylePreset;)V";
 	}
 
-	/// <summary>The binding's one- and two-argument constructors name the style "style", the others "borderStyle";
-	/// the other getters read the kept arguments.</summary>
+	/// <summary>The binding's one- and two-argument constructors name the style "style", the others "borderStyle"; it has
+	/// a border when a style other than NONE is set; the other getters read the kept arguments.</summary>
 	[JavaClass ("com/evvira/ui/inspector/views/BorderStylePreset")]
 	public class BorderStylePreset : JObject
 	{
 		[JavaMethod ("getBorderStyle")] JObject Style () => Get<JObject> ("borderStyle") ?? Get<JObject> ("style");
+		[JavaMethod ("hasBorder")] bool HasBorder () => Style () is JObject style && Jvm.JavaString (style) != "NONE";
 	}
 
 	[JavaClass ("com/evvira/ui/inspector/views/LineEndTypePickerInspectorView")]

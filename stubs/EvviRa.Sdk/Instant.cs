@@ -2,7 +2,8 @@
 // No Instant server and no network: the server URL is kept, never contacted. Each sync sends the fragment's JWT, which is
 // checked as a server would check its form (header.payload.signature, a JSON payload, not expired; the signature can't be
 // verified without the server's key); a refused token gives onAuthenticationFailed with an InstantException, else the
-// document syncs in process (nothing to exchange) and its listeners hear onSyncStarted and onSyncFinished.
+// document syncs in process (nothing to exchange) and its listeners hear onSyncStarted and onSyncFinished. An
+// InstantProgress is completed when made in its final state.
 using System;
 using System.Linq;
 using System.Text.Json;
@@ -15,6 +16,12 @@ namespace EvviRa.Sdk
 	public class InstantPdfDocument : PdfDocument
 	{
 		public string ServerUrl, Jwt;
+	}
+
+	[JavaClass ("com/evvira/instant/client/InstantProgress")]
+	public class InstantProgress : JObject
+	{
+		[JavaMethod ("isCompleted")] bool Completed () => Get<bool> ("isInFinalState");
 	}
 
 	[JavaClass ("com/evvira/instant/ui/InstantPdfFragment")]
