@@ -7,7 +7,9 @@ using EvviRa.Annotations.Actions;
 using EvviRa.Annotations.Configuration;
 using EvviRa.Document;
 using EvviRa.UI.SpecialMode.Controller;
+using UglyToad.PdfPig.Tokens;
 using Xunit;
+using Rendition = EvviRa.Annotations.Actions.RenditionAction.RenditionActionType;
 
 namespace EvviRa.Android.Tests {
 	public class AnnotationTests {
@@ -39,6 +41,7 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ((1, ActionType.Goto), (((GoToAction) link.Action).PageIndex, link.Action.Type));
 			Assert.Equal ("https://x.org", ((UriAction) (link.Action = new UriAction ("https://x.org"))).Uri);
 			Assert.Equal (ActionType.Launch, (link.Action = new LaunchAction ("/a.pdf")).Type);
+			Assert.Equal (new [] { Rendition.PlayStop, Rendition.Stop, Rendition.Pause, Rendition.Resume, Rendition.Play, Rendition.Unknown }, new [] { 0, 1, 2, 3, 4, 7 }.Select (Rendition.FromValue));
 			Assert.Equal (("secret", 10f), (redaction.OverlayText, redaction.BoundingBox.Left));
 			Assert.Equal (3f, ((PointF) line.Points.Second).X);
 			Assert.Equal (new [] { AnnotationType.Underline, AnnotationType.Sound }, new Annotation [] { new UnderlineAnnotation (0, new List<RectF> { rect }), new SoundAnnotation (0, rect) }.Select (a => a.Type));
@@ -63,6 +66,35 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (3, provider.GetAnnotations (0).Count);
 			Assert.Equal (new Annotation [] { line, link, redaction, file }, provider.GetAnnotations (new [] { new Java.Lang.Integer (1), new Java.Lang.Integer (0) }));
 			Assert.Equal (new [] { "created FREETEXT", "created LINK", "created REDACT", "created LINE", "created FILE", "z 0 3", "updated FREETEXT", "updated REDACT", "updated LINE", "removed FREETEXT" }, listener.Heard);
+
+			// Object numbers: each added annotation gets one no other has; a PDF's annotations keep theirs.
+			Assert.Equal (4, new Annotation [] { link, redaction, line, file }.Select (a => a.ObjectNumber).Where (n => n > 0).Distinct ().Count ());
+			Assert.Same (link, provider.GetAnnotation (0, link.ObjectNumber));
+			Assert.Null (provider.GetAnnotation (1, link.ObjectNumber));
+			var path = System.IO.Path.GetTempFileName ();
+			document.Save (path);
+			using (var pdf = UglyToad.PdfPig.PdfDocument.Open (path))
+				Assert.Equal (((ArrayToken) pdf.GetPage (1).Dictionary.Data ["Annots"]).Data.Cast<IndirectReferenceToken> ().Select (r => (int) r.Data.ObjectNumber),
+					PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)).AnnotationProvider.GetAnnotations (0).Select (a => a.ObjectNumber));
+
+			// An annotation written to Instant JSON and created again is on the same page with the same box, colour and contents.
+			var note = new FreeTextAnnotation (1, rect, "note") { Color = unchecked ((int) 0xFF2060A0), TextSize = 12 };
+			var copy = provider.CreateAnnotationFromInstantJson (note.ToInstantJson ());
+			Assert.Equal ((AnnotationType.Freetext, 1, "note", note.Color, 12f), (copy.Type, copy.PageIndex, copy.Contents, copy.Color, ((FreeTextAnnotation) copy).TextSize));
+			var box = new RectF ();
+			Assert.Same (box, copy.GetBoundingBox (box));
+			Assert.Equal (rect.ToString (), box.ToString ());
+			Assert.Contains (copy, provider.GetAnnotations (1));
+			Assert.Equal ("created FREETEXT", listener.Heard.Last ());
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => provider.CreateAnnotationFromInstantJson ("{\"class\":"));
+
+			// Replies: those in reply to an annotation, flattened: theirs too.
+			var reply = new FreeTextAnnotation (0, rect, "why?") { InReplyTo = link };
+			var answer = new FreeTextAnnotation (0, rect, "because") { InReplyTo = reply };
+			provider.AddAnnotationToPage (reply);
+			provider.AddAnnotationToPage (answer);
+			Assert.Equal (new [] { reply }, provider.GetAnnotationReplies (link));
+			Assert.Equal (new [] { reply, answer }, provider.GetFlattenedAnnotationReplies (link));
 		}
 
 		[Fact]

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Graphics;
+using AndroidX.Fragment.App;
 using EvviRa.Annotations;
 using EvviRa.Document;
 using EvviRa.Document.Search;
@@ -32,8 +33,10 @@ namespace EvviRa.Android.Tests {
 		}
 
 		class Picks (List<string> Heard) : Java.Lang.Object, OptionPickerInspectorView.IOnOptionPickedListener, ZIndexInspectorView.IZIndexChangeListener,
-			BorderStylePickerInspectorView.IBorderStylePickerListener {
+			BorderStylePickerInspectorView.IBorderStylePickerListener, AnnotationCreatorInputDialogFragment.IOnAnnotationCreatorSetListener {
 			public void OnCustomValueChanged (string value) { }
+			public void OnAbort () { }
+			public void OnAnnotationCreatorSet (string creator) => Heard.Add ("creator " + creator);
 			public void OnOptionsSelected (OptionPickerInspectorView view, IList<Java.Lang.Integer> options) => Heard.Add ("options " + string.Join (",", options.Select (o => o.IntValue ())));
 			public void OnMoveExecuted (ZIndexInspectorView view, AnnotationZIndexMove move) => Heard.Add ("move " + move.Name ());
 			public void OnBorderStylePicked (BorderStylePickerInspectorView view, BorderStylePreset preset) => Heard.Add ("border " + preset.BorderStyle?.Name ());
@@ -115,8 +118,9 @@ namespace EvviRa.Android.Tests {
 
 			// The other pickers keep their selection and tell their listener alike; a tap arrives as onItemPicked.
 			heard.Clear ();
-			var options = new OptionPickerInspectorView (context, new [] { "solid", "dashed", "dotted" }, new List<Java.Lang.Integer> { new Java.Lang.Integer (0) }, false, false, null, new Picks (heard));
+			var options = new OptionPickerInspectorView (context, new [] { "solid", "dashed", "dotted" }, new List<Java.Lang.Integer> { new Java.Lang.Integer (0) }, false, false, "10", new Picks (heard));
 			Assert.Equal (new [] { 0 }, options.SelectedOptions.Select (o => o.IntValue ()));
+			Assert.Equal ("10", options.CustomValue);
 			options.SetSelectedOptions (new List<Java.Lang.Integer> { new Java.Lang.Integer (2) }, true);
 			options.SetSelectedOptions (new List<Java.Lang.Integer> { new Java.Lang.Integer (1) }, false);
 			Assert.Equal (new [] { 1 }, options.SelectedOptions.Select (o => o.IntValue ()));
@@ -124,7 +128,19 @@ namespace EvviRa.Android.Tests {
 			Jvm.Call (Java (zIndex), "onItemPicked", AnnotationZIndexMove.MoveToFront);
 			var presets = new List<BorderStylePreset> { new BorderStylePreset (BorderStyle.Solid), new BorderStylePreset (BorderStyle.Dashed, new List<Java.Lang.Integer> { new Java.Lang.Integer (3), new Java.Lang.Integer (2) }) };
 			Jvm.Call (Java (new BorderStylePickerInspectorView (context, "Border", presets, presets [0], new Picks (heard))), "onItemPicked", presets [1]);
+			Assert.Equal (new [] { true, false }, new [] { presets [0], new BorderStylePreset (BorderStyle.None) }.Select (p => p.HasBorder));
 			Assert.Equal (new [] { "options 2", "move MOVE_TO_FRONT", "border DASHED" }, heard);
+
+			// The annotation creator dialog shows with its suggestion until hidden; the name the user confirms reaches its listener.
+			heard.Clear ();
+			var fragments = new FragmentManager (context);
+			AnnotationCreatorInputDialogFragment.Show (fragments, "Ann", new Picks (heard));
+			var dialog = Assert.IsAssignableFrom<AnnotationCreatorInputDialogFragment> (Assert.Single (fragments.Fragments).Value);
+			Assert.Equal ("Ann", dialog.SuggestedCreator);
+			Jvm.Call (Java (dialog), "onCreatorConfirmed", "Ann Lee");
+			AnnotationCreatorInputDialogFragment.Hide (fragments);
+			Assert.Empty (fragments.Fragments);
+			Assert.Equal (new [] { "creator Ann Lee" }, heard);
 
 			heard.Clear ();
 			var layout = new PropertyInspectorCoordinatorLayout (context);

@@ -32,6 +32,7 @@ namespace EvviRa.Android.Tests {
 			var doc = fragment.Document.Handle;
 			Assert.Equal (new[] { "started " + doc, "finished " + doc }, recorder.Heard);
 			Assert.Equal (recorder.Heard, events);
+			Assert.True (new InstantProgress (100, true).IsCompleted);
 		}
 
 		[Fact]
