@@ -1,7 +1,11 @@
-// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.printing.DocumentPrintManager. No printer: a
-// print job is handed to the print service of the Context, recorded there as ("print", (string name, int[] pages)), the
-// pages being indices of the document's pages (-1 for a new page of a processor task).
+// Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.printing (DocumentPrintManager, PrintActivity)
+// and com.evvira.ui.dialog.DocumentPrintDialog. No printer: a print job is handed to the print service of the Context,
+// recorded there as ("print", (string name, int[] pages)), the pages being indices of the document's pages (-1 for a new
+// page of a processor task); the print activity's Intent carries its document, options and task as extras. The dialog
+// is shown on the stand-in FragmentManager (Dialogs.cs); the user's answer is its onAccept (options), a Java call.
 using System.Linq;
+using Android.Content;
+using AndroidX.Fragment.App;
 using Java.Vm;
 using UglyToad.PdfPig.Tokens;
 
@@ -22,6 +26,10 @@ namespace EvviRa.Sdk
 			}
 			return Policy.Allows (document, "PRINTING");
 		}
+
+		/// <summary>The configuration's printing setting.</summary>
+		[JavaMethod ("isPrintingAvailable")] bool IsPrintingAvailable (JObject configuration) => Jvm.Call<bool> (configuration, "isPrintingEnabled.()Z");
+		[JavaMethod ("isPrintingEnabled")] bool IsPrintingEnabled (JObject configuration, PdfDocument document) => IsPrintingAvailable (configuration) && HasPrintPermission (document);
 
 		[JavaMethod ("print.(Landroid/content/Context;Lcom/evvira/document/PdfDocument;)V")]
 		void Print (Android.Content.Context context, PdfDocument document) =>
@@ -57,6 +65,61 @@ namespace EvviRa.Sdk
 				return;
 			name ??= Jvm.Call<string> (document, "getTitle.()Ljava/lang/String;") ?? System.IO.Path.GetFileNameWithoutExtension (document.Path);
 			context.Recorded.Add (new System.Collections.Generic.KeyValuePair<string, object> ("print", (name, pages.ToArray ())));
+		}
+	}
+
+	[JavaClass ("com/evvira/document/printing/PrintActivity")]
+	public class PrintActivity : JObject
+	{
+		/// <summary>The Intent that starts the print activity: the document, print options and processor task as extras.</summary>
+		[JavaMethod ("getStartIntent")]
+		static Intent StartIntent (Context context, PdfDocument document, JObject options, JObject task)
+		{
+			var intent = new Intent { Component = "com.evvira.document.printing.PrintActivity" };
+			intent.Extras.Values ["EvviRa.Document"] = Jvm.ToManagedObject (document);
+			intent.Extras.Values ["EvviRa.PrintOptions"] = Jvm.ToManagedObject (options);
+			intent.Extras.Values ["EvviRa.ProcessorTask"] = Jvm.ToManagedObject (task);
+			return intent;
+		}
+	}
+
+	/// <summary>Shown under its tag with the context, current page, page count and document name; onAccept (the user's
+	/// print) hands the options to the listener it has then.</summary>
+	[JavaClass ("com/evvira/ui/dialog/DocumentPrintDialog")]
+	public class DocumentPrintDialog : Dialog
+	{
+		const string Tag = "com.evvira.ui.dialog.DocumentPrintDialog.FRAGMENT_TAG";
+
+		[JavaMethod ("show.(Landroid/content/Context;Landroidx/fragment/app/FragmentManager;IILjava/lang/String;Lcom/evvira/ui/dialog/DocumentPrintDialog$PrintDialogListener;)V")]
+		static void Show (Context context, FragmentManager manager, int currentPage, int maxPages, string documentName, JObject listener) =>
+			Show (null, context, manager, currentPage, maxPages, documentName, listener);
+
+		[JavaMethod ("show.(Lcom/evvira/ui/dialog/BaseDocumentPrintDialog;Landroid/content/Context;Landroidx/fragment/app/FragmentManager;IILjava/lang/String;Lcom/evvira/ui/dialog/DocumentPrintDialog$PrintDialogListener;)V")]
+		static void Show (JObject dialog, Context context, FragmentManager manager, int currentPage, int maxPages, string documentName, JObject listener) =>
+			GivenDialog.Show (dialog, manager, "com/evvira/ui/dialog/DocumentPrintDialog", Tag, listener,
+				("context", context), ("currentPage", currentPage), ("maxPages", maxPages), ("documentName", documentName));
+
+		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
+		[JavaMethod ("isVisible")] static bool IsVisible (FragmentManager manager) => Dialog.IsVisible (manager, Tag);
+		[JavaMethod ("restore")] static void Restore (FragmentManager manager, JObject listener) => Dialog.Restore (manager, Tag, listener);
+		[JavaMethod ("onAccept")] void Accept (JObject options) => Jvm.Call (Listener, "onAccept.(Lcom/evvira/document/printing/PrintOptions;)V", options);
+	}
+
+	/// <summary>Shows a dialog that a caller made (a dialog factory's) as Dialog.Show shows a new one; none given: a new one of
+	/// the class.</summary>
+	static class GivenDialog
+	{
+		public static void Show (JObject dialog, FragmentManager manager, string className, string tag, JObject listener, params (string key, object value) [] arguments)
+		{
+			if (dialog == null) {
+				Dialog.Show (manager, className, tag, listener, arguments);
+				return;
+			}
+			Dialog.Hide (manager, tag);
+			dialog.Set ("listener", listener);
+			foreach (var (key, value) in arguments)
+				dialog.Set (key, value);
+			manager.Add (Jvm.Peer<Fragment> (dialog), tag);
 		}
 	}
 }

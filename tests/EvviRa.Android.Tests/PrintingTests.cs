@@ -5,11 +5,14 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Android.Content;
+using AndroidX.Fragment.App;
+using EvviRa.Configuration.Activity;
 using EvviRa.Configuration.Policy;
 using Range = EvviRa.Datastructures.Range;
 using EvviRa.Document;
 using EvviRa.Document.Printing;
 using EvviRa.Document.Processor;
+using EvviRa.UI.Dialog;
 using Java.Vm;
 using Xunit;
 
@@ -18,6 +21,19 @@ namespace EvviRa.Android.Tests {
 		readonly Context context = new Context ();
 
 		(string, int[])[] Jobs () => context.Recorded.Where (r => r.Key == "print").Select (r => ((string, int[])) r.Value).ToArray ();
+
+		// The binding's configuration builder has no printing switch: the setting is put on the built Java object.
+		PdfActivityConfiguration Printing ()
+		{
+			var configuration = new PdfActivityConfiguration.Builder (context).Build ();
+			Jvm.Call (Jvm.Get (configuration.Handle), "setPrintingEnabled", true);
+			return configuration;
+		}
+
+		class PrintListener (string Name, List<string> Heard) : Java.Lang.Object, DocumentPrintDialog.IPrintDialogListener {
+			public void OnAccept (PrintOptions o) => Heard.Add ($"{Name} {o.DocumentName} " + string.Join (",", o.PrintPages.Select (r => r.StartPosition + "+" + r.Length)));
+			public void OnDismiss () => Heard.Add (Name + " dismissed");
+		}
 
 		[Fact]
 		public void PrintHandsJobsToPrintService ()
@@ -33,6 +49,26 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (new[] { 0, 1, 2 }, jobs [0].Item2);
 			Assert.Equal (new[] { 1, 2 }, jobs [1].Item2);
 			Assert.Equal (new[] { -1, 0, 1, 2 }, jobs [2].Item2);
+
+			Assert.False (manager.IsPrintingAvailable (new PdfActivityConfiguration.Builder (context).Build ()));
+			Assert.True (manager.IsPrintingEnabled (Printing (), document));
+			var options = new PrintOptions ("Lease", new List<Range> { new Range (1, 2) });
+			var intent = PrintActivity.GetStartIntent (context, document, options, null);
+			Assert.Equal ("com.evvira.document.printing.PrintActivity", intent.Component);
+			Assert.Same (document, intent.Extras.Values ["EvviRa.Document"]);
+			Assert.Same (options, intent.Extras.Values ["EvviRa.PrintOptions"]);
+
+			// The print dialog is shown until hidden; the user's print (its onAccept, the Java side's part) reaches the
+			// listener it was restored with.
+			var fragments = new FragmentManager (context);
+			var heard = new List<string> ();
+			DocumentPrintDialog.Show (context, fragments, 0, 3, "Lease", new PrintListener ("first", heard));
+			DocumentPrintDialog.Restore (fragments, new PrintListener ("restored", heard));
+			Assert.True (DocumentPrintDialog.InvokeIsVisible (fragments));
+			Jvm.Call (Jvm.Get (fragments.Fragments.Single ().Value.Handle), "onAccept", options);
+			DocumentPrintDialog.Hide (fragments);
+			Assert.False (DocumentPrintDialog.InvokeIsVisible (fragments));
+			Assert.Equal (new[] { "restored Lease 1+2" }, heard);
 		}
 
 		class NoPrinting : ApplicationPolicy {
@@ -45,6 +81,9 @@ namespace EvviRa.Android.Tests {
 			var manager = DocumentPrintManager.Get ();
 			var restricted = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (NoPrintPdf ()));
 			Assert.False (manager.HasPrintPermission (restricted));
+			var printing = Printing ();
+			Assert.True (manager.IsPrintingAvailable (printing));
+			Assert.False (manager.IsPrintingEnabled (printing, restricted));
 			manager.Print (context, restricted);
 			var refused = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Report", "one")));
 			Jvm.Call (Jvm.Get (refused.Handle), "setApplicationPolicy", new NoPrinting ());
