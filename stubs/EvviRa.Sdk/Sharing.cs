@@ -1,9 +1,12 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.sharing (DocumentSharingManager,
-// DefaultDocumentSharingController, DocumentSharingIntentHelper). No other app: the share Intent is started on the
-// controller's Context (Context.StartedIntents); the shared file is the document's own file.
+// DefaultDocumentSharingController, DocumentSharingIntentHelper) and com.evvira.ui.dialog.DocumentSharingDialog. No other
+// app: the share Intent (and a share target's details Intent) is started on the Context (Context.StartedIntents); the
+// shared file is the document's own file. The dialog is shown on the stand-in FragmentManager (Dialogs.cs); the user's
+// answer is its onAccept (sharing options), a Java call.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
+using AndroidX.Fragment.App;
 using Java.Vm;
 
 namespace EvviRa.Sdk
@@ -29,6 +32,31 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("getShareIntents")]
 		static List<Intent> ShareIntents (Context context, Android.Net.Uri uri, JObject [] shareActions) => shareActions.Select (a => ShareIntent (context, uri, a)).ToList ();
+
+		[JavaMethod ("getShareTextIntent")]
+		static Intent ShareTextIntent (string text)
+		{
+			var intent = new Intent (Intent.ActionSend) { Type = "text/plain" };
+			intent.Extras.Values [Intent.ExtraText] = text;
+			return intent;
+		}
+
+		/// <summary>Chooses among the intents: the first is the chooser's target, the others its initial intents.</summary>
+		[JavaMethod ("createChooser")]
+		static Intent CreateChooser (Intent [] intents, string title)
+		{
+			var chooser = new Intent (Intent.ActionChooser);
+			chooser.Extras.Values [Intent.ExtraIntent] = intents [0];
+			chooser.Extras.Values [Intent.ExtraInitialIntents] = intents.Skip (1).ToArray ();
+			chooser.Extras.Values [Intent.ExtraTitle] = title;
+			return chooser;
+		}
+
+		/// <summary>Starts the system's details screen of the target's app.</summary>
+		[JavaMethod ("showShareTargetDetails")]
+		static void ShowShareTargetDetails (Context context, JObject target) =>
+			context.StartActivity (new Intent (Android.Provider.Settings.ActionApplicationDetailsSettings) {
+				Data = Android.Net.Uri.Parse ("package:" + Jvm.Call<string> (target, "getPackageName.()Ljava/lang/String;")) });
 	}
 
 	[JavaClass ("com/evvira/document/sharing/DefaultDocumentSharingController")]
@@ -60,5 +88,25 @@ namespace EvviRa.Sdk
 			}
 			Jvm.Call (controller, "onDocumentPrepared.(Landroid/net/Uri;)V", Android.Net.Uri.FromFile (new Java.IO.File (document.Path)));
 		}
+	}
+
+	/// <summary>Shown under its tag with its configuration; onAccept (the user's share) hands the options to the listener it
+	/// has then.</summary>
+	[JavaClass ("com/evvira/ui/dialog/DocumentSharingDialog")]
+	public class DocumentSharingDialog : Dialog
+	{
+		const string Tag = "com.evvira.ui.dialog.DocumentSharingDialog.FRAGMENT_TAG";
+
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/dialog/DocumentSharingDialogConfiguration;Lcom/evvira/ui/dialog/DocumentSharingDialog$SharingDialogListener;)V")]
+		static void Show (FragmentManager manager, JObject configuration, JObject listener) => Show (null, manager, configuration, listener);
+
+		[JavaMethod ("show.(Lcom/evvira/ui/dialog/BaseDocumentSharingDialog;Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/dialog/DocumentSharingDialogConfiguration;Lcom/evvira/ui/dialog/DocumentSharingDialog$SharingDialogListener;)V")]
+		static void Show (JObject dialog, FragmentManager manager, JObject configuration, JObject listener) =>
+			GivenDialog.Show (dialog, manager, "com/evvira/ui/dialog/DocumentSharingDialog", Tag, listener, ("configuration", configuration));
+
+		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
+		[JavaMethod ("isVisible")] static bool IsVisible (FragmentManager manager) => Dialog.IsVisible (manager, Tag);
+		[JavaMethod ("restore")] static void Restore (FragmentManager manager, JObject listener) => Dialog.Restore (manager, Tag, listener);
+		[JavaMethod ("onAccept")] void Accept (JObject options) => Jvm.Call (Listener, "onAccept.(Lcom/evvira/document/sharing/SharingOptions;)V", options);
 	}
 }

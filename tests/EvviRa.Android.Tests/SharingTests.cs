@@ -1,7 +1,12 @@
+using System.Collections.Generic;
 using Android.Content;
+using AndroidX.Fragment.App;
 using EvviRa.Configuration.Policy;
+using EvviRa.Datastructures;
 using EvviRa.Document;
+using EvviRa.Document.Processor;
 using EvviRa.Document.Sharing;
+using EvviRa.UI.Dialog;
 using Java.Vm;
 using Xunit;
 
@@ -20,6 +25,11 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (path, ((global::Android.Net.Uri) intent.Extras.Values [Intent.ExtraStream]).Path);
 		}
 
+		class ShareListener (string Name, List<string> Heard) : Java.Lang.Object, DocumentSharingDialog.ISharingDialogListener {
+			public void OnAccept (SharingOptions o) => Heard.Add ($"{Name} {o.DocumentName} {o.AnnotationProcessingMode.Name ()}");
+			public void OnDismiss () => Heard.Add (Name + " dismissed");
+		}
+
 		[Fact]
 		public void SharesDocumentWithSendIntent ()
 		{
@@ -31,6 +41,34 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (path, intents [1].Data.Path);
 			Share (new DefaultDocumentSharingController (context, ShareAction.Send), PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)));
 			AssertSends (Assert.Single (context.StartedIntents), path);
+
+			// Text, a chooser among intents, a share target's details (the SDK makes targets of the installed apps).
+			var text = DocumentSharingIntentHelper.GetShareTextIntent ("hello");
+			Assert.Equal ((Intent.ActionSend, "text/plain", "hello"), (text.Action, text.Type, text.Extras.Values [Intent.ExtraText]));
+			var view = intents [1];
+			var chooser = DocumentSharingIntentHelper.CreateChooser (new List<Intent> { text, view }, "Share with");
+			Assert.Equal (Intent.ActionChooser, chooser.Action);
+			Assert.Same (text, chooser.Extras.Values [Intent.ExtraIntent]);
+			Assert.Equal (new[] { view }, chooser.Extras.Values [Intent.ExtraInitialIntents]);
+			Assert.Equal ("Share with", chooser.Extras.Values [Intent.ExtraTitle]);
+			var target = Jvm.New (Jvm.FindClass ("com/evvira/document/sharing/ShareTarget"));
+			target.Set ("packageName", "com.example.mail");
+			DocumentSharingIntentHelper.ShowShareTargetDetails (context, Jvm.Peer<ShareTarget> (target));
+			Assert.Equal (global::Android.Provider.Settings.ActionApplicationDetailsSettings, context.StartedIntents [1].Action);
+			Assert.Equal ("package:com.example.mail", context.StartedIntents [1].Data.ToString ());
+
+			// A sharing dialog (here one the caller made) is shown until hidden; the user's share (its onAccept, the Java
+			// side's part) reaches the listener it was restored with.
+			var fragments = new FragmentManager (context);
+			var heard = new List<string> ();
+			var dialog = new DocumentSharingDialog ();
+			DocumentSharingDialog.Show (dialog, fragments, null, new ShareListener ("first", heard));
+			DocumentSharingDialog.Restore (fragments, new ShareListener ("restored", heard));
+			Assert.True (DocumentSharingDialog.InvokeIsVisible (fragments));
+			Jvm.Call (Jvm.Get (dialog.Handle), "onAccept", new SharingOptions (PdfProcessorTask.AnnotationProcessingMode.Flatten, new List<Range> { new Range (0, 1) }, "Lease"));
+			DocumentSharingDialog.Hide (fragments);
+			Assert.False (DocumentSharingDialog.InvokeIsVisible (fragments));
+			Assert.Equal (new[] { "restored Lease FLATTEN" }, heard);
 		}
 
 		class NoSharing : ApplicationPolicy {

@@ -1,5 +1,6 @@
-// Stand-in for Android's platform assembly (Mono.Android.dll): Context, Intent, Uri, Bundle, Parcel, File and the app
-// classes, as plain managed classes whose state is kept in C#; each is also a Java object of the VM (Java.Vm).
+// Stand-in for Android's platform assembly (Mono.Android.dll): Context, Intent, Uri, Bundle, Parcel, File, the app
+// classes and the Settings action names, as plain managed classes whose state is kept in C#; each is also a Java object
+// of the VM (Java.Vm).
 // What a device would do (start an activity, print, ...) is recorded on the Context.
 using System;
 using System.Collections.Generic;
@@ -43,7 +44,12 @@ namespace Android.Content
 	{
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
 		public const string ExtraStream = "android.intent.extra.STREAM";
+		public const string ExtraText = "android.intent.extra.TEXT";
+		public const string ExtraIntent = "android.intent.extra.INTENT";
+		public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
+		public const string ExtraTitle = "android.intent.extra.TITLE";
 
 		public Intent () { }
 		public Intent (string action) { Action = action; }
@@ -110,6 +116,14 @@ namespace Android.App
 	{
 		public Dialog (Android.Content.Context context) { }
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Provider
+{
+	public static class Settings
+	{
+		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 	}
 }
 
