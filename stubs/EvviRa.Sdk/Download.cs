@@ -2,7 +2,7 @@
 // DownloadJob) and the DownloadSource a file Uri gives. No network: a Uri is read as a local file. A job copies its
 // source's stream on a background thread into the output file (outputFile, else outputFolder or the temp folder), telling
 // its progress listener each chunk's Progress, then onComplete (File) or onError (Throwable); a listener set later hears
-// the last progress and the outcome.
+// the last progress and the outcome. A cancelled job reads no further chunk and reports nothing more.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -56,6 +56,7 @@ namespace EvviRa.Sdk
 	{
 		readonly object sync = new object ();
 		JObject listener, progress, output, error;
+		volatile bool cancelled;
 
 		[JavaMethod ("startDownload")]
 		static JObject Start (JObject request)
@@ -78,7 +79,7 @@ namespace EvviRa.Sdk
 				using (var input = (Jvm.Call (source, "open.()Ljava/io/InputStream;") as JStream)?.Stream ?? throw Jvm.Throw ("java/io/IOException", "The source gave no stream."))
 				using (var o = File.Create (file.AbsolutePath)) {
 					var buffer = new byte [8192];
-					for (int n; (n = input.Read (buffer, 0, buffer.Length)) > 0;) {
+					for (int n; !cancelled && (n = input.Read (buffer, 0, buffer.Length)) > 0;) {
 						o.Write (buffer, 0, n);
 						received += n;
 						var p = Jvm.New ("com/evvira/document/download/Progress");
@@ -96,6 +97,8 @@ namespace EvviRa.Sdk
 		void Report (JObject p, JObject done, JObject failed)
 		{
 			lock (sync) {
+				if (cancelled)
+					return;
 				progress = p ?? progress;
 				output = done ?? output;
 				error = failed ?? error;
@@ -122,6 +125,13 @@ namespace EvviRa.Sdk
 				if (l != null)
 					Tell (l, progress, output, error);
 			}
+		}
+
+		[JavaMethod ("cancel")]
+		void Cancel ()
+		{
+			lock (sync)
+				cancelled = true;
 		}
 
 		[JavaMethod ("isComplete")] bool IsComplete () { lock (sync) return output != null; }

@@ -28,6 +28,26 @@ namespace EvviRa.Android.Tests {
 			public Stream Open () => new MemoryStream (bytes);
 		}
 
+		// Holds its first read until the test lets it go; counts the reads after that.
+		class HeldStream (byte[] bytes) : MemoryStream (bytes) {
+			public readonly ManualResetEventSlim Reading = new ManualResetEventSlim (), Go = new ManualResetEventSlim (), Closed = new ManualResetEventSlim ();
+			public int ReadsAfterGo;
+			public override int Read (byte[] buffer, int offset, int count)
+			{
+				if (Go.IsSet)
+					ReadsAfterGo++;
+				Reading.Set ();
+				Go.Wait ();
+				return base.Read (buffer, offset, count);
+			}
+			protected override void Dispose (bool disposing) { Closed.Set (); base.Dispose (disposing); }
+		}
+
+		class HeldSource (HeldStream stream) : Java.Lang.Object, IDownloadSource {
+			public long Length => stream.Length;
+			public Stream Open () => stream;
+		}
+
 		static Listener Run (DownloadRequest request)
 		{
 			var listener = new Listener ();
@@ -52,6 +72,19 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (output, fromSource.Output.AbsolutePath);
 			Assert.Equal (bytes, File.ReadAllBytes (output));
 			Assert.Equal ((20000L, 20000L), fromSource.Progress [^1]);
+
+			// Cancelled while it reads its first chunk, a job reads no further chunk and never completes.
+			var held = new HeldStream (bytes);
+			var job = DownloadJob.StartDownload (new DownloadRequest.Builder (context).Source (new HeldSource (held)).OutputFile (new Java.IO.File (Out ())).Build ());
+			var cancelled = new Listener ();
+			job.SetProgressListener (cancelled);
+			Assert.True (held.Reading.Wait (10000));
+			job.Cancel ();
+			held.Go.Set ();
+			Assert.True (held.Closed.Wait (10000));
+			Assert.Equal (0, held.ReadsAfterGo);
+			Assert.False (job.IsComplete);
+			Assert.Null (cancelled.Output);
 		}
 
 		[Fact]
