@@ -4,10 +4,13 @@
 // PdfPig's PdfDocumentBuilder (a resized source page: its content on a page of the new size). Not written: annotations,
 // redactions, page labels, canvas/image/merged content (those task calls are kept and ignored). The editor gives one
 // EditingChange (operation, page index) per page added or removed; its page labels live in memory with the document.
+// com.evvira.document.editor.page.NewPageDialog is shown on the stand-in FragmentManager (Dialogs.cs); the user's answer
+// is its onDialogConfirmed (new page), a Java call.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using AndroidX.Fragment.App;
 using Java.Vm;
 using UglyToad.PdfPig.Writer;
 
@@ -282,6 +285,31 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("setPageLabel")] void SetPageLabel (int pageIndex, string label) => document.PageLabels [pageIndex] = label;
+	}
+
+	/// <summary>Shown under its FRAGMENT_TAG with the document's page size and page templates; onDialogConfirmed (the user's
+	/// add) hands the new page to the callback it has then.</summary>
+	[JavaClass ("com/evvira/document/editor/page/NewPageDialog")]
+	public class NewPageDialog : Dialog
+	{
+		const string Tag = "com.evvira.ui.dialog.page.NewPageDialog.FRAGMENT_TAG", C = "Lcom/evvira/document/editor/page/NewPageDialog$Callback;";
+
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;" + C + ")V")]
+		static void Show (FragmentManager manager, JObject pageSize, JObject callback) => Show (manager, pageSize, null, false, callback);
+
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;" + C + ")V")]
+		static void Show (FragmentManager manager, JObject pageSize, JList templates, JObject callback) => Show (manager, pageSize, templates, false, callback);
+
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;Z" + C + ")V")]
+		static void Show (FragmentManager manager, JObject pageSize, JList templates, bool templatesLast, JObject callback) =>
+			Dialog.Show (manager, "com/evvira/document/editor/page/NewPageDialog", Tag, callback,
+				("documentPageSize", pageSize), ("pageTemplates", templates), ("showPageTemplatesLast", templatesLast));
+
+		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
+		[JavaMethod ("restore")] static bool Restore (FragmentManager manager, JObject callback) => Dialog.Restore (manager, Tag, callback);
+		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;" + C + ")Z")] static bool Restore (FragmentManager manager, JList templates, JObject callback) => Restore (manager, callback);
+		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;Z" + C + ")Z")] static bool Restore (FragmentManager manager, JList templates, bool templatesLast, JObject callback) => Restore (manager, callback);
+		[JavaMethod ("onDialogConfirmed")] void Confirmed (JObject newPage) => Jvm.Call (Listener, "onDialogConfirmed.(Lcom/evvira/document/processor/NewPage;)V", newPage);
 	}
 
 	public partial class PdfDocument
