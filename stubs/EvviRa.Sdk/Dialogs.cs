@@ -14,10 +14,13 @@ namespace EvviRa.Sdk
 
 		/// <summary>Shows a new dialog of the class under the tag, with its listener and arguments kept as fields; one shown
 		/// under that tag before is hidden first.</summary>
-		public static JObject Show (FragmentManager manager, string className, string tag, JObject listener, params (string key, object value) [] arguments)
+		public static JObject Show (FragmentManager manager, string className, string tag, JObject listener, params (string key, object value) [] arguments) =>
+			Show (manager, Jvm.New (Jvm.FindClass (className)), tag, listener, arguments);
+
+		/// <summary>Shows the given dialog (one a caller made) under the tag, as a new one is shown.</summary>
+		public static JObject Show (FragmentManager manager, JObject d, string tag, JObject listener, params (string key, object value) [] arguments)
 		{
 			Hide (manager, tag);
-			var d = Jvm.New (Jvm.FindClass (className));
 			d.Set ("listener", listener);
 			foreach (var (key, value) in arguments)
 				d.Set (key, value);

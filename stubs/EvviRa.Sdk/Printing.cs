@@ -96,30 +96,12 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("show.(Lcom/evvira/ui/dialog/BaseDocumentPrintDialog;Landroid/content/Context;Landroidx/fragment/app/FragmentManager;IILjava/lang/String;Lcom/evvira/ui/dialog/DocumentPrintDialog$PrintDialogListener;)V")]
 		static void Show (JObject dialog, Context context, FragmentManager manager, int currentPage, int maxPages, string documentName, JObject listener) =>
-			GivenDialog.Show (dialog, manager, "com/evvira/ui/dialog/DocumentPrintDialog", Tag, listener,
+			Dialog.Show (manager, dialog ?? Jvm.New (Jvm.FindClass ("com/evvira/ui/dialog/DocumentPrintDialog")), Tag, listener,
 				("context", context), ("currentPage", currentPage), ("maxPages", maxPages), ("documentName", documentName));
 
 		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
 		[JavaMethod ("isVisible")] static bool IsVisible (FragmentManager manager) => Dialog.IsVisible (manager, Tag);
 		[JavaMethod ("restore")] static void Restore (FragmentManager manager, JObject listener) => Dialog.Restore (manager, Tag, listener);
 		[JavaMethod ("onAccept")] void Accept (JObject options) => Jvm.Call (Listener, "onAccept.(Lcom/evvira/document/printing/PrintOptions;)V", options);
-	}
-
-	/// <summary>Shows a dialog that a caller made (a dialog factory's) as Dialog.Show shows a new one; none given: a new one of
-	/// the class.</summary>
-	static class GivenDialog
-	{
-		public static void Show (JObject dialog, FragmentManager manager, string className, string tag, JObject listener, params (string key, object value) [] arguments)
-		{
-			if (dialog == null) {
-				Dialog.Show (manager, className, tag, listener, arguments);
-				return;
-			}
-			Dialog.Hide (manager, tag);
-			dialog.Set ("listener", listener);
-			foreach (var (key, value) in arguments)
-				dialog.Set (key, value);
-			manager.Add (Jvm.Peer<Fragment> (dialog), tag);
-		}
 	}
 }

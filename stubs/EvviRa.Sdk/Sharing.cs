@@ -102,7 +102,7 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("show.(Lcom/evvira/ui/dialog/BaseDocumentSharingDialog;Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/dialog/DocumentSharingDialogConfiguration;Lcom/evvira/ui/dialog/DocumentSharingDialog$SharingDialogListener;)V")]
 		static void Show (JObject dialog, FragmentManager manager, JObject configuration, JObject listener) =>
-			GivenDialog.Show (dialog, manager, "com/evvira/ui/dialog/DocumentSharingDialog", Tag, listener, ("configuration", configuration));
+			Dialog.Show (manager, dialog ?? Jvm.New (Jvm.FindClass ("com/evvira/ui/dialog/DocumentSharingDialog")), Tag, listener, ("configuration", configuration));
 
 		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
 		[JavaMethod ("isVisible")] static bool IsVisible (FragmentManager manager) => Dialog.IsVisible (manager, Tag);

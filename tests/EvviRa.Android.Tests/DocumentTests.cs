@@ -9,6 +9,7 @@ using EvviRa.Datastructures;
 using EvviRa.Document;
 using EvviRa.Document.Checkpoint;
 using EvviRa.Document.Editor;
+using EvviRa.Document.Editor.Page;
 using EvviRa.Document.Processor;
 using EvviRa.Document.Search;
 using EvviRa.Forms;
@@ -22,6 +23,11 @@ namespace EvviRa.Android.Tests {
 		IPdfDocument Open (params string[] pages) => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Report", pages)));
 
 		static NewPage EmptyPage (float width, float height) => NewPage.EmptyPage (new Size (width, height)).Build ();
+
+		class PageCallback (List<NewPage> Added) : Java.Lang.Object, NewPageDialog.ICallback {
+			public void OnDialogConfirmed (NewPage page) => Added.Add (page);
+			public void OnDialogCancelled () { }
+		}
 
 		[Fact]
 		public void OpensAndReadsPdf ()
@@ -166,7 +172,17 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (200, (int) result.GetPageSize (2).Width);
 			Assert.Equal (90, result.GetPageRotation (0));
 			Assert.Equal ("Copy", result.Title);
-			PdfProcessor.ProcessDocument (PdfProcessorTask.NewPage (EmptyPage (120, 80)), new Java.IO.File (output));
+			// The new page dialog is shown under its tag until hidden; the user's add (its onDialogConfirmed, the Java
+			// side's part) reaches the callback it was restored with, and that new page is processed.
+			var fragments = new AndroidX.Fragment.App.FragmentManager (context);
+			List<NewPage> first = new List<NewPage> (), added = new List<NewPage> ();
+			NewPageDialog.Show (fragments, new Size (300, 400), new PageCallback (first));
+			Assert.True (NewPageDialog.Restore (fragments, new PageCallback (added)));
+			Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (fragments.FindFragmentByTag (NewPageDialog.FragmentTag).Handle), "onDialogConfirmed", EmptyPage (120, 80));
+			NewPageDialog.Hide (fragments);
+			Assert.False (NewPageDialog.Restore (fragments, new PageCallback (first)));
+			Assert.Empty (first);
+			PdfProcessor.ProcessDocument (PdfProcessorTask.NewPage (Assert.Single (added)), new Java.IO.File (output));
 			Assert.Equal (120, (int) PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (output)).GetPageSize (0).Width);
 		}
 
