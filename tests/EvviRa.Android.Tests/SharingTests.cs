@@ -62,7 +62,7 @@ namespace EvviRa.Android.Tests {
 			var fragments = new FragmentManager (context);
 			var heard = new List<string> ();
 			var dialog = new DocumentSharingDialog ();
-			DocumentSharingDialog.Show (dialog, fragments, null, new ShareListener ("first", heard));
+			DocumentSharingDialog.Show (dialog, fragments, new DocumentSharingDialogConfiguration.Builder (context).InitialDocumentName ("Lease").Build (), new ShareListener ("first", heard));
 			DocumentSharingDialog.Restore (fragments, new ShareListener ("restored", heard));
 			Assert.True (DocumentSharingDialog.InvokeIsVisible (fragments));
 			Jvm.Call (Jvm.Get (dialog.Handle), "onAccept", new SharingOptions (PdfProcessorTask.AnnotationProcessingMode.Flatten, new List<Range> { new Range (0, 1) }, "Lease"));
