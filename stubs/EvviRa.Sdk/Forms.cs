@@ -1,7 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.forms.FormProvider, the form fields and elements. The
 // fields of the document's AcroForm are read with PdfPig (name, type, value, options); values change in memory, each
 // change reaches the provider's form-field listeners, saving writes the changed values into the PDF (Saving.cs), and a
-// field's reset gives it back the value its PDF holds.
+// field's reset gives it back the value its PDF holds. A signature field is signed when its PDF gives it a value (a
+// signature dictionary); removing the signature leaves it unsigned in memory.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
@@ -15,6 +16,7 @@ namespace EvviRa.Sdk
 	{
 		PdfDocument document;
 		List<JObject> fields;
+		internal PdfDocument Document => document;
 
 		public static FormProvider For (PdfDocument document)
 		{
@@ -87,6 +89,9 @@ namespace EvviRa.Sdk
 				element.Set ("selectedIndexes", c.Options.Where (o => o.IsSelected || c.SelectedOptions.Contains (o.Name)).Select (o => o.Index).ToList ());
 				element.Set ("customTextSet", false);
 				break;
+			case AcroSignatureField s:
+				element.Set ("signed", s.Dictionary.Data.ContainsKey ("V"));
+				break;
 			}
 		}
 
@@ -127,6 +132,18 @@ namespace EvviRa.Sdk
 		{
 			Get<FormElement> ("formElement").Provider.Reset (this);
 			return true;
+		}
+	}
+
+	[JavaClass ("com/evvira/forms/SignatureFormField")]
+	public class SignatureFormField : FormField
+	{
+		[JavaMethod ("removeSignature")]
+		void RemoveSignature ()
+		{
+			var element = Get<FormElement> ("formElement");
+			element.Set ("signed", false);
+			element.Provider.Changed (this, null, null);
 		}
 	}
 

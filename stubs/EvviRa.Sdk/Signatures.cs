@@ -1,8 +1,9 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.signatures.SignatureManager (signers, trusted certificates,
-// certificates read from PEM/DER and key entries from PKCS#12), PrivateKeySignatureProvider and PKCS7SignatureContents
-// (a detached CMS SignedData), all with .NET's System.Security.Cryptography. A java/security/cert/X509Certificate object keeps its DER in "encoded";
-// a KeyStore$PrivateKeyEntry keeps "certificate" and "privateKey" (algorithm, PKCS#8 "encoded"). A PKCS#12 alias is the
-// friendlyName of the entry's certificate bag; with no alias the first entry with a key is taken.
+// the machine's root certificates, certificates read from PEM/DER and key entries from PKCS#12), PrivateKeySignatureProvider,
+// PKCS7SignatureContents and PKCS7 (a detached CMS SignedData), all with .NET's System.Security.Cryptography. A
+// java/security/cert/X509Certificate object keeps its DER in "encoded"; a KeyStore$PrivateKeyEntry keeps "certificate" and
+// "privateKey" (algorithm, PKCS#8 "encoded"). A PKCS#12 alias is the friendlyName of the entry's certificate bag; with no
+// alias the first entry with a key is taken.
 using System;
 using System.Formats.Asn1;
 using System.IO;
@@ -53,6 +54,14 @@ namespace EvviRa.Sdk
 
 		public static HashAlgorithmName Hash (JObject hashAlgorithm) => new HashAlgorithmName (Jvm.JavaString (hashAlgorithm));
 
+		/// <summary>A detached CMS SignedData over the content, signed with the entry's key and certificate.</summary>
+		public static byte [] Cms (byte [] content, JObject entry, HashAlgorithmName hash)
+		{
+			var cms = new SignedCms (new ContentInfo (content), true);
+			cms.ComputeSignature (new CmsSigner (WithKey (entry)) { DigestAlgorithm = new Oid (CryptoConfig.MapNameToOID (hash.Name)) });
+			return cms.Encode ();
+		}
+
 		public static byte [] Read (JObject stream)
 		{
 			var ms = new MemoryStream ();
@@ -100,8 +109,22 @@ namespace EvviRa.Sdk
 			} catch (CryptographicException e) {
 				throw Jvm.Throw ("java/security/cert/CertificateException", e.Message);
 			}
-			foreach (var c in all)
+			Trust (all);
+		}
+
+		static void Trust (X509Certificate2Collection certificates)
+		{
+			foreach (var c in certificates)
 				trusted.Add (Keys.Certificate (c.RawData));
+		}
+
+		/// <summary>The machine's root certificates (its Root store; on Linux the system's CA certificates).</summary>
+		[JavaMethod ("addTrustedCertificatesFromOs")]
+		static void TrustOs ()
+		{
+			using var store = new X509Store (StoreName.Root, StoreLocation.LocalMachine);
+			store.Open (OpenFlags.ReadOnly);
+			Trust (store.Certificates);
 		}
 
 		[JavaMethod ("clearTrustedCertificates")] static void ClearTrusted () => trusted.Items.Clear ();
@@ -193,13 +216,21 @@ namespace EvviRa.Sdk
 	public class PKCS7SignatureContents : JObject
 	{
 		[JavaMethod ("signData")]
-		byte [] SignData (byte [] dataToSign)
+		byte [] SignData (byte [] dataToSign) => Keys.Cms (dataToSign, Get<JObject> ("privateKey"), Keys.Hash (Get<JObject> ("hashAlgorithm")));
+	}
+
+	/// <summary>A detached CMS SignedData over the digest, by the key entry.</summary>
+	[JavaClass ("com/evvira/signatures/contents/PKCS7")]
+	public class PKCS7 : JObject
+	{
+		[JavaMethod ("create")]
+		static JObject Create (byte [] digest, JObject privateKey, JObject hashAlgorithm)
 		{
-			var cms = new SignedCms (new ContentInfo (dataToSign), true);
-			cms.ComputeSignature (new CmsSigner (Keys.WithKey (Get<JObject> ("privateKey"))) {
-				DigestAlgorithm = new Oid (CryptoConfig.MapNameToOID (Keys.Hash (Get<JObject> ("hashAlgorithm")).Name))
-			});
-			return cms.Encode ();
+			var p = Jvm.New (Jvm.FindClass ("com/evvira/signatures/contents/PKCS7"));
+			p.Set ("encoded", Keys.Cms (digest, privateKey, Keys.Hash (hashAlgorithm)));
+			return p;
 		}
+
+		[JavaMethod ("getPKCS7EncodedData")] byte [] Encoded () => Get<byte []> ("encoded");
 	}
 }

@@ -7,13 +7,20 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Text.RegularExpressions;
 using Android.Content;
 using Android.Graphics;
+using AndroidX.Fragment.App;
+using EvviRa.Document;
+using EvviRa.Forms;
+using EvviRa.Listeners;
 using EvviRa.Signatures;
 using EvviRa.Signatures.Contents;
 using EvviRa.Signatures.Provider;
 using EvviRa.Signatures.Signers;
 using EvviRa.Signatures.Storage;
+using EvviRa.UI.Signatures;
+using Java.Vm;
 using Xunit;
 using Hash = EvviRa.Signatures.HashAlgorithm;
 
@@ -43,6 +50,35 @@ namespace EvviRa.Android.Tests {
 			return new MemoryStream (store.Encode ());
 		}
 
+		/// <summary>The binding has no constructor for SignatureMetadata: the Java side's object is made in the VM.</summary>
+		static SignatureMetadata Metadata (string reason, string location, string name)
+		{
+			var metadata = Jvm.New ("com/evvira/signatures/SignatureMetadata");
+			metadata.Set ("reason", reason);
+			metadata.Set ("location", location);
+			metadata.Set ("name", name);
+			return Jvm.Peer<SignatureMetadata> (metadata);
+		}
+
+		/// <summary>The signed PDF's /ByteRange and the bytes it names, over which its CMS is checked with the certificate.</summary>
+		static (int [] range, byte [] signed) CheckSigned (byte [] pdf, X509Certificate2 certificate)
+		{
+			var text = Encoding.Latin1.GetString (pdf);
+			var range = Regex.Match (text, @"/ByteRange\s*\[(\d+) (\d+) (\d+) (\d+)\]").Groups.Values.Skip (1).Select (g => int.Parse (g.Value)).ToArray ();
+			var signed = pdf.Skip (range [0]).Take (range [1]).Concat (pdf.Skip (range [2]).Take (range [3])).ToArray ();
+			var cms = new SignedCms (new ContentInfo (signed), true);
+			cms.Decode (Convert.FromHexString (text.Substring (range [0] + range [1] + 1, range [2] - range [0] - range [1] - 2)));
+			cms.CheckSignature (new X509Certificate2Collection (certificate), true);
+			return (range, signed);
+		}
+
+		class SigningListener : Java.Lang.Object, IDocumentSigningListener {
+			public global::Android.Net.Uri Signed;
+			public void OnDocumentSigned (global::Android.Net.Uri uri) => Signed = uri;
+			public void OnDocumentSigningError (Java.Lang.Throwable error) { }
+			public void OnSigningCancelled () { }
+		}
+
 		[Fact]
 		public void ManagesCertificatesAndSignersAndSignsWithALoadedKey ()
 		{
@@ -56,6 +92,12 @@ namespace EvviRa.Android.Tests {
 			Assert.Same (loaded, Assert.Single (SignatureManager.TrustedCertificates));
 			SignatureManager.AddTrustedCertificate (new MemoryStream (certificate.RawData));
 			Assert.Equal (certificate.RawData, SignatureManager.TrustedCertificates [1].Encoded);
+			using (var roots = new X509Store (StoreName.Root, StoreLocation.LocalMachine)) {
+				roots.Open (OpenFlags.ReadOnly);
+				Assert.NotEmpty (roots.Certificates);
+				SignatureManager.AddTrustedCertificatesFromOs ();
+				Assert.Equal (roots.Certificates.Select (c => c.RawData), SignatureManager.TrustedCertificates.Skip (2).Select (c => c.Encoded));
+			}
 
 			var john = new CertificateRequest ("CN=John", ECDsa.Create (), HashAlgorithmName.SHA256).CreateSelfSigned (DateTimeOffset.Now.AddDays (-1), DateTimeOffset.Now.AddDays (1));
 			var key = SignatureManager.LoadPrivateKeyPairFromStream (Pkcs12 ("secret", john, certificate), "secret", "jane", null);
@@ -75,6 +117,37 @@ namespace EvviRa.Android.Tests {
 			cms.CheckSignature (true);
 			Assert.Equal (certificate.Thumbprint, cms.SignerInfos [0].Certificate.Thumbprint);
 			Assert.Equal (CryptoConfig.MapNameToOID ("SHA384"), cms.SignerInfos [0].DigestAlgorithm.Value);
+			var digest = SHA256.HashData (data);
+			var pkcs7 = new SignedCms (new ContentInfo (digest), true);
+			pkcs7.Decode (PKCS7.Create (digest, key, Hash.Sha256).GetPKCS7EncodedData ());
+			pkcs7.CheckSignature (new X509Certificate2Collection (certificate), true);
+
+			// A PDF signed in its signature field: its CMS verifies over the file's byte ranges, which the document hashes, and
+			// opened again the field is signed; the metadata is in the signature.
+			var unsigned = TestPdf.SignatureForm (false);
+			var document = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (unsigned));
+			var field = (SignatureFormField) document.FormProvider.FormFields.Single ();
+			var output = new MemoryStream ();
+			new MemorySigner ("Jane Doe", key).SignFormField (new SignerOptions.Builder (field, output).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe")).Build ());
+			var (range, signed) = CheckSigned (output.ToArray (), certificate);
+			var text = Encoding.Latin1.GetString (output.ToArray ());
+			Assert.Contains ("/Reason(approved)/Location(Berlin)", text);
+			Assert.Contains ("/Name(Jane Doe)", text);
+			var copy = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Write (".pdf", output.ToArray ())));
+			Assert.True (((SignatureFormElement) copy.FormProvider.FormElements.Single ()).IsSigned);
+			Assert.Equal (SHA256.HashData (signed), copy.GetHashForDocumentRange (range.Select (r => new Java.Lang.Long (r)).ToList (), Hash.Sha256));
+
+			// The signer dialog, given its listener anew and its document restored, signs when the user says so: the listener
+			// hears the signed file. The signature info dialog shows.
+			var manager = new FragmentManager (context);
+			var signing = new SigningListener ();
+			SignatureSignerDialog.Show (manager, new SignatureSignerDialog.Options.Builder (document, field, new MemorySigner ("Jane Doe", key)).Build (), new SigningListener ());
+			SignatureSignerDialog.SetListener (manager, signing);
+			SignatureSignerDialog.Restore (manager, PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (unsigned)));
+			Jvm.Call (Jvm.Get (manager.Fragments.Single ().Value.Handle), "sign");
+			CheckSigned (File.ReadAllBytes (signing.Signed.Path), certificate);
+			SignatureInfoDialog.Show (manager, null);
+			Assert.IsType<SignatureInfoDialog> (manager.Fragments.Last ().Value);
 		}
 
 		[Fact]
@@ -93,6 +166,15 @@ namespace EvviRa.Android.Tests {
 		static Signature NewSignature (string signer) =>
 			Signature.Create (unchecked ((int) 0xff0000ff), 2f, new List<IList<PointF>> { new List<PointF> { new PointF (0, 0), new PointF (10, 5) } }, signer, null, 1f);
 
+		class Picks : Java.Lang.Object, SignaturePickerFragment.IOnSignaturePickedListener {
+			readonly List<string> heard;
+			public Picks (List<string> heard) { this.heard = heard; }
+			public void OnDismiss () { }
+			public void OnSignaturePicked (Signature signature) => heard.Add (signature.SignerIdentifier);
+		}
+
+		static (float, float, float, float) Box (EvviRa.Annotations.Annotation a) => (a.BoundingBox.Left, a.BoundingBox.Top, a.BoundingBox.Right, a.BoundingBox.Bottom);
+
 		[Fact]
 		public void StoragesOfOneNameShareTheirSignatures ()
 		{
@@ -107,6 +189,34 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (jane.Id, stored [0].Id);
 			Assert.NotEqual (stored [0].Id, stored [1].Id);
 			Assert.True (jane.Id >= 0);
+
+			// A signature's JSON gives it back (with its own id or the one given); as ink its lines go into a rect or round a point.
+			var json = jane.ToJson ();
+			var back = Signature.FromJson (json);
+			Assert.Equal (jane.Lines.SelectMany (l => l).Select (p => (p.X, p.Y)), back.Lines.SelectMany (l => l).Select (p => (p.X, p.Y)));
+			Assert.Equal ((jane.InkColor, jane.LineWidth, jane.SignatureDrawWidthRatio, jane.SignerIdentifier, jane.Id),
+				(back.InkColor, back.LineWidth, back.SignatureDrawWidthRatio, back.SignerIdentifier, back.Id));
+			Assert.Equal (7, Signature.FromJson (7, json).Id);
+			var document = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Lease", "Sign here")));
+			var ink = jane.ToInkAnnotation (document, 0, new RectF (100, 300, 300, 200));
+			Assert.Equal ((0, jane.InkColor, jane.LineWidth), (ink.PageIndex, ink.Color, ink.LineWidth));
+			Assert.Equal ((100f, 300f, 300f, 200f), Box (ink));
+			Assert.Equal ((45f, 62.5f, 55f, 57.5f), Box (jane.ToInkAnnotation (document, 0, new PointF (50, 60))));
+			Assert.Equal ((1, (0f, 5f, 10f, 0f)), (jane.ToInkAnnotation (1).PageIndex, Box (jane.ToInkAnnotation (1))));
+
+			// The picker, shown with a storage and restored with a new listener, hands that listener the user's pick; dismiss
+			// and finish close it.
+			var manager = new FragmentManager (context);
+			var picked = new List<string> ();
+			SignaturePickerFragment.Show (manager, new Picks (new List<string> ()), new SignatureOptions.Builder ().Build (), a);
+			SignaturePickerFragment.Restore (manager, new Picks (picked), b);
+			Jvm.Call (Jvm.Get (manager.Fragments.Single ().Value.Handle), "onSignaturePicked", b.Signatures [1]);
+			Assert.Equal (new [] { "john" }, picked);
+			SignaturePickerFragment.Dismiss (manager);
+			Assert.Empty (manager.Fragments);
+			SignaturePickerFragment.Show (manager, new Picks (picked));
+			((SignaturePickerFragment) manager.Fragments.Single ().Value).Finish ();
+			Assert.Empty (manager.Fragments);
 			Assert.Empty (DatabaseSignatureStorage.WithName (context, "signatures-other").Signatures);
 			b.RemoveSignature (jane);
 			Assert.Equal ("john", Assert.Single (a.Signatures).SignerIdentifier);

@@ -21,17 +21,26 @@ namespace EvviRa.Android.Tests {
 		}
 
 		// A one-page PDF with a small AcroForm: text field "name" (Ann), check box "agree" (off), combo box "color" (Green).
-		public static string Form ()
+		public static string Form () => Objects (
+			"<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R 5 0 R 6 0 R] >> >>",
+			"<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+			"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R 5 0 R 6 0 R] >>",
+			"<< /Type /Annot /Subtype /Widget /FT /Tx /T (name) /V (Ann) /Rect [10 250 290 270] /P 3 0 R >>",
+			"<< /Type /Annot /Subtype /Widget /FT /Btn /T (agree) /V /Off /AS /Off /Rect [10 220 30 240] /P 3 0 R /AP << /N << /Yes 7 0 R /Off 7 0 R >> >> >>",
+			"<< /Type /Annot /Subtype /Widget /FT /Ch /Ff 131072 /T (color) /Opt [(Red) (Green) (Blue)] /V (Green) /Rect [10 190 290 210] /P 3 0 R >>",
+			"<< /Length 0 >>\nstream\n\nendstream");
+
+		// A one-page PDF whose AcroForm has the signature field "signature", signed (a signature dictionary as its value) or not.
+		public static string SignatureForm (bool signed) => Objects (
+			"<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R] >> >>",
+			"<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+			"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R] >>",
+			"<< /Type /Annot /Subtype /Widget /FT /Sig /T (signature) /Rect [10 10 150 60] /P 3 0 R" + (signed ? " /V 5 0 R >>" : " >>"),
+			"<< /Type /Sig /Filter /Adobe.PPKLite /SubFilter /adbe.pkcs7.detached /ByteRange [0 0 0 0] /Contents <00> >>");
+
+		// A PDF of the given objects (numbered from 1, the first the catalog), written object by object.
+		static string Objects (params string[] objects)
 		{
-			var objects = new[] {
-				"<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R 5 0 R 6 0 R] >> >>",
-				"<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-				"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R 5 0 R 6 0 R] >>",
-				"<< /Type /Annot /Subtype /Widget /FT /Tx /T (name) /V (Ann) /Rect [10 250 290 270] /P 3 0 R >>",
-				"<< /Type /Annot /Subtype /Widget /FT /Btn /T (agree) /V /Off /AS /Off /Rect [10 220 30 240] /P 3 0 R /AP << /N << /Yes 7 0 R /Off 7 0 R >> >> >>",
-				"<< /Type /Annot /Subtype /Widget /FT /Ch /Ff 131072 /T (color) /Opt [(Red) (Green) (Blue)] /V (Green) /Rect [10 190 290 210] /P 3 0 R >>",
-				"<< /Length 0 >>\nstream\n\nendstream",
-			};
 			var pdf = new System.Text.StringBuilder ("%PDF-1.4\n");
 			var offsets = objects.Select ((o, i) => { int at = pdf.Length; pdf.Append ($"{i + 1} 0 obj\n{o}\nendobj\n"); return at; }).ToList ();
 			int xref = pdf.Length;
@@ -71,7 +80,7 @@ namespace EvviRa.Android.Tests {
 			s.Write (Be ((int) ~crc));
 		}
 
-		static string Write (string extension, byte[] bytes)
+		public static string Write (string extension, byte[] bytes)
 		{
 			var path = Path.Combine (Path.GetTempPath (), "evvira-" + Path.GetRandomFileName () + extension);
 			File.WriteAllBytes (path, bytes);
