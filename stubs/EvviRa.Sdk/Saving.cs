@@ -200,7 +200,8 @@ namespace EvviRa.Sdk
 					field.Elements.SetString ("/V", value);
 				else
 					field.Elements.Remove ("/V");
-			}
+			} else if (element.IsInstanceOf ("com/evvira/forms/SignatureFormElement") && !element.Get<bool> ("signed"))
+				field.Elements.Remove ("/V");
 		}
 	}
 }

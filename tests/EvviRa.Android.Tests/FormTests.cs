@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Android.Content;
 using EvviRa.Document;
@@ -51,14 +52,19 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ("Ann", text.Text);
 			Assert.Equal (new[] { "updated name", "button agree True", "updated agree", "option color 2", "updated color", "reset name" }, listener.Heard);
 
-			// A signature field is signed while its PDF gives it a signature; removing the signature tells the listeners.
-			var signatures = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.SignatureForm (true))).FormProvider;
+			// A signature field is signed while its PDF gives it a signature; removing the signature tells the listeners, and
+			// a saved copy holds it no more.
+			var signed = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.SignatureForm (true)));
+			var signatures = signed.FormProvider;
 			signatures.AddOnFormFieldUpdatedListener (listener);
 			var signature = (SignatureFormField) signatures.FormFields.Single ();
 			Assert.True (((SignatureFormElement) signature.FormElement).IsSigned);
 			signature.RemoveSignature ();
 			Assert.False (((SignatureFormElement) signature.FormElement).IsSigned);
 			Assert.Equal ("updated signature", listener.Heard.Last ());
+			var copy = Path.GetTempFileName ();
+			signed.Save (copy);
+			Assert.False (((SignatureFormElement) PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (copy)).FormProvider.FormElements.Single ()).IsSigned);
 		}
 	}
 }
