@@ -1,11 +1,15 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): the viewer. com.evvira.ui.DocumentDescriptor, PdfActivity
-// (showDocument/showImage), PdfActivityIntentBuilder and PdfUiFragmentBuilder, PdfFragment and PdfUiFragment. Nothing is
-// drawn: starting the activity is the Intent recorded on the Context; a fragment loads its document when the stand-in
-// FragmentManager starts it (onStart) and calls its document, annotation and form listeners where the SDK would.
+// (showDocument/showImage, documents set on it), PdfActivityIntentBuilder and PdfUiFragmentBuilder, PdfFragment (documents,
+// images or several sources; special modes and their controllers, actions, saving), PdfUiFragment, and
+// com.evvira.listeners.SimpleDocumentListener's default of letting a save go on. Nothing is drawn: starting an activity is
+// the Intent recorded on the Context; a fragment loads its document when the stand-in FragmentManager starts it (onStart),
+// an activity when a document is set on it, and they call their document, annotation, form, text selection and mode
+// listeners where the SDK would.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Java.Vm;
+using UglyToad.PdfPig.Tokens;
 using Uri = Android.Net.Uri;
 
 namespace EvviRa.Sdk
@@ -23,20 +27,45 @@ namespace EvviRa.Sdk
 		public readonly List<JObject> Sources = new List<JObject> ();
 		public bool Image;
 
-		public static DocumentDescriptor Of (bool image, JObject source)
+		public static DocumentDescriptor Of (bool image, IEnumerable<JObject> sources)
 		{
 			var d = (DocumentDescriptor) Jvm.New (Jvm.FindClass ("com/evvira/ui/DocumentDescriptor"));
 			d.Image = image;
-			d.Sources.Add (source);
+			d.Sources.AddRange (sources);
 			return d;
 		}
 
-		public static DocumentDescriptor Of (bool image, Uri uri, string password) =>
-			Of (image, Jvm.New ("com/evvira/document/DocumentSource", Checks.NotNull (uri, "fromUri", "documentUri"), password));
+		public static DocumentDescriptor Of (bool image, JObject source) => Of (image, new [] { source });
+
+		static JObject NewSource (Uri uri, string password) => Jvm.New ("com/evvira/document/DocumentSource", Checks.NotNull (uri, "fromUri", "documentUri"), password);
+
+		public static DocumentDescriptor Of (bool image, Uri uri, string password) => Of (image, NewSource (uri, password));
+
+		/// <summary>One document of the Uris' files, each with the password at its index.</summary>
+		public static DocumentDescriptor Of (JList uris, JList passwords) =>
+			Of (false, uris.Items.Select ((u, i) => NewSource (Jvm.Peer<Uri> (u), Jvm.ToManaged (passwords?.Items.ElementAtOrDefault (i), typeof (string)) as string)));
 
 		[JavaMethod ("fromUri.(Landroid/net/Uri;)Lcom/evvira/ui/DocumentDescriptor;")] static JObject FromUri (Uri uri) => Of (false, uri, null);
 		[JavaMethod ("fromUri.(Landroid/net/Uri;Ljava/lang/String;)Lcom/evvira/ui/DocumentDescriptor;")] static JObject FromUri (Uri uri, string password) => Of (false, uri, password);
+		[JavaMethod ("fromUris")] static JObject FromUris (JList uris, JList passwords, JList contentSignatures) => Of (uris, passwords);
 		[JavaMethod ("imageDocumentFromUri")] static JObject FromImageUri (Uri uri) => Of (true, uri, null);
+		[JavaMethod ("fromDocumentSource")] static JObject FromSource (JObject source) => Of (false, source);
+		[JavaMethod ("fromDocumentSources")] static JObject FromSources (JList sources) => Of (false, sources.Items);
+		[JavaMethod ("imageDocumentFromDocumentSource")] static JObject FromImageSource (JObject source) => Of (true, source);
+
+		/// <summary>A descriptor of the document's sources that holds the document itself.</summary>
+		[JavaMethod ("fromDocument")]
+		static JObject FromDocument (PdfDocument document)
+		{
+			var d = Of (false, ((JList) Jvm.Call (document, "getDocumentSources.()Ljava/util/List;")).Items);
+			d.Fields ["document"] = document;
+			return d;
+		}
+
+		/// <summary>The title set on the descriptor, else the title of the document it holds, else the file name.</summary>
+		[JavaMethod ("getTitle")]
+		string Title (Context context) => Get<string> ("title") ?? Get<PdfDocument> ("document")?.Title ?? System.IO.Path.GetFileName (DocumentSource.FilePath (Sources [0]));
+
 		[JavaMethod ("getDocumentSource")] JObject Source () => Sources [0];
 		[JavaMethod ("getDocumentSources")] List<JObject> AllSources () => Sources;
 		[JavaMethod ("isImageDocument")] bool IsImage () => Image;
@@ -77,6 +106,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromUri")] public static JObject FromUri (Context context, Uri [] uris) => From (Name, context, Uris (uris, false));
 		[JavaMethod ("fromImageUri")] public static JObject FromImageUri (Context context, Uri uri) => From (Name, context, Uris (new [] { uri }, true));
 		[JavaMethod ("fromDocumentDescriptor")] static JObject FromDescriptors (Context context, DocumentDescriptor [] d) => From (Name, context, d);
+		[JavaMethod ("emptyActivity")] static JObject Empty (Context context) => From (Name, context, new DocumentDescriptor [0]);
 
 		/// <summary>The Intent that starts the activity: the first document's Uri as data; all Uris, passwords, whether they are
 		/// images and the configuration as extras.</summary>
@@ -95,10 +125,56 @@ namespace EvviRa.Sdk
 		}
 	}
 
-	[JavaClass ("com/evvira/ui/PdfActivity")]
-	public class PdfActivity : JObject
+	/// <summary>What PdfActivity and PdfUiFragment share: once shown (an activity at once, a fragment when started), their
+	/// first document is loaded in a PdfFragment made for it, whose document events they hear (so a C# subclass's overrides
+	/// do); a document set later replaces it. The user interface is visible until hidden.</summary>
+	public abstract class PdfUi : JObject
 	{
-		static void Show (Context context, JObject builder, JObject configuration)
+		public List<DocumentDescriptor> Documents = new List<DocumentDescriptor> ();
+		protected bool shown;
+		PdfFragment fragment;
+
+		protected abstract Context Context { get; }
+
+		protected void Show ()
+		{
+			shown = true;
+			if (Documents.Count == 0)
+				return;
+			fragment = PdfFragment.Of (Documents [0], Get<JObject> ("configuration")?.Get<JObject> ("configuration"));
+			fragment.Context = Context;
+			Fields ["pdfFragment"] = fragment;
+			fragment.List ("documentListeners").Add (this);
+			fragment.Start ();
+		}
+
+		void SetDocument (DocumentDescriptor document)
+		{
+			Documents = new List<DocumentDescriptor> { document };
+			if (shown)
+				Show ();
+		}
+
+		[JavaMethod ("setDocumentFromUri")] void SetDocument (Uri uri, string password) => SetDocument (DocumentDescriptor.Of (false, uri, password));
+		[JavaMethod ("setDocumentFromUris")] void SetDocument (JList uris, JList passwords) => SetDocument (DocumentDescriptor.Of (uris, passwords));
+		[JavaMethod ("getDocument")] JObject Document () => fragment?.Document;
+		[JavaMethod ("requirePdfFragment")] JObject RequireFragment () => fragment ?? throw Jvm.Throw ("java/lang/IllegalStateException", "The PdfFragment is not created yet.");
+		[JavaMethod ("setPageIndex")] void SetPageIndex (int pageIndex, bool animated) => Jvm.Call (RequireFragment (), "setPageIndex.(I)V", pageIndex);
+		[JavaMethod ("setUserInterfaceVisible")] void SetVisible (bool show, bool animated) => Fields ["userInterfaceVisible"] = show;
+		[JavaMethod ("hideUserInterface")] void Hide () => SetVisible (false, false);
+		[JavaMethod ("isUserInterfaceVisible")] bool Visible () => Get ("userInterfaceVisible", true);
+		[JavaMethod ("onDocumentSave")] bool Save (JObject document, JObject options) => true;
+	}
+
+	/// <summary>An activity is running once made: a document set on it loads at once, in the activity's Context.</summary>
+	[JavaClass ("com/evvira/ui/PdfActivity")]
+	public class PdfActivity : PdfUi
+	{
+		PdfActivity () => shown = true;
+
+		protected override Context Context => Jvm.Peer<Context> (this);
+
+		static void Start (Context context, JObject builder, JObject configuration)
 		{
 			builder.Fields ["configuration"] = configuration;
 			context.StartActivity (Jvm.Call<Intent> (builder, "build.()Landroid/content/Intent;"));
@@ -113,12 +189,12 @@ namespace EvviRa.Sdk
 			var b = PdfActivityIntentBuilder.FromUri (context, new [] { Checks.NotNull (uri, "showDocument", "documentUri") });
 			if (password != null)
 				b.Set ("passwords", new [] { password });
-			Show (context, b, configuration);
+			Start (context, b, configuration);
 		}
 
 		[JavaMethod ("showImage")]
 		static void ShowImage (Context context, Uri uri, JObject configuration) =>
-			Show (context, PdfActivityIntentBuilder.FromImageUri (context, Checks.NotNull (uri, "showImage", "imageUri")), configuration);
+			Start (context, PdfActivityIntentBuilder.FromImageUri (context, Checks.NotNull (uri, "showImage", "imageUri")), configuration);
 	}
 
 	[JavaClass ("com/evvira/ui/PdfUiFragmentBuilder")]
@@ -129,6 +205,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromUri")] static JObject FromUri (Context context, Uri [] uris) => From (Name, context, Uris (uris, false));
 		[JavaMethod ("fromImageUri")] static JObject FromImageUri (Context context, Uri uri) => From (Name, context, Uris (new [] { uri }, true));
 		[JavaMethod ("fromDocumentDescriptor")] static JObject FromDescriptors (Context context, DocumentDescriptor [] d) => From (Name, context, d);
+		[JavaMethod ("emptyFragment")] static JObject Empty (Context context) => From (Name, context, new DocumentDescriptor [0]);
 
 		[JavaMethod ("build")]
 		JObject Build ()
@@ -140,56 +217,92 @@ namespace EvviRa.Sdk
 		}
 	}
 
-	/// <summary>A PdfUiFragment shows its first document in a PdfFragment made when it starts, and hears that fragment's
-	/// document events (so a C# subclass's overrides do).</summary>
 	[JavaClass ("com/evvira/ui/PdfUiFragment")]
-	public class PdfUiFragment : JObject
+	public class PdfUiFragment : PdfUi
 	{
-		public List<DocumentDescriptor> Documents = new List<DocumentDescriptor> ();
-		PdfFragment fragment;
+		Context context;
+
+		protected override Context Context => context;
+
+		[JavaMethod ("onAttach")] void Attach (Context context) => this.context = context;
 
 		[JavaMethod ("onStart.()V")]
 		void Start ()
 		{
-			if (fragment != null || Documents.Count == 0)
-				return;
-			fragment = PdfFragment.Of (Documents [0].Sources [0], Get<JObject> ("configuration")?.Get<JObject> ("configuration"));
-			Fields ["pdfFragment"] = fragment;
-			fragment.List ("documentListeners").Add (this);
-			fragment.Start ();
+			if (!shown)
+				Show ();
 		}
+	}
 
-		[JavaMethod ("getDocument")] JObject Document () => fragment?.Document;
+	/// <summary>The SDK's listener with no-op callbacks lets a save go on.</summary>
+	[JavaClass ("com/evvira/listeners/SimpleDocumentListener")]
+	public class SimpleDocumentListener : JObject
+	{
+		[JavaMethod ("onDocumentSave")] bool Save (JObject document, JObject options) => true;
 	}
 
 	[JavaClass ("com/evvira/ui/PdfFragment")]
 	public class PdfFragment : JObject
 	{
-		public JObject Source;
+		public DocumentDescriptor Descriptor;
 		public PdfDocument Document;
+		internal Context Context;
+		internal JObject TextSelection;
+		/// <summary>The active special mode's controller, as the SDK's own views (toolbars) reach it.</summary>
+		internal SpecialModeController Mode { get => Get<SpecialModeController> ("specialModeController"); set => Fields ["specialModeController"] = value; }
 		int pageIndex;
 		readonly List<JObject> selected = new List<JObject> ();
 
-		public static PdfFragment Of (JObject source, JObject configuration)
+		public static PdfFragment Of (DocumentDescriptor descriptor, JObject configuration)
 		{
 			var f = (PdfFragment) Jvm.New (Jvm.FindClass ("com/evvira/ui/PdfFragment"));
-			f.Source = source;
+			f.Descriptor = descriptor;
 			f.Fields ["configuration"] = configuration;
 			return f;
 		}
+
+		static JObject New (string method, DocumentDescriptor descriptor, JObject configuration) => Of (descriptor, Checks.NotNull (configuration, method, "configuration"));
 
 		[JavaMethod ("newInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
 		static JObject New (Uri uri, JObject configuration) => New (uri, null, configuration);
 
 		[JavaMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
-		static JObject New (Uri uri, string password, JObject configuration) => Of (Jvm.New ("com/evvira/document/DocumentSource",
-			Checks.NotNull (uri, "newInstance", "documentUri"), password), Checks.NotNull (configuration, "newInstance", "configuration"));
+		static JObject New (Uri uri, string password, JObject configuration) =>
+			New ("newInstance", DocumentDescriptor.Of (false, Checks.NotNull (uri, "newInstance", "documentUri"), password), configuration);
 
-		void Tell (string listeners, string key, params object [] args)
+		[JavaMethod ("newImageInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject NewImage (Uri uri, JObject configuration) =>
+			New ("newImageInstance", DocumentDescriptor.Of (true, Checks.NotNull (uri, "newImageInstance", "imageUri"), null), configuration);
+
+		[JavaMethod ("newImageInstance.(Lcom/evvira/document/DocumentSource;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject NewImage (JObject source, JObject configuration) => New ("newImageInstance", DocumentDescriptor.Of (true, source), configuration);
+
+		[JavaMethod ("newInstanceFromDocumentSources")]
+		static JObject New (JList sources, JObject configuration) => New ("newInstanceFromDocumentSources", DocumentDescriptor.Of (false, sources.Items), configuration);
+
+		internal void Tell (string listeners, string key, params object [] args)
 		{
 			foreach (var l in List (listeners).Items.ToList ())
 				Jvm.Call (l, key, args);
 		}
+
+		/// <summary>The descriptor's document: the one it holds, an image document (as ImageDocumentLoader opens it), else the
+		/// one document of its sources (as PdfDocumentLoader.openDocuments makes it).</summary>
+		PdfDocument Open ()
+		{
+			if (Descriptor.Get<PdfDocument> ("document") is PdfDocument document)
+				return document;
+			if (Descriptor.Image) {
+				var image = (JObject) Jvm.CallStatic ("com/evvira/document/ImageDocumentLoader",
+					"openDocument.(Landroid/content/Context;Lcom/evvira/document/DocumentSource;)Lcom/evvira/document/ImageDocument;", Context, Descriptor.Sources [0]);
+				Fields ["imageDocument"] = image;
+				return image.Get<PdfDocument> ("document");
+			}
+			return (PdfDocument) Jvm.CallStatic ("com/evvira/document/PdfDocumentLoader",
+				"openDocuments.(Landroid/content/Context;Ljava/util/List;)Lcom/evvira/document/PdfDocument;", Context, Descriptor.Sources);
+		}
+
+		[JavaMethod ("onAttach")] void Attach (Context context) => Context = context;
 
 		/// <summary>Loads the document (once) and tells the document listeners: loaded, or load failed with the Java exception.</summary>
 		[JavaMethod ("onStart.()V")]
@@ -197,7 +310,7 @@ namespace EvviRa.Sdk
 		{
 			if (Document == null) {
 				try {
-					Document = PdfDocument.Load (Source);
+					Document = Open ();
 				} catch (JavaThrow t) {
 					Tell ("documentListeners", "onDocumentLoadFailed.(Ljava/lang/Throwable;)V", t.Throwable);
 					return;
@@ -209,7 +322,7 @@ namespace EvviRa.Sdk
 		}
 
 		const string AnnotationListeners = "onAnnotationUpdatedListeners";
-		JObject Annotations () => Jvm.Call<JObject> (Document, "getAnnotationProvider.()Lcom/evvira/annotations/AnnotationProvider;");
+		JObject Annotations () => Jvm.Call<JObject> (Loaded (), "getAnnotationProvider.()Lcom/evvira/annotations/AnnotationProvider;");
 
 		/// <summary>The fragment hands its annotation listeners on to its document's annotation provider.</summary>
 		[JavaMethod ("addOnAnnotationUpdatedListener")]
@@ -228,6 +341,20 @@ namespace EvviRa.Sdk
 				Annotations ().List (AnnotationListeners).Items.Remove (listener);
 		}
 
+		/// <summary>Adds the annotation through the document's annotation provider, selects it when asked, then runs complete.</summary>
+		[JavaMethod ("addAnnotationToPage")]
+		internal void AddAnnotation (JObject annotation, bool select, JObject complete)
+		{
+			Jvm.Call (Annotations (), "addAnnotationToPage.(Lcom/evvira/annotations/Annotation;)V", annotation);
+			if (select)
+				Select (annotation);
+			if (complete != null)
+				Jvm.Call (complete, "run.()V");
+		}
+
+		[JavaMethod ("notifyAnnotationHasChanged")]
+		void AnnotationChanged (JObject annotation) => Tell (AnnotationListeners, "onAnnotationUpdated.(Lcom/evvira/annotations/Annotation;)V", annotation);
+
 		PdfDocument Loaded () => Document ?? throw Jvm.Throw ("java/lang/IllegalStateException", "No document is loaded yet.");
 
 		[JavaMethod ("getPageCount")] int PageCount () => Document?.Pages.Count ?? 0;
@@ -242,6 +369,35 @@ namespace EvviRa.Sdk
 				return;
 			pageIndex = index;
 			Tell ("documentListeners", "onPageChanged.(Lcom/evvira/document/PdfDocument;I)V", Document, index);
+		}
+
+		/// <summary>A GoTo action goes to its page; a URI action starts a VIEW Intent for its URI on the fragment's Context.</summary>
+		[JavaMethod ("executeAction")]
+		void Execute (JObject action, JObject sender)
+		{
+			if (action.IsInstanceOf ("com/evvira/annotations/actions/GoToAction"))
+				SetPageIndex (Jvm.Call<int> (action, "getPageIndex.()I"));
+			else if (action.IsInstanceOf ("com/evvira/annotations/actions/UriAction"))
+				Context.StartActivity (new Intent (Intent.ActionView) { Data = Uri.Parse (Jvm.Call<string> (action, "getUri.()Ljava/lang/String;")) });
+		}
+
+		/// <summary>Saves a modified document into its file: the document listeners may stop it (onDocumentSave false), then
+		/// hear onDocumentSaved, or onDocumentSaveFailed with the Java exception.</summary>
+		[JavaMethod ("save.()V")]
+		void Save ()
+		{
+			const string D = "Lcom/evvira/document/PdfDocument;";
+			var document = Loaded ();
+			if (!document.Modified || !Allowed ("documentListeners", "onDocumentSave.(" + D + "Lcom/evvira/document/DocumentSaveOptions;)Z",
+					document, Jvm.New (Jvm.FindClass ("com/evvira/document/DocumentSaveOptions"))))
+				return;
+			try {
+				Jvm.Call (document, "saveIfModified");
+			} catch (JavaThrow t) {
+				Tell ("documentListeners", "onDocumentSaveFailed.(" + D + "Ljava/lang/Throwable;)V", document, t.Throwable);
+				return;
+			}
+			Tell ("documentListeners", "onDocumentSaved.(" + D + ")V", document);
 		}
 
 		/// <summary>Selects annotations of the loaded document: each selected listener may veto (onPrepareAnnotationSelection
@@ -265,9 +421,20 @@ namespace EvviRa.Sdk
 		[JavaMethod ("setSelectedAnnotation")] void Select (JObject annotation) => Select (new JList { Items = { annotation } });
 		[JavaMethod ("getSelectedAnnotations")] List<JObject> Selected () => selected.ToList ();
 
+		/// <summary>Deselects the selected annotations (the deselected listeners hear each); true when there were any.</summary>
+		[JavaMethod ("clearSelectedAnnotations")]
+		internal bool ClearSelectedAnnotations ()
+		{
+			var was = selected.ToList ();
+			selected.Clear ();
+			foreach (var a in was)
+				Tell ("onAnnotationDeselectedListeners", "onAnnotationDeselected.(Lcom/evvira/annotations/Annotation;Z)V", a, false);
+			return was.Count > 0;
+		}
+
 		/// <summary>Selects a form element of the loaded document (null deselects): each selected listener may veto, else all hear it.</summary>
 		[JavaMethod ("setSelectedFormElement")]
-		void SelectFormElement (JObject element)
+		internal void SelectFormElement (JObject element)
 		{
 			Loaded ();
 			Fields.Remove ("selectedFormElement");
@@ -275,6 +442,242 @@ namespace EvviRa.Sdk
 				return;
 			Fields ["selectedFormElement"] = element;
 			Tell ("onFormElementSelectedListeners", "onFormElementSelected.(Lcom/evvira/forms/FormElement;)V", element);
+		}
+
+		const string Selection = "Lcom/evvira/datastructures/TextSelection;";
+
+		/// <summary>The text selection listeners may keep the old selection (onBeforeTextSelectionChange false), else it
+		/// changes and they hear onAfterTextSelectionChange (new, old).</summary>
+		internal void SelectText (JObject selection)
+		{
+			if (!Allowed ("onTextSelectionChangeListeners", "onBeforeTextSelectionChange.(" + Selection + Selection + ")Z", selection, TextSelection))
+				return;
+			var old = TextSelection;
+			TextSelection = selection;
+			Tell ("onTextSelectionChangeListeners", "onAfterTextSelectionChange.(" + Selection + Selection + ")V", selection, old);
+		}
+
+		[JavaMethod ("getTextSelection")] JObject GetTextSelection () => TextSelection;
+
+		static SpecialModeController Controller (string name) => (SpecialModeController) Jvm.New (Jvm.FindClass ("com/evvira/ui/special_mode/controller/" + name));
+
+		/// <summary>Leaves the active mode, selects what the new one is for, and its listeners hear it entered.</summary>
+		void Enter (SpecialModeController controller, System.Action select = null)
+		{
+			ExitMode ();
+			select?.Invoke ();
+			controller.Fragment = this;
+			Mode = controller;
+			controller.Tell ("Enter");
+		}
+
+		/// <summary>The listeners of the active mode hear it left, and its selection clears.</summary>
+		[JavaMethod ("exitCurrentlyActiveMode")]
+		internal void ExitMode ()
+		{
+			var mode = Mode;
+			if (mode == null)
+				return;
+			Mode = null;
+			mode.ClearSelection ();
+			mode.Tell ("Exit");
+		}
+
+		[JavaMethod ("enterTextSelectionMode")]
+		void EnterTextSelection (int pageIndex, JObject range)
+		{
+			var selection = (JObject) Jvm.CallStatic ("com/evvira/datastructures/TextSelection",
+				"fromTextRange.(Lcom/evvira/document/PdfDocument;ILcom/evvira/datastructures/Range;)Lcom/evvira/datastructures/TextSelection;", Loaded (), pageIndex, range);
+			Enter (Controller ("TextSelectionController"), () => SelectText (selection));
+		}
+
+		/// <summary>The creation controller keeps the tool and variant (no binding member reads them back).</summary>
+		[JavaMethod ("enterAnnotationCreationMode")]
+		void EnterAnnotationCreation (JObject tool, JObject variant)
+		{
+			var controller = Controller ("AnnotationCreationController");
+			controller.Fields ["activeAnnotationTool"] = tool;
+			controller.Fields ["activeAnnotationToolVariant"] = variant;
+			Enter (controller);
+		}
+
+		[JavaMethod ("enterAnnotationEditingMode")]
+		void EnterAnnotationEditing (JObject annotation) => Enter (Controller ("AnnotationEditingController"), () => Select (annotation));
+
+		[JavaMethod ("enterFormEditingMode")]
+		void EnterFormEditing (JObject element) => Enter (Controller ("FormEditingController"), () => SelectFormElement (element));
+	}
+
+	/// <summary>The controller of a special mode, handed to the mode's listeners (kept as "on" + Mode + "ModeChangeListeners"):
+	/// they hear "onEnter" + Mode + "Mode" and "onExit" + Mode + "Mode" with it; exitActiveMode leaves the mode.</summary>
+	public abstract class SpecialModeController : JObject
+	{
+		internal PdfFragment Fragment;
+
+		protected abstract string Mode { get; }
+
+		/// <summary>Drops what the mode selected, as it is left.</summary>
+		internal virtual void ClearSelection () { }
+
+		internal void Tell (string change) => Fragment.Tell ("on" + Mode + "ModeChangeListeners", "on" + change + Mode + "Mode.(L" + Class.Name + ";)V", this);
+
+		[JavaMethod ("getFragment")] JObject GetFragment () => Fragment;
+
+		[JavaMethod ("exitActiveMode")]
+		protected void Exit ()
+		{
+			if (Fragment.Mode == this)
+				Fragment.ExitMode ();
+		}
+	}
+
+	[JavaClass ("com/evvira/ui/special_mode/controller/AnnotationCreationController")]
+	public class AnnotationCreationController : SpecialModeController
+	{
+		protected override string Mode => "AnnotationCreation";
+	}
+
+	[JavaClass ("com/evvira/ui/special_mode/controller/AnnotationEditingController")]
+	public class AnnotationEditingController : SpecialModeController
+	{
+		protected override string Mode => "AnnotationEditing";
+		internal override void ClearSelection () => Fragment.ClearSelectedAnnotations ();
+	}
+
+	/// <summary>Marks the fragment's text selection with an annotation over its text blocks' rects, searches its text, and
+	/// tells what the fragment's configuration (SDK defaults where unset: editing and all tools enabled) and the PDF's
+	/// permissions allow.</summary>
+	[JavaClass ("com/evvira/ui/special_mode/controller/TextSelectionController")]
+	public class TextSelectionController : SpecialModeController
+	{
+		protected override string Mode => "TextSelection";
+		internal override void ClearSelection () => Fragment.TextSelection = null;
+
+		JObject Selection => Fragment.TextSelection;
+
+		[JavaMethod ("getTextSelection")] JObject GetSelection () => Selection;
+		[JavaMethod ("setTextSelection")] void SetSelection (JObject selection) => Fragment.SelectText (selection);
+
+		JList Rects ()
+		{
+			var rects = new JList ();
+			foreach (var block in Selection.Get<JList> ("textBlocks").Items)
+				rects.Items.AddRange (block.Get<JList> ("pageRects").Items);
+			return rects;
+		}
+
+		/// <summary>An annotation of the class on the selection's page, its bounding box holding the rects.</summary>
+		JObject Over (string annotationClass, JList rects)
+		{
+			var r = rects.Items.Select (Jvm.Peer<Android.Graphics.RectF>).ToList ();
+			var annotation = Jvm.New (Jvm.FindClass ("com/evvira/annotations/" + annotationClass));
+			annotation.Fields ["pageIndex"] = Selection.Get<int> ("pageIndex");
+			annotation.Set ("boundingBox", new Android.Graphics.RectF (r.Min (x => x.Left), r.Max (x => x.Top), r.Max (x => x.Right), r.Min (x => x.Bottom)));
+			return annotation;
+		}
+
+		/// <summary>Adds a markup annotation over the selection's rects; a kind the binding has no class for is, as one read
+		/// from a PDF, an UnknownAnnotation of that type.</summary>
+		void Mark (string annotationClass, string type)
+		{
+			var rects = Rects ();
+			var annotation = Over (annotationClass, rects);
+			annotation.Set ("rects", rects);
+			if (type != null)
+				annotation.Set ("type", Jvm.CallStatic ("com/evvira/annotations/AnnotationType", "valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/AnnotationType;", type));
+			Fragment.AddAnnotation (annotation, false, null);
+		}
+
+		[JavaMethod ("highlightSelectedText")] void Highlight () => Mark ("UnknownAnnotation", "HIGHLIGHT");
+		[JavaMethod ("redactSelectedText")] void Redact () => Mark ("RedactionAnnotation", null);
+		[JavaMethod ("createLinkAboveSelectedText")] void Link () => Fragment.AddAnnotation (Over ("LinkAnnotation", Rects ()), false, null);
+
+		[JavaMethod ("searchSelectedText")]
+		void Search ()
+		{
+			if (Get<JObject> ("onSearchSelectedTextListener") is JObject listener)
+				Jvm.Call (listener, "onSearchSelectedText.(Ljava/lang/String;)V", Selection.Get<string> ("text"));
+		}
+
+		bool ToolEnabled (string tool)
+		{
+			var c = Fragment.Get<JObject> ("configuration");
+			var tools = c?.Get<JList> ("enabledAnnotationTools")?.Items;
+			return (c == null || c.Get ("annotationEditingEnabled", true)) && (tools == null || tools.Count == 0 || tools.Any (t => Jvm.JavaString (t) == tool));
+		}
+
+		/// <summary>The PDF's /P permissions have the bit (an unencrypted PDF allows all).</summary>
+		bool Permits (int bit)
+		{
+			using var pdf = Fragment.Document.OpenPdf ();
+			var t = pdf.Structure.Trailer.EncryptionToken;
+			var e = t as DictionaryToken ?? (t is IndirectReferenceToken r ? pdf.Structure.GetObject (r.Data).Data as DictionaryToken : null);
+			return e == null || !e.TryGet (NameToken.P, out NumericToken p) || (p.Int & bit) != 0;
+		}
+
+		[JavaMethod ("isTextHighlightingEnabledByConfiguration")] bool CanHighlight () => ToolEnabled ("HIGHLIGHT");
+		[JavaMethod ("isRedactionEnabledByConfiguration")] bool CanRedact () => ToolEnabled ("REDACTION");
+		[JavaMethod ("isLinkCreationEnabledByConfiguration")] bool CanLink () => ToolEnabled ("LINK");
+		[JavaMethod ("isTextSharingEnabledByConfiguration")]
+		bool CanShare () => Fragment.Get<JObject> ("configuration")?.Get<JList> ("enabledShareFeatures") is not JList l || l.Items.Any (f => Jvm.JavaString (f) == "TEXT_SELECTION_SHARING");
+		[JavaMethod ("isTextExtractionEnabledByDocumentPermissions")] bool CanExtract () => Permits (1 << 4);
+		[JavaMethod ("isTextSpeakEnabledByDocumentPermissions")] bool CanSpeak () => Permits (1 << 9);
+	}
+
+	/// <summary>Moves the fragment's form element selection through the document's form elements in order, and clears the
+	/// selected element's value (text, choice or button state) through the element's own Java methods.</summary>
+	[JavaClass ("com/evvira/ui/special_mode/controller/FormEditingController")]
+	public class FormEditingController : SpecialModeController
+	{
+		const string Forms = "com/evvira/forms/";
+		protected override string Mode => "FormElementEditing";
+		internal override void ClearSelection () => Fragment.SelectFormElement (null);
+
+		JObject Current () => Fragment.Get<JObject> ("selectedFormElement");
+
+		List<JObject> Elements () => ((JList) Jvm.Call (Jvm.Call<JObject> (Fragment.Document, "getFormProvider.()Lcom/evvira/forms/FormProvider;"),
+			"getFormElements.()Ljava/util/List;")).Items;
+
+		bool Move (int by)
+		{
+			var elements = Elements ();
+			int i = elements.IndexOf (Current ()) + by;
+			if (i < 0 || i >= elements.Count)
+				return false;
+			Fragment.SelectFormElement (elements [i]);
+			return Current () == elements [i];
+		}
+
+		[JavaMethod ("getCurrentlySelectedFormElement")] JObject Selected () => Current ();
+		[JavaMethod ("selectNextFormElement")] bool Next () => Move (1);
+		[JavaMethod ("selectPreviousFormElement")] bool Previous () => Move (-1);
+		[JavaMethod ("hasNextElement")] bool HasNext () => Elements ().IndexOf (Current ()) + 1 < Elements ().Count;
+		[JavaMethod ("hasPreviousElement")] bool HasPrevious () => Elements ().IndexOf (Current ()) > 0;
+
+		[JavaMethod ("canClearFormField")]
+		bool CanClear () => Current () is JObject e && (e.IsInstanceOf (Forms + "TextFormElement") ? !string.IsNullOrEmpty (Jvm.Call<string> (e, "getText.()Ljava/lang/String;"))
+			: e.IsInstanceOf (Forms + "ChoiceFormElement") ? ((JList) Jvm.Call (e, "getSelectedIndexes.()Ljava/util/List;")).Items.Count > 0
+			: Jvm.Call<bool> (e, "isSelected.()Z"));
+
+		[JavaMethod ("clearFormField")]
+		bool Clear ()
+		{
+			if (!CanClear ())
+				return false;
+			var e = Current ();
+			if (e.IsInstanceOf (Forms + "TextFormElement"))
+				return Jvm.Call<bool> (e, "setText.(Ljava/lang/String;)Z", "");
+			if (!e.IsInstanceOf (Forms + "ChoiceFormElement"))
+				return Jvm.Call<bool> (e, "deselect.()Z");
+			Jvm.Call (e, "setSelectedIndexes.(Ljava/util/List;)V", new JList ());
+			return true;
+		}
+
+		[JavaMethod ("finishEditing")]
+		bool Finish ()
+		{
+			Exit ();
+			return true;
 		}
 	}
 }

@@ -1,16 +1,18 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text;
 using Android.Content;
 using Android.Graphics;
 using AndroidX.Fragment.App;
 using EvviRa.Annotations;
+using EvviRa.Annotations.Actions;
 using EvviRa.Configuration;
 using EvviRa.Configuration.Activity;
+using EvviRa.Datastructures;
 using EvviRa.Document;
 using EvviRa.Listeners;
 using EvviRa.UI;
+using EvviRa.UI.SpecialMode.Controller;
+using Java.Vm;
 using Xunit;
 
 namespace EvviRa.Android.Tests {
@@ -22,6 +24,7 @@ namespace EvviRa.Android.Tests {
 			public override void OnDocumentLoaded (IPdfDocument document) => Heard.Add ("loaded " + document.PageCount);
 			public override void OnDocumentLoadFailed (Java.Lang.Throwable exception) => Heard.Add ("failed " + exception.Message);
 			public override void OnPageChanged (IPdfDocument document, int pageIndex) => Heard.Add ("page " + pageIndex);
+			public override void OnDocumentSaved (IPdfDocument document) => Heard.Add ("saved");
 		}
 
 		static PdfFragment Fragment (string path, out Recorder recorder)
@@ -60,6 +63,11 @@ namespace EvviRa.Android.Tests {
 			Assert.Same (first, intent.Data);
 			Assert.Equal (new [] { null, "pw" }, intent.Extras.Values ["EvviRa.Passwords"]);
 			Assert.Same (configuration, intent.Extras.Values ["EvviRa.Configuration"]);
+
+			var empty = PdfActivityIntentBuilder.EmptyActivity (context).Build ();
+			Assert.Equal ("com.evvira.ui.PdfActivity", empty.Component);
+			Assert.Null (empty.Data);
+			Assert.Equal ("b.pdf", DocumentDescriptor.FromDocumentSource (new DocumentSource (TestPdf.Uri ("/tmp/b.pdf"))).GetTitle (context));
 		}
 
 		[Fact]
@@ -73,7 +81,7 @@ namespace EvviRa.Android.Tests {
 		[Fact]
 		public void AddedFragmentLoadsDocumentAndReportsPageChanges ()
 		{
-			var fragment = Fragment (TestPdf.Make ("Doc", "one", "two"), out var recorder);
+			var fragment = Fragment (TestPdf.Make ("Doc", "one", "second page", "three"), out var recorder);
 			IPdfDocument loaded = null;
 			var pages = new List<int> ();
 			fragment.DocumentLoaded += (s, e) => loaded = e.Document;
@@ -89,11 +97,41 @@ namespace EvviRa.Android.Tests {
 			fragment.Document.AnnotationProvider.RemoveAnnotationFromPage (note);
 			Assert.Equal (new [] { "created 1", "removed 1" }, annotations);
 
-			Assert.Equal (2, loaded.PageCount);
+			Assert.Equal (3, loaded.PageCount);
 			Assert.Equal ("Doc", fragment.Document.Title);
-			Assert.Equal (new [] { "loaded 2", "page 1" }, recorder.Heard);
+			Assert.Equal (new [] { "loaded 3", "page 1" }, recorder.Heard);
 			Assert.Equal (new [] { 1 }, pages);
 			Assert.Equal (1, fragment.PageIndex);
+
+			// Special modes, actions, adding and saving, heard by C# listeners.
+			var heard = new List<string> ();
+			fragment.BeforeTextSelectionChange += (s, e) => heard.Add ("before " + e.P0.Text);
+			fragment.AfterTextSelectionChange += (s, e) => heard.Add ("after " + e.P0.Text);
+			fragment.EnterAnnotationCreationModeEvent += (s, e) => heard.Add ("enter creation");
+			fragment.ExitAnnotationCreationMode += (s, e) => heard.Add ("exit creation");
+			fragment.DocumentSave += (s, e) => heard.Add ("save");
+			fragment.EnterTextSelectionMode (1, new Range (0, 5));
+			Assert.Equal ("secon", fragment.TextSelection.Text);
+			// No C# type wraps a TextSelectionController (the binding has no ITextSelectionControllerInvoker): the test takes the
+			// part of the SDK's text selection toolbar, whose redact item calls the controller of the active mode.
+			Jvm.Call (Jvm.Get (fragment.Handle).Get<JObject> ("specialModeController"), "redactSelectedText.()V");
+			var redaction = Assert.IsType<RedactionAnnotation> (fragment.Document.AnnotationProvider.GetAnnotations (1).Last ());
+			Assert.Equal (((TextBlock) fragment.TextSelection.TextBlocks [0]).PageRects.Cast<RectF> (), redaction.Rects);
+			fragment.EnterAnnotationCreationMode (AnnotationTool.Ink);
+			fragment.ExitCurrentlyActiveMode ();
+			Assert.Null (fragment.TextSelection);
+			Assert.Equal (new [] { "before secon", "after secon", "enter creation", "exit creation" }, heard);
+
+			fragment.ExecuteAction (new GoToAction (2));
+			Assert.Equal (new [] { 1, 2 }, pages);
+			var link = new LinkAnnotation (0);
+			fragment.AddAnnotationToPage (link, true);
+			Assert.Contains (link, fragment.Document.AnnotationProvider.GetAnnotations (0));
+			Assert.Same (link, Assert.Single (fragment.SelectedAnnotations));
+			fragment.Save ();
+			Assert.Equal ("save", heard.Last ());
+			Assert.Equal (new [] { "loaded 3", "page 1", "page 2", "saved" }, recorder.Heard);
+			Assert.False (fragment.Document.WasModified ());
 		}
 
 		[Fact]
@@ -113,28 +151,21 @@ namespace EvviRa.Android.Tests {
 			new FragmentActivity ().SupportFragmentManager.Add (loaded, "pdf");
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => loaded.PageIndex = 1);
 			Assert.Equal (new [] { "loaded 1" }, recorder.Heard);
-		}
 
-		// A one-page PDF whose AcroForm has one text field.
-		static string FormPdf ()
-		{
-			var objects = new[] { "<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R] >> >>", "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-				"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 300 300] /Annots [4 0 R] >>",
-				"<< /Type /Annot /Subtype /Widget /FT /Tx /T (name) /V (Ann) /Rect [10 250 290 270] /P 3 0 R >>" };
-			var pdf = new StringBuilder ("%PDF-1.4\n");
-			var offsets = objects.Select ((o, i) => { int at = pdf.Length; pdf.Append ($"{i + 1} 0 obj\n{o}\nendobj\n"); return at; }).ToList ();
-			int xref = pdf.Length;
-			pdf.Append ($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n" + string.Concat (offsets.Select (o => $"{o:D10} 00000 n \n")));
-			pdf.Append ($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
-			var path = Path.Combine (Path.GetTempPath (), "evvira-form-" + Path.GetRandomFileName () + ".pdf");
-			File.WriteAllText (path, pdf.ToString (), Encoding.ASCII);
-			return path;
+			var configuration = new PdfConfiguration.Builder ().Build ();
+			var image = PdfFragment.NewImageInstance (TestPdf.Uri (TestPdf.Png (30, 20)), configuration);
+			var sources = PdfFragment.NewInstanceFromDocumentSources (new [] { new DocumentSource (TestPdf.Uri (TestPdf.Make ("A", "one"))),
+				new DocumentSource (TestPdf.Uri (TestPdf.Make ("B", "two", "three"))) }, configuration);
+			new FragmentActivity ().SupportFragmentManager.Add (image, "image");
+			new FragmentActivity ().SupportFragmentManager.Add (sources, "sources");
+			Assert.Equal (30, image.Document.GetPageSize (0).Width);
+			Assert.Equal ("three", sources.Document.GetPageText (2).Trim ());
 		}
 
 		[Fact]
 		public void SelectingAnnotationOrFormElementReachesSelectionListenersUnlessVetoed ()
 		{
-			var fragment = Fragment (FormPdf (), out _);
+			var fragment = Fragment (TestPdf.Form (), out _);
 			new FragmentActivity ().SupportFragmentManager.Add (fragment, "pdf");
 			var note = new FreeTextAnnotation (0, new RectF (10, 100, 200, 50), "note");
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => fragment.SetSelectedAnnotation (note));
@@ -157,6 +188,13 @@ namespace EvviRa.Android.Tests {
 			fragment.SelectedFormElement = element;
 			Assert.Equal (new [] { "note", "name" }, selected);
 			Assert.Same (element, fragment.SelectedFormElement);
+
+			IFormEditingController editing = null;
+			fragment.EnterFormElementEditingMode += (s, e) => editing = e.P0;
+			fragment.EnterFormEditingMode (element);
+			Assert.True (editing.SelectNextFormElement ());
+			Assert.Equal ("agree", editing.CurrentlySelectedFormElement.FormField.Name);
+			Assert.Equal (new [] { "note", "name", "name", "agree" }, selected);
 		}
 
 		[Fact]
@@ -165,11 +203,18 @@ namespace EvviRa.Android.Tests {
 			var configuration = new PdfActivityConfiguration.Builder (context).Build ();
 			var ui = PdfUiFragmentBuilder.FromUri (context, TestPdf.Uri (TestPdf.Make ("Ui", "one", "two", "three"))).Configuration (configuration).Build ();
 			Assert.Null (ui.PdfFragment);
+			Assert.Throws<Java.Lang.IllegalStateException> (() => ui.RequirePdfFragment ());
 
 			new FragmentActivity ().SupportFragmentManager.Add (ui, "ui");
 			Assert.Equal (3, ui.Document.PageCount);
 			Assert.Equal ("Ui", ui.PdfFragment.Document.Title);
 			Assert.Same (configuration, ui.Configuration);
+
+			ui.SetDocumentFromUri (TestPdf.Uri (TestPdf.Make ("Second", "page")), null);
+			Assert.Equal ("Second", ui.Document.Title);
+			Assert.Same (ui.Document, ui.RequirePdfFragment ().Document);
+			ui.SetUserInterfaceVisible (false, true);
+			Assert.False (ui.IsUserInterfaceVisible);
 		}
 	}
 }
