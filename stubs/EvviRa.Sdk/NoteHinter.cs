@@ -1,8 +1,10 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.ui.drawable.PdfDrawableProvider (its observers told of
-// changed drawables), com.evvira.ui.drawable.PdfDrawable (keeps the transformation it is given) and
+// changed drawables), com.evvira.ui.drawable.PdfDrawable (keeps the transformation it is given),
 // com.evvira.ui.note.AnnotationNoteHinter: a hinter drawable for each annotation of a page that carries a note
-// (contents), of the kind that fits the annotation; the hinter hears annotation changes and tells its observers.
+// (contents), of the kind that fits the annotation; the hinter hears annotation changes and tells its observers; and
+// com.evvira.annotations.links.LinkAnnotationHighlighter: a drawable per link annotation of a page, at its bounding box.
 // Nothing is drawn.
+using System.Collections.Generic;
 using System.Linq;
 using Java.Vm;
 
@@ -23,6 +25,10 @@ namespace EvviRa.Sdk
 			foreach (var o in Observers.Items.ToList ())
 				Jvm.Call (o, P + ")V", this);
 		}
+
+		/// <summary>The annotations of the document's page, from its annotation provider.</summary>
+		protected static List<JObject> Annotations (JObject document, int pageIndex) =>
+			((JList) Jvm.Call ((JObject) Jvm.Call (document, "getAnnotationProvider"), "getAnnotations.(I)Ljava/util/List;", pageIndex)).Items;
 
 		[JavaMethod ("notifyDrawablesChanged.(I)V")]
 		protected void Notify (int pageIndex)
@@ -58,8 +64,7 @@ namespace EvviRa.Sdk
 		JList Drawables (JObject context, JObject document, int pageIndex)
 		{
 			var drawables = new JList ();
-			var annotations = (JList) Jvm.Call ((JObject) Jvm.Call (document, "getAnnotationProvider"), "getAnnotations.(I)Ljava/util/List;", pageIndex);
-			foreach (var a in annotations.Items) {
+			foreach (var a in Annotations (document, pageIndex)) {
 				var kind = kinds.FirstOrDefault (k => a.IsInstanceOf (k.annotation)).drawable;
 				if (kind != null && !string.IsNullOrEmpty (Jvm.Call<string> (a, "getContents.()Ljava/lang/String;")))
 					drawables.Add (Jvm.New (kind, null, a, theme));
@@ -72,5 +77,18 @@ namespace EvviRa.Sdk
 		[JavaMethod ("onAnnotationCreated")] void Created (JObject a) => Changed (a);
 		[JavaMethod ("onAnnotationUpdated")] void Updated (JObject a) => Changed (a);
 		[JavaMethod ("onAnnotationRemoved")] void Removed (JObject a) => Changed (a);
+	}
+
+	[JavaClass ("com/evvira/annotations/links/LinkAnnotationHighlighter")]
+	public class LinkAnnotationHighlighter : PdfDrawableProvider
+	{
+		[JavaMethod ("getDrawablesForPage")]
+		List<JObject> Drawables (JObject context, JObject document, int pageIndex) => Annotations (document, pageIndex)
+			.Where (a => a.IsInstanceOf ("com/evvira/annotations/LinkAnnotation")).Select (a => {
+				var d = Jvm.New (Jvm.FindClass ("com/evvira/ui/drawable/PdfDrawable"));
+				d.Fields ["linkAnnotation"] = a;
+				d.Fields ["bounds"] = Jvm.Call (a, "getBoundingBox.()Landroid/graphics/RectF;");
+				return d;
+			}).ToList ();
 	}
 }

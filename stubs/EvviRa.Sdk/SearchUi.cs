@@ -2,7 +2,8 @@
 // PdfSearchViewModular over AbstractPdfSearchView) and SearchResultHighlighter. Text put in a view's input field with
 // "search" runs TextSearch on the view's document at once (no worker thread), with the view's max results, snippet length
 // and start characters (its own, or a search configuration's); the view tells its listener of the start, the results and
-// the end. The highlighter gives a drawable per kept result of a page. Nothing is drawn.
+// the end. Showing or hiding a view sets its (Android) IsShown and tells its visibility listeners. The highlighter gives a
+// drawable per kept result of a page. Nothing is drawn.
 using System.Linq;
 using Java.Vm;
 
@@ -67,6 +68,21 @@ namespace EvviRa.Sdk
 		{
 			Fields ["inputFieldText"] = new JString ("");
 			Tell ("onSearchCleared.()V");
+		}
+
+		[JavaMethod ("clearDocument")] void ClearDocument () => document = configuration = null;
+
+		[JavaMethod ("show")] void Show () => Shown (true, "onShow");
+		[JavaMethod ("hide")] void Hide () => Shown (false, "onHide");
+
+		void Shown (bool shown, string key)
+		{
+			var view = Jvm.Peer<Android.Views.View> (this);
+			if (view.IsShown == shown)
+				return;
+			view.IsShown = shown;
+			foreach (var l in List ("onVisibilityChangedListeners").Items.ToList ())
+				Jvm.Call (l, key + ".(Landroid/view/View;)V", this);
 		}
 
 		[JavaMethod ("onSearchStarted")] void Started (string query) => Tell ("onSearchStarted.(Ljava/lang/String;)V", query);

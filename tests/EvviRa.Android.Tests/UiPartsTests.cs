@@ -3,10 +3,12 @@ using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using EvviRa.Annotations;
+using EvviRa.Annotations.Links;
 using EvviRa.Configuration.Search;
 using EvviRa.Document;
 using EvviRa.Document.Search;
 using EvviRa.Document.Sharing;
+using EvviRa.Listeners;
 using EvviRa.Media;
 using EvviRa.UI;
 using EvviRa.UI.ActionMenuSdk;
@@ -65,6 +67,11 @@ namespace EvviRa.Android.Tests {
 			public void OnSearchError (Java.Lang.Throwable error) => Heard.Add ("error");
 			public void OnSearchCleared () => Heard.Add ("cleared");
 			public void OnSearchResultSelected (SearchResult result) => Heard.Add ("selected");
+		}
+
+		class VisibilityListener (List<string> Heard) : Java.Lang.Object, IOnVisibilityChangedListener {
+			public void OnShow (global::Android.Views.View view) => Heard.Add ("show");
+			public void OnHide (global::Android.Views.View view) => Heard.Add ("hide");
 		}
 
 		IPdfDocument Open (params string [] pages) => PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Make ("Ui", pages)));
@@ -138,6 +145,18 @@ namespace EvviRa.Android.Tests {
 			highlighter.SetSearchResults (new TextSearch (document, null).PerformSearch ("apple"));
 			Assert.IsAssignableFrom<PdfDrawable> (Assert.Single (highlighter.GetDrawablesForPage (context, document, 2)));
 			Assert.Empty (highlighter.GetDrawablesForPage (context, document, 1));
+			document.AnnotationProvider.AddAnnotationToPage (new LinkAnnotation (1) { BoundingBox = new RectF (10, 30, 40, 10) });
+			Assert.Single (new LinkAnnotationHighlighter (context).GetDrawablesForPage (context, document, 1));
+
+			heard.Clear ();
+			inline.AddOnVisibilityChangedListener (new VisibilityListener (heard));
+			inline.Show ();
+			Assert.True (inline.IsShown);
+			inline.Hide ();
+			inline.ClearDocument ();
+			inline.SetInputFieldText ("apple", true);
+			Assert.False (inline.IsShown);
+			Assert.Equal (new [] { "show", "hide", "started apple", "error" }, heard);
 		}
 	}
 }
