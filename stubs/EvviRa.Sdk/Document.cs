@@ -1,6 +1,6 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.PdfDocumentLoader, DocumentSource, PdfDocument,
 // ImageDocumentLoader/ImageDocument, Size and Range. A document is the PDF file behind its Uri or DocumentSource, read
-// with PdfPig (pages, sizes, boxes, text, title); saving writes its annotations and form values into the PDF (Saving.cs).
+// with PdfPig (pages, sizes, boxes, text, title, /P permissions); saving writes its annotations and form values into the PDF (Saving.cs).
 // A document of several sources is one PDF of their pages in order, copied with PdfPig's PdfDocumentBuilder; its path
 // (for saving without a path, the uid and checkpoints) is its first source's. Text rects and character positions are the
 // boxes of PdfPig's letters (their loose glyph rectangles: advance width, font ascent to descent).
@@ -13,6 +13,7 @@ using System.Linq;
 using Android.Graphics;
 using Java.Vm;
 using UglyToad.PdfPig;
+using UglyToad.PdfPig.Tokens;
 using UglyToad.PdfPig.Writer;
 
 namespace EvviRa.Sdk
@@ -112,6 +113,15 @@ namespace EvviRa.Sdk
 			} catch (Exception e) when (!(e is JavaThrow)) {
 				throw Jvm.Throw ("java/io/IOException", "Could not open the PDF: " + e.Message);
 			}
+		}
+
+		/// <summary>The PDF's /P permissions have the bit (an unencrypted PDF allows all).</summary>
+		public bool Permits (int bit)
+		{
+			using var pdf = OpenPdf ();
+			var t = pdf.Structure.Trailer.EncryptionToken;
+			var e = t as DictionaryToken ?? (t is IndirectReferenceToken r ? pdf.Structure.GetObject (r.Data).Data as DictionaryToken : null);
+			return e == null || !e.TryGet (NameToken.P, out NumericToken p) || (p.Int & bit) != 0;
 		}
 
 		void Read (byte [] bytes)

@@ -7,7 +7,6 @@ using System.Linq;
 using Android.Content;
 using AndroidX.Fragment.App;
 using Java.Vm;
-using UglyToad.PdfPig.Tokens;
 
 namespace EvviRa.Sdk
 {
@@ -16,16 +15,7 @@ namespace EvviRa.Sdk
 	{
 		/// <summary>The PDF allows printing (no encryption, or bit 3 of its /P permissions) and the document's policy allows PRINTING.</summary>
 		[JavaMethod ("hasPrintPermission")]
-		bool HasPrintPermission (PdfDocument document)
-		{
-			using (var pdf = document.OpenPdf ()) {
-				var t = pdf.Structure.Trailer.EncryptionToken;
-				var e = t as DictionaryToken ?? (t is IndirectReferenceToken r ? pdf.Structure.GetObject (r.Data).Data as DictionaryToken : null);
-				if (e != null && e.TryGet (NameToken.P, out NumericToken p) && (p.Int & 4) == 0)
-					return false;
-			}
-			return Policy.Allows (document, "PRINTING");
-		}
+		bool HasPrintPermission (PdfDocument document) => document.Permits (4) && Policy.Allows (document, "PRINTING");
 
 		/// <summary>The configuration's printing setting.</summary>
 		[JavaMethod ("isPrintingAvailable")] bool IsPrintingAvailable (JObject configuration) => Jvm.Call<bool> (configuration, "isPrintingEnabled.()Z");

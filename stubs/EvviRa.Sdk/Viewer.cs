@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Java.Vm;
-using UglyToad.PdfPig.Tokens;
 using Uri = Android.Net.Uri;
 
 namespace EvviRa.Sdk
@@ -606,22 +605,13 @@ namespace EvviRa.Sdk
 			return (c == null || c.Get ("annotationEditingEnabled", true)) && (tools == null || tools.Count == 0 || tools.Any (t => Jvm.JavaString (t) == tool));
 		}
 
-		/// <summary>The PDF's /P permissions have the bit (an unencrypted PDF allows all).</summary>
-		bool Permits (int bit)
-		{
-			using var pdf = Fragment.Document.OpenPdf ();
-			var t = pdf.Structure.Trailer.EncryptionToken;
-			var e = t as DictionaryToken ?? (t is IndirectReferenceToken r ? pdf.Structure.GetObject (r.Data).Data as DictionaryToken : null);
-			return e == null || !e.TryGet (NameToken.P, out NumericToken p) || (p.Int & bit) != 0;
-		}
-
 		[JavaMethod ("isTextHighlightingEnabledByConfiguration")] bool CanHighlight () => ToolEnabled ("HIGHLIGHT");
 		[JavaMethod ("isRedactionEnabledByConfiguration")] bool CanRedact () => ToolEnabled ("REDACTION");
 		[JavaMethod ("isLinkCreationEnabledByConfiguration")] bool CanLink () => ToolEnabled ("LINK");
 		[JavaMethod ("isTextSharingEnabledByConfiguration")]
 		bool CanShare () => Fragment.Get<JObject> ("configuration")?.Get<JList> ("enabledShareFeatures") is not JList l || l.Items.Any (f => Jvm.JavaString (f) == "TEXT_SELECTION_SHARING");
-		[JavaMethod ("isTextExtractionEnabledByDocumentPermissions")] bool CanExtract () => Permits (1 << 4);
-		[JavaMethod ("isTextSpeakEnabledByDocumentPermissions")] bool CanSpeak () => Permits (1 << 9);
+		[JavaMethod ("isTextExtractionEnabledByDocumentPermissions")] bool CanExtract () => Fragment.Document.Permits (1 << 4);
+		[JavaMethod ("isTextSpeakEnabledByDocumentPermissions")] bool CanSpeak () => Fragment.Document.Permits (1 << 9);
 	}
 
 	/// <summary>Moves the fragment's form element selection through the document's form elements in order, and clears the

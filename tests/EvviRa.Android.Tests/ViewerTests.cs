@@ -12,7 +12,6 @@ using EvviRa.Document;
 using EvviRa.Listeners;
 using EvviRa.UI;
 using EvviRa.UI.SpecialMode.Controller;
-using Java.Vm;
 using Xunit;
 
 namespace EvviRa.Android.Tests {
@@ -110,13 +109,13 @@ namespace EvviRa.Android.Tests {
 			fragment.EnterAnnotationCreationModeEvent += (s, e) => heard.Add ("enter creation");
 			fragment.ExitAnnotationCreationMode += (s, e) => heard.Add ("exit creation");
 			fragment.DocumentSave += (s, e) => heard.Add ("save");
+			ITextSelectionController controller = null;
+			fragment.EnterTextSelectionModeEvent += (s, e) => controller = e.P0;
 			fragment.EnterTextSelectionMode (1, new Range (0, 5));
-			Assert.Equal ("secon", fragment.TextSelection.Text);
-			// No C# type wraps a TextSelectionController (the binding has no ITextSelectionControllerInvoker): the test takes the
-			// part of the SDK's text selection toolbar, whose redact item calls the controller of the active mode.
-			Jvm.Call (Jvm.Get (fragment.Handle).Get<JObject> ("specialModeController"), "redactSelectedText.()V");
+			Assert.Equal ("secon", controller.TextSelection.Text);
+			controller.RedactSelectedText ();
 			var redaction = Assert.IsType<RedactionAnnotation> (fragment.Document.AnnotationProvider.GetAnnotations (1).Last ());
-			Assert.Equal (((TextBlock) fragment.TextSelection.TextBlocks [0]).PageRects.Cast<RectF> (), redaction.Rects);
+			Assert.Equal (((TextBlock) controller.TextSelection.TextBlocks [0]).PageRects.Cast<RectF> (), redaction.Rects);
 			fragment.EnterAnnotationCreationMode (AnnotationTool.Ink);
 			fragment.ExitCurrentlyActiveMode ();
 			Assert.Null (fragment.TextSelection);
