@@ -159,6 +159,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getDocument")] JObject Document () => fragment?.Document;
 		[JavaMethod ("requirePdfFragment")] JObject RequireFragment () => fragment ?? throw Jvm.Throw ("java/lang/IllegalStateException", "The PdfFragment is not created yet.");
 		[JavaMethod ("setPageIndex")] void SetPageIndex (int pageIndex, bool animated) => Jvm.Call (RequireFragment (), "setPageIndex.(I)V", pageIndex);
+		[JavaMethod ("getPageIndex")] int PageIndex () => Jvm.Call<int> (RequireFragment (), "getPageIndex.()I");
 		[JavaMethod ("setUserInterfaceVisible")] void SetVisible (bool show, bool animated) => Fields ["userInterfaceVisible"] = show;
 		[JavaMethod ("hideUserInterface")] void Hide () => SetVisible (false, false);
 		[JavaMethod ("isUserInterfaceVisible")] bool Visible () => Get ("userInterfaceVisible", true);

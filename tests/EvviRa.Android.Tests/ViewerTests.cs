@@ -208,6 +208,14 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (3, ui.Document.PageCount);
 			Assert.Equal ("Ui", ui.PdfFragment.Document.Title);
 			Assert.Same (configuration, ui.Configuration);
+			ui.PageIndex = 2;
+			Assert.Equal ((2, 2), (ui.PageIndex, ui.PdfFragment.PageIndex));
+
+			var activity = new PdfActivity ();
+			Assert.Throws<Java.Lang.IllegalStateException> (() => activity.PageIndex);
+			activity.SetDocumentFromUri (TestPdf.Uri (TestPdf.Make ("Act", "one", "two", "three")), null);
+			activity.SetPageIndex (2, false);
+			Assert.Equal ((2, 2), (activity.PageIndex, activity.RequirePdfFragment ().PageIndex));
 
 			ui.SetDocumentFromUri (TestPdf.Uri (TestPdf.Make ("Second", "page")), null);
 			Assert.Equal ("Second", ui.Document.Title);
