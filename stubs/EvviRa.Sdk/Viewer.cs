@@ -160,6 +160,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("requirePdfFragment")] JObject RequireFragment () => fragment ?? throw Jvm.Throw ("java/lang/IllegalStateException", "The PdfFragment is not created yet.");
 		[JavaMethod ("setPageIndex")] void SetPageIndex (int pageIndex, bool animated) => Jvm.Call (RequireFragment (), "setPageIndex.(I)V", pageIndex);
 		[JavaMethod ("getPageIndex")] int PageIndex () => Jvm.Call<int> (RequireFragment (), "getPageIndex.()I");
+		[JavaMethod ("isImageDocument")] bool IsImage () => Documents.Count > 0 && Documents [0].Image;
 		[JavaMethod ("setUserInterfaceVisible")] void SetVisible (bool show, bool animated) => Fields ["userInterfaceVisible"] = show;
 		[JavaMethod ("hideUserInterface")] void Hide () => SetVisible (false, false);
 		[JavaMethod ("isUserInterfaceVisible")] bool Visible () => Get ("userInterfaceVisible", true);
@@ -302,6 +303,7 @@ namespace EvviRa.Sdk
 				"openDocuments.(Landroid/content/Context;Ljava/util/List;)Lcom/evvira/document/PdfDocument;", Context, Descriptor.Sources);
 		}
 
+		[JavaMethod ("isImageDocument")] bool IsImage () => Descriptor.Image;
 		[JavaMethod ("onAttach")] void Attach (Context context) => Context = context;
 
 		/// <summary>Loads the document (once) and tells the document listeners: loaded, or load failed with the Java exception.</summary>

@@ -158,6 +158,10 @@ namespace EvviRa.Android.Tests {
 			new FragmentActivity ().SupportFragmentManager.Add (image, "image");
 			new FragmentActivity ().SupportFragmentManager.Add (sources, "sources");
 			Assert.Equal (30, image.Document.GetPageSize (0).Width);
+			Assert.Equal ((true, false), (image.IsImageDocument, sources.IsImageDocument));
+			var imageUi = PdfUiFragmentBuilder.FromImageUri (new FragmentActivity (), TestPdf.Uri (TestPdf.Png (30, 20))).Build ();
+			new FragmentActivity ().SupportFragmentManager.Add (imageUi, "imageUi");
+			Assert.True (imageUi.IsImageDocument);
 			Assert.Equal ("three", sources.Document.GetPageText (2).Trim ());
 		}
 
