@@ -73,6 +73,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("clearDocument")] void ClearDocument () => document = configuration = null;
 
 		[JavaMethod ("show")] void Show () => Shown (true, "onShow");
+		[JavaMethod ("isDisplayed")] bool Displayed () => Jvm.Peer<Android.Views.View> (this).IsShown;
 		[JavaMethod ("hide")] void Hide () => Shown (false, "onHide");
 
 		void Shown (bool shown, string key)

@@ -65,6 +65,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getTitle")]
 		string Title (Context context) => Get<string> ("title") ?? Get<PdfDocument> ("document")?.Title ?? System.IO.Path.GetFileName (DocumentSource.FilePath (Sources [0]));
 
+		[JavaMethod ("getCustomTitle")] string CustomTitle () => Get<string> ("title");
 		[JavaMethod ("getDocumentSource")] JObject Source () => Sources [0];
 		[JavaMethod ("getDocumentSources")] List<JObject> AllSources () => Sources;
 		[JavaMethod ("isImageDocument")] bool IsImage () => Image;
@@ -163,6 +164,8 @@ namespace EvviRa.Sdk
 		[JavaMethod ("isImageDocument")] bool IsImage () => Documents.Count > 0 && Documents [0].Image;
 		[JavaMethod ("setUserInterfaceVisible")] void SetVisible (bool show, bool animated) => Fields ["userInterfaceVisible"] = show;
 		[JavaMethod ("hideUserInterface")] void Hide () => SetVisible (false, false);
+		[JavaMethod ("showUserInterface")] void ShowUi () => SetVisible (true, false);
+		[JavaMethod ("toggleUserInterface")] void Toggle () => SetVisible (!Visible (), false);
 		[JavaMethod ("isUserInterfaceVisible")] bool Visible () => Get ("userInterfaceVisible", true);
 		[JavaMethod ("onDocumentSave")] bool Save (JObject document, JObject options) => true;
 	}
@@ -270,6 +273,10 @@ namespace EvviRa.Sdk
 		[JavaMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
 		static JObject New (Uri uri, string password, JObject configuration) =>
 			New ("newInstance", DocumentDescriptor.Of (false, Checks.NotNull (uri, "newInstance", "documentUri"), password), configuration);
+
+		[JavaMethod ("newInstance.(Lcom/evvira/document/PdfDocument;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject New (PdfDocument document, JObject configuration) =>
+			New ("newInstance", (DocumentDescriptor) Jvm.CallStatic ("com/evvira/ui/DocumentDescriptor", "fromDocument", document), configuration);
 
 		[JavaMethod ("newImageInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
 		static JObject NewImage (Uri uri, JObject configuration) =>
@@ -460,6 +467,7 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("getTextSelection")] JObject GetTextSelection () => TextSelection;
+		[JavaMethod ("isInSpecialMode")] bool InMode () => Mode != null;
 
 		static SpecialModeController Controller (string name) => (SpecialModeController) Jvm.New (Jvm.FindClass ("com/evvira/ui/special_mode/controller/" + name));
 
@@ -523,7 +531,7 @@ namespace EvviRa.Sdk
 
 		internal void Tell (string change) => Fragment.Tell ("on" + Mode + "ModeChangeListeners", "on" + change + Mode + "Mode.(L" + Class.Name + ";)V", this);
 
-		[JavaMethod ("getFragment")] JObject GetFragment () => Fragment;
+		[JavaMethod ("getFragment"), JavaMethod ("getTextSelectionManager"), JavaMethod ("getFormManager")] JObject GetFragment () => Fragment;
 
 		[JavaMethod ("exitActiveMode")]
 		protected void Exit ()

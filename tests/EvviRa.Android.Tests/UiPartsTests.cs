@@ -152,6 +152,7 @@ namespace EvviRa.Android.Tests {
 			inline.AddOnVisibilityChangedListener (new VisibilityListener (heard));
 			inline.Show ();
 			Assert.True (inline.IsShown);
+			Assert.True (inline.IsDisplayed);
 			inline.Hide ();
 			inline.ClearDocument ();
 			inline.SetInputFieldText ("apple", true);

@@ -67,6 +67,9 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ("com.evvira.ui.PdfActivity", empty.Component);
 			Assert.Null (empty.Data);
 			Assert.Equal ("b.pdf", DocumentDescriptor.FromDocumentSource (new DocumentSource (TestPdf.Uri ("/tmp/b.pdf"))).GetTitle (context));
+			var titled = DocumentDescriptor.FromUri (first);
+			titled.SetTitle ("Mine");
+			Assert.Equal (("Mine", "Mine"), (titled.CustomTitle, titled.GetTitle (context)));
 		}
 
 		[Fact]
@@ -113,12 +116,15 @@ namespace EvviRa.Android.Tests {
 			fragment.EnterTextSelectionModeEvent += (s, e) => controller = e.P0;
 			fragment.EnterTextSelectionMode (1, new Range (0, 5));
 			Assert.Equal ("secon", controller.TextSelection.Text);
+			Assert.True (fragment.IsInSpecialMode);
+			Assert.Same (fragment, controller.TextSelectionManager);
 			controller.RedactSelectedText ();
 			var redaction = Assert.IsType<RedactionAnnotation> (fragment.Document.AnnotationProvider.GetAnnotations (1).Last ());
 			Assert.Equal (((TextBlock) controller.TextSelection.TextBlocks [0]).PageRects.Cast<RectF> (), redaction.Rects);
 			fragment.EnterAnnotationCreationMode (AnnotationTool.Ink);
 			fragment.ExitCurrentlyActiveMode ();
 			Assert.Null (fragment.TextSelection);
+			Assert.False (fragment.IsInSpecialMode);
 			Assert.Equal (new [] { "before secon", "after secon", "enter creation", "exit creation" }, heard);
 
 			fragment.ExecuteAction (new GoToAction (2));
@@ -163,6 +169,9 @@ namespace EvviRa.Android.Tests {
 			new FragmentActivity ().SupportFragmentManager.Add (imageUi, "imageUi");
 			Assert.True (imageUi.IsImageDocument);
 			Assert.Equal ("three", sources.Document.GetPageText (2).Trim ());
+			var fromDocument = PdfFragment.NewInstance (sources.Document, configuration);
+			new FragmentActivity ().SupportFragmentManager.Add (fromDocument, "document");
+			Assert.Same (sources.Document, fromDocument.Document);
 		}
 
 		[Fact]
@@ -197,6 +206,7 @@ namespace EvviRa.Android.Tests {
 			fragment.EnterFormEditingMode (element);
 			Assert.True (editing.SelectNextFormElement ());
 			Assert.Equal ("agree", editing.CurrentlySelectedFormElement.FormField.Name);
+			Assert.Same (fragment, editing.FormManager);
 			Assert.Equal (new [] { "note", "name", "name", "agree" }, selected);
 		}
 
@@ -225,6 +235,10 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ("Second", ui.Document.Title);
 			Assert.Same (ui.Document, ui.RequirePdfFragment ().Document);
 			ui.SetUserInterfaceVisible (false, true);
+			Assert.False (ui.IsUserInterfaceVisible);
+			((IPdfUi) ui).ShowUserInterface ();
+			Assert.True (ui.IsUserInterfaceVisible);
+			((IPdfUi) ui).ToggleUserInterface ();
 			Assert.False (ui.IsUserInterfaceVisible);
 		}
 	}
