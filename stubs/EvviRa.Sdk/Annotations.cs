@@ -38,6 +38,19 @@ namespace EvviRa.Sdk
 		[JavaMethod ("isAttached")] bool Attached () => Provider != null;
 		[JavaMethod ("hasFlag")] bool HasFlag (JObject flag) => Get<JList> ("flags")?.Items.Contains (flag) == true;
 		[JavaMethod ("toInstantJson")] string ToInstantJson () => InstantJson.Write (this);
+		[JavaMethod ("isReply")] bool Reply () => Get<JObject> ("inReplyTo") != null;
+		[JavaMethod ("isLocked")] bool Locked () => Flagged ("LOCKED");
+		[JavaMethod ("hasLockedContents")] bool LockedContents () => Flagged ("LOCKEDCONTENTS");
+		bool Flagged (string name) => Get<JList> ("flags")?.Items.Any (f => f.Get<string> ("name") == name) == true;
+
+		/// <summary>A copy for the page, as its Instant JSON makes it (not attached, no object number yet).</summary>
+		[JavaMethod ("getCopy")]
+		JObject Copy (int pageIndex)
+		{
+			var copy = InstantJson.Read (InstantJson.Write (this), Provider);
+			copy.Fields ["pageIndex"] = pageIndex;
+			return copy;
+		}
 
 		/// <summary>Fills the given rect with the bounding box (empty when none is kept).</summary>
 		[JavaMethod ("getBoundingBox.(Landroid/graphics/RectF;)Landroid/graphics/RectF;")]
@@ -123,6 +136,14 @@ namespace EvviRa.Sdk
 		}
 	}
 
+	/// <summary>The highlighted text: the page text under its rects.</summary>
+	[JavaClass ("com/evvira/annotations/TextMarkupAnnotation")]
+	public class TextMarkupAnnotation : BaseRectsAnnotation
+	{
+		[JavaMethod ("getHighlightedText")]
+		string Text () => Provider == null ? null : string.Concat ((Get<JList> ("rects")?.Items ?? new List<JObject> ()).Select (r => Provider.Document.PageText (AnnotationProvider.PageOf (this), Jvm.Peer<Android.Graphics.RectF> (r))));
+	}
+
 	[JavaClass ("com/evvira/annotations/RedactionAnnotation")]
 	public class RedactionAnnotation : BaseRectsAnnotation
 	{
@@ -190,6 +211,7 @@ namespace EvviRa.Sdk
 	public class AnnotationProvider : JObject
 	{
 		PdfDocument document;
+		internal PdfDocument Document => document;
 		public readonly List<JObject> Items = new List<JObject> ();
 		/// <summary>The highest object number given so far (Saving.cs starts it past the PDF's objects).</summary>
 		internal int LastObjectNumber;
@@ -384,7 +406,7 @@ namespace EvviRa.Sdk
 			if (e.TryGetProperty ("constant", out var name))
 				return Jvm.CallStatic (cls, "valueOf", name.GetString ());
 			if (e.TryGetProperty ("objectNumber", out var number))
-				return provider.Items.FirstOrDefault (a => a.Get<int> ("objectNumber") == number.GetInt32 ());
+				return provider?.Items.FirstOrDefault (a => a.Get<int> ("objectNumber") == number.GetInt32 ());
 			var o = Jvm.New (Jvm.FindClass (cls));
 			foreach (var p in e.EnumerateObject ().Where (p => p.Name != "class"))
 				o.Set (p.Name, Value (p.Value, provider));

@@ -148,6 +148,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getPageRotation")] int PageRotation (int pageIndex) => Page (pageIndex).Rotation.Value;
 		[JavaMethod ("getPageSize")] JObject PageSize (int pageIndex) => Size.Of (Page (pageIndex).Width, Page (pageIndex).Height);
 		[JavaMethod ("isValidForEditing")] bool ValidForEditing () => true;
+		[JavaMethod ("isWatermarkFilteringEnabled")] bool WatermarkFiltering () => Get<bool> ("watermarkTextFilteringEnabled");
 
 		[JavaMethod ("getPageBox")]
 		RectF PageBox (int pageIndex, JObject box)
@@ -169,7 +170,7 @@ namespace EvviRa.Sdk
 		}
 
 		[JavaMethod ("getPageText.(ILandroid/graphics/RectF;)Ljava/lang/String;")]
-		string PageText (int pageIndex, RectF rect) => string.Concat (Page (pageIndex).Letters
+		public string PageText (int pageIndex, RectF rect) => string.Concat (Page (pageIndex).Letters
 			.Where (l => l.StartBaseLine.X >= Math.Min (rect.Left, rect.Right) && l.StartBaseLine.X <= Math.Max (rect.Left, rect.Right)
 				&& l.StartBaseLine.Y >= Math.Min (rect.Top, rect.Bottom) && l.StartBaseLine.Y <= Math.Max (rect.Top, rect.Bottom))
 			.Select (l => l.Value));

@@ -54,6 +54,7 @@ namespace EvviRa.Sdk
 			field.Set ("mappingName", f.Information.MappingName);
 			field.Set ("readOnly", (f.FieldFlags & 1) != 0);
 			field.Set ("required", (f.FieldFlags & 2) != 0);
+			field.Set ("exported", (f.FieldFlags & 4) == 0);
 			field.Set ("type", formType);
 			field.Set ("formElement", element);
 			field.List ("formElements").Add (element);
@@ -65,10 +66,13 @@ namespace EvviRa.Sdk
 			case AcroTextField t:
 				element.Set ("maxLength", t.MaxLength ?? -1);
 				element.Set ("multiLine", t.IsMultiline);
+				element.Set ("scrollEnabled", (f.FieldFlags & (1 << 23)) == 0);
+				element.Set ("spellCheckEnabled", (f.FieldFlags & (1 << 22)) == 0);
 				break;
 			case AcroComboBoxField c:
 				element.Set ("options", c.Options.Select (o => Jvm.New ("com/evvira/forms/FormOption", o.Name, o.HasExportValue ? o.ExportValue : o.Name)).ToList ());
 				element.Set ("editable", (f.FieldFlags & (1 << 18)) != 0);
+				element.Set ("spellCheckEnabled", (f.FieldFlags & (1 << 22)) == 0);
 				break;
 			}
 			Value (element, f);
@@ -157,6 +161,8 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/forms/TextFormElement")]
 	public class TextFormElement : FormElement
 	{
+		[JavaMethod ("getFormattedContents")] string Formatted () => Get<string> ("text");
+
 		[JavaMethod ("setText")]
 		bool Text (string text)
 		{

@@ -95,6 +95,17 @@ namespace EvviRa.Android.Tests {
 			provider.AddAnnotationToPage (answer);
 			Assert.Equal (new [] { reply }, provider.GetAnnotationReplies (link));
 			Assert.Equal (new [] { reply, answer }, provider.GetFlattenedAnnotationReplies (link));
+			Assert.True (answer.IsReply && !link.IsReply);
+			var moved = answer.GetCopy (1);
+			Assert.Equal ((1, "because", false, 0), (moved.PageIndex, moved.Contents, moved.IsAttached, moved.ObjectNumber));
+			Assert.Same (reply, moved.InReplyTo);
+			link.Flags = new Java.Util.EnumSet { AnnotationFlags.Locked, AnnotationFlags.Lockedcontents };
+			Assert.True (link.IsLocked && link.HasLockedContents && !reply.IsLocked);
+
+			// A text markup annotation highlights the page text under its rects.
+			var underline = new UnderlineAnnotation (1, document.GetPageTextRects (1, 0, 3));
+			provider.AddAnnotationToPage (underline);
+			Assert.Equal ("two", underline.HighlightedText);
 		}
 
 		[Fact]

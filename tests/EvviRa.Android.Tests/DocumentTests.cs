@@ -42,6 +42,8 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (document.Uid, PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)).Uid);
 			Assert.NotEqual (document.Uid, Open ("other").Uid);
 			Assert.False (document.WasModified ());
+			document.SetWatermarkTextFilteringEnabled (true);
+			Assert.True (document.IsWatermarkFilteringEnabled);
 
 			var builder = new UglyToad.PdfPig.Writer.PdfDocumentBuilder ();
 			var font = builder.AddStandard14Font (UglyToad.PdfPig.Fonts.Standard14Fonts.Standard14Font.Helvetica);

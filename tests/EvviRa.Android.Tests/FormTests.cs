@@ -36,6 +36,8 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ("Ann", text.Text);
 			Assert.True (text.SetText ("Bob"));
 			Assert.Equal ("Bob", text.Text);
+			Assert.Equal ("Bob", text.FormattedContents);
+			Assert.True (forms.FormFields.All (f => f.IsExported) && text.IsSpellCheckEnabled && text.IsScrollEnabled);
 
 			var box = (CheckBoxFormElement) forms.FormFields [1].FormElement;
 			Assert.False (box.IsSelected);
@@ -47,6 +49,7 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (1, combo.SelectedIndexes.Single ().IntValue ());
 			combo.SelectedIndexes = new List<Java.Lang.Integer> { new Java.Lang.Integer (2) };
 			Assert.Equal (2, combo.SelectedIndexes.Single ().IntValue ());
+			Assert.True (combo.IsSpellCheckEnabled);
 
 			Assert.True (forms.FormFields [0].Reset ());
 			Assert.Equal ("Ann", text.Text);
