@@ -36,6 +36,8 @@ namespace EvviRa.Sdk
 			var r = Jvm.New (Jvm.FindClass ("com/evvira/document/download/DownloadRequest"));
 			foreach (var kv in Fields)
 				r.Fields [kv.Key] = kv.Value;
+			r.Set ("outputFile", Get<JFile> ("outputFile") ?? new JFile (Path.Combine (Get<JFile> ("outputFolder")?.AbsolutePath ?? Path.GetTempPath (),
+				Get<JObject> ("source") is UriDownloadSource u ? Path.GetFileName (u.Uri.Path) : "download-" + Guid.NewGuid ().ToString ("N") + ".pdf")));
 			return r;
 		}
 	}
@@ -70,8 +72,7 @@ namespace EvviRa.Sdk
 		void Run (JObject request)
 		{
 			var source = request.Get<JObject> ("source");
-			var file = request.Get<JFile> ("outputFile") ?? new JFile (Path.Combine (request.Get<JFile> ("outputFolder")?.AbsolutePath ?? Path.GetTempPath (),
-				source is UriDownloadSource u ? Path.GetFileName (u.Uri.Path) : "download-" + Guid.NewGuid ().ToString ("N") + ".pdf"));
+			var file = request.Get<JFile> ("outputFile");
 			try {
 				if (File.Exists (file.AbsolutePath) && !request.Get<bool> ("overwriteExisting"))
 					throw Jvm.Throw ("java/io/IOException", file.AbsolutePath + " already exists.");

@@ -2,7 +2,7 @@
 // DefaultDocumentSharingController, DocumentSharingIntentHelper) and com.evvira.ui.dialog.DocumentSharingDialog. No other
 // app: the share Intent (and a share target's details Intent) is started on the Context (Context.StartedIntents); the
 // shared file is the document's own file. The dialog is shown on the stand-in FragmentManager (Dialogs.cs); the user's
-// answer is its onAccept (sharing options), a Java call.
+// answer is its onAccept (sharing options), a Java call. Its configuration's Builder reads a document's pages and name.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -71,6 +71,29 @@ namespace EvviRa.Sdk
 			context.StartActivity (DocumentSharingIntentHelper.ShareIntent (context, shareUri, action));
 			Jvm.Call (this, "onSharingFinished.(Landroid/net/Uri;)V", shareUri);
 		}
+	}
+
+	/// <summary>Made with a document: its page count and name (title, else file name); the saving flow is kept as savingFlow.</summary>
+	[JavaClass ("com/evvira/ui/dialog/DocumentSharingDialogConfiguration$Builder")]
+	public class DocumentSharingDialogConfigurationBuilder : JObject
+	{
+		[JavaMethod ("<init>.(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)V")]
+		void Init (Context context, PdfDocument document, int currentPage)
+		{
+			Set ("context", context);
+			Set ("currentPage", currentPage);
+			Set ("documentPages", document.Pages.Count);
+			Set ("initialDocumentName", document.Title ?? System.IO.Path.GetFileNameWithoutExtension (document.Path));
+		}
+
+		[JavaMethod ("<init>.(Landroid/content/Context;Lcom/evvira/document/sharing/ShareAction;Lcom/evvira/document/PdfDocument;I)V")]
+		void Init (Context context, JObject shareAction, PdfDocument document, int currentPage)
+		{
+			Set ("shareAction", shareAction);
+			Init (context, document, currentPage);
+		}
+
+		[JavaMethod ("setSavingFlow")] JObject SavingFlow (bool savingFlow, Context context) { Set ("savingFlow", savingFlow); return this; }
 	}
 
 	/// <summary>The SDK's share action (its viewer's share menu runs it; the binding has no class for it).</summary>

@@ -51,6 +51,9 @@ namespace EvviRa.Sdk
 			return s;
 		}
 
+		/// <summary>The bounds of the lines, as their ink annotation's.</summary>
+		[JavaMethod ("getBoundingBox")] RectF BoundingBox () => Ink (0, 1, null).Get<RectF> ("boundingBox");
+
 		[JavaMethod ("toInkAnnotation.(I)Lcom/evvira/annotations/InkAnnotation;")]
 		JObject Ink (int pageIndex) => Ink (pageIndex, 1, null);
 

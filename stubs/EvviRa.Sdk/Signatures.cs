@@ -211,12 +211,13 @@ namespace EvviRa.Sdk
 		}
 	}
 
-	/// <summary>The binding's constructor keeps "digest", "privateKey" and "hashAlgorithm"; the data to sign is what is signed.</summary>
+	/// <summary>The binding's constructors keep "digest" (or "signatureFormField"), "privateKey" (or "signingKey") and
+	/// "hashAlgorithm"; the data to sign is what is signed.</summary>
 	[JavaClass ("com/evvira/signatures/contents/PKCS7SignatureContents")]
 	public class PKCS7SignatureContents : JObject
 	{
 		[JavaMethod ("signData")]
-		byte [] SignData (byte [] dataToSign) => Keys.Cms (dataToSign, Get<JObject> ("privateKey"), Keys.Hash (Get<JObject> ("hashAlgorithm")));
+		byte [] SignData (byte [] dataToSign) => Keys.Cms (dataToSign, Get<JObject> ("privateKey") ?? Get<JObject> ("signingKey"), Keys.Hash (Get<JObject> ("hashAlgorithm")));
 	}
 
 	/// <summary>A detached CMS SignedData over the digest, by the key entry.</summary>

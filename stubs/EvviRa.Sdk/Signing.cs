@@ -4,7 +4,7 @@
 // detached CMS over the file's /ByteRange (adbe.pkcs7.detached) with the signer's key entry (a MemorySigner's), or the
 // signer options' signature contents; the metadata's reason, location and name go into the signature dictionary.
 // PDFsharp signs in a signature field of its own, named Signature1, which takes the place (page, rect) of the field
-// signed. Nothing is drawn in the signature's appearance.
+// signed. Nothing is drawn in the signature's appearance. A SignerOptions.Builder can start from other options.
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -97,6 +97,19 @@ namespace EvviRa.Sdk
 			var document = field.Get<FormElement> ("formElement").Provider.Document;
 			var signed = document.Sign (field.Get<string> ("name"), this, options.Get<JObject> ("signatureMetadata"), options.Get<JObject> ("signatureContents"));
 			options.Get<Android.Runtime.JStream> ("destination").Stream.Write (signed);
+		}
+	}
+
+	/// <summary>A builder made from other options starts with their values, writing to the new destination.</summary>
+	[JavaClass ("com/evvira/signatures/signers/SignerOptions$Builder")]
+	public class SignerOptionsBuilder : JObject
+	{
+		[JavaMethod ("<init>.(Lcom/evvira/signatures/signers/SignerOptions;Ljava/io/OutputStream;)V")]
+		void Init (JObject options, JObject destination)
+		{
+			foreach (var kv in options.Fields)
+				Fields [kv.Key] = kv.Value;
+			Fields ["destination"] = destination;
 		}
 	}
 

@@ -64,6 +64,8 @@ namespace EvviRa.Android.Tests {
 			var pdf = TestPdf.Make ("Download", "page");
 			var fromUri = Run (new DownloadRequest.Builder (context).Uri (TestPdf.Uri (pdf)).OutputFile (new Java.IO.File (Out ())).Build ());
 			Assert.Equal (File.ReadAllBytes (pdf), File.ReadAllBytes (fromUri.Output.AbsolutePath));
+			var inFolder = new DownloadRequest.Builder (context).Uri (TestPdf.Uri (pdf)).OutputFolder (new Java.IO.File (Path.GetTempPath ())).Build ();
+			Assert.Equal (Path.Combine (Path.GetTempPath (), Path.GetFileName (pdf)), inFolder.OutputFile.AbsolutePath);
 
 			var bytes = new byte [20000];
 			new Random (1).NextBytes (bytes);

@@ -69,6 +69,8 @@ namespace EvviRa.Android.Tests {
 			DocumentSharingDialog.Hide (fragments);
 			Assert.False (DocumentSharingDialog.InvokeIsVisible (fragments));
 			Assert.Equal (new[] { "restored Lease FLATTEN" }, heard);
+			var configuration = new DocumentSharingDialogConfiguration.Builder (context, PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (path)), 0).SetSavingFlow (true, context).Build ();
+			Assert.Equal ((1, "Report", true), (configuration.DocumentPages, configuration.InitialDocumentName, configuration.IsSavingFlow));
 		}
 
 		class NoSharing : ApplicationPolicy {

@@ -127,8 +127,11 @@ namespace EvviRa.Android.Tests {
 			var unsigned = TestPdf.SignatureForm (false);
 			var document = PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (unsigned));
 			var field = (SignatureFormField) document.FormProvider.FormFields.Single ();
+			cms.Decode (new PKCS7SignatureContents (field, key, Hash.Sha256).SignData (data));
+			cms.CheckSignature (true);
 			var output = new MemoryStream ();
-			new MemorySigner ("Jane Doe", key).SignFormField (new SignerOptions.Builder (field, output).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe")).Build ());
+			var options = new SignerOptions.Builder (field, new MemoryStream ()).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe")).Build ();
+			new MemorySigner ("Jane Doe", key).SignFormField (new SignerOptions.Builder (options, output).Build ());
 			var (range, signed) = CheckSigned (output.ToArray (), certificate);
 			var text = Encoding.Latin1.GetString (output.ToArray ());
 			Assert.Contains ("/Reason(approved)/Location(Berlin)", text);
@@ -203,6 +206,7 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal ((100f, 300f, 300f, 200f), Box (ink));
 			Assert.Equal ((45f, 62.5f, 55f, 57.5f), Box (jane.ToInkAnnotation (document, 0, new PointF (50, 60))));
 			Assert.Equal ((1, (0f, 5f, 10f, 0f)), (jane.ToInkAnnotation (1).PageIndex, Box (jane.ToInkAnnotation (1))));
+			Assert.Equal ((0f, 5f, 10f, 0f), (jane.BoundingBox.Left, jane.BoundingBox.Top, jane.BoundingBox.Right, jane.BoundingBox.Bottom));
 
 			// The picker, shown with a storage and restored with a new listener, hands that listener the user's pick; dismiss
 			// and finish close it.
