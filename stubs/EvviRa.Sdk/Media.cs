@@ -270,5 +270,6 @@ namespace EvviRa.Sdk
 		[JavaMethod ("getRecordingTimeLimit")] int TimeLimit () => LimitMs;
 		[JavaMethod ("exitAudioRecordingMode.()V")] void ExitMode () => Exit (true);
 		[JavaMethod ("exitAudioRecordingMode.(Z)V")] void ExitMode (bool save) => Exit (save);
+		[JavaMethod ("discardRecording")] void Discard () => Exit (false);
 	}
 }

@@ -210,6 +210,12 @@ namespace EvviRa.Android.Tests {
 			manager.EnterAudioRecordingMode (sound);
 			audio.Recording.Resume ();
 			System.Threading.Thread.Sleep (60);
+			audio.Recording.DiscardRecording ();
+			audio.Recording.ExitAudioRecordingMode (true);
+			Assert.False (sound.HasAudioData);
+			manager.EnterAudioRecordingMode (sound);
+			audio.Recording.Resume ();
+			System.Threading.Thread.Sleep (60);
 			audio.Recording.ExitAudioRecordingMode (true);
 			Assert.True (sound.HasAudioData);
 			Assert.Equal ((22050, 1), (sound.SampleRate, sound.Channels));
@@ -220,7 +226,8 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (40, audio.Playback.CurrentPosition);
 			audio.Playback.Toggle ();
 			manager.ExitActiveAudioMode ();
-			Assert.Equal (new [] { "enter playback", "error", "stop", "exit playback", "enter recording", "ready", "record", "pause", "save", "stop", "exit recording",
+			Assert.Equal (new [] { "enter playback", "error", "stop", "exit playback", "enter recording", "ready", "record", "pause", "stop", "exit recording",
+				"enter recording", "ready", "record", "pause", "save", "stop", "exit recording",
 				"enter playback", "ready", "play", "pause", "stop", "exit playback" }, heard);
 		}
 	}

@@ -50,6 +50,9 @@ namespace EvviRa.Android.Tests {
 			var options = new SearchOptions.Builder ().PriorityPages (new List<Range> { range }).Build ();
 			Assert.Same (range, options.PriorityPages [0]);
 			Assert.Equal ("grüße ✓", new SearchResult.TextSnippet ("grüße ✓", range).Text);
+			var text = (EvviRa.Forms.TextFormElement) PdfDocumentLoader.OpenDocument (context, TestPdf.Uri (TestPdf.Form ())).FormProvider.FormElements [0];
+			text.RichText = "<b>Ann</b>";
+			Assert.True (text.IsRichText);
 		}
 
 		[Fact]
@@ -74,6 +77,7 @@ namespace EvviRa.Android.Tests {
 			var options = new SearchOptions.Builder ().MaxSearchResults (3).SnippetLength (40).Build ();
 			Assert.Equal (3, options.MaxSearchResults);
 			Assert.Equal (40, options.SnippetLength);
+			Assert.True (new EvviRa.UI.Dialog.DocumentSharingDialogConfiguration.Builder (context).SetSavingFlow (true, context).Build ().IsSavingFlow);
 		}
 	}
 }

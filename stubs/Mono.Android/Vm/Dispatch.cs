@@ -177,13 +177,13 @@ namespace Java.Vm
 				int pre = name.StartsWith ("set") || name.StartsWith ("get") || name.StartsWith ("has") ? 3 : name.StartsWith ("is") ? 2 : 0;
 				string prop = pre > 0 && name.Length > pre && char.IsUpper (name [pre]) ? char.ToLowerInvariant (name [pre]) + name.Substring (pre + 1) : null;
 				bool ownClass = ret.StartsWith ("L") && cls != null && cls.IsSubclassOf (FindClass (ret.Substring (1, ret.Length - 2)));
-				if (prop != null && name.StartsWith ("set") && args.Length == 1) {
+				if (prop != null && name.StartsWith ("set") && args.Length >= 1) {
 					f [prop] = args [0];
 					return ret == "V" ? null : ownClass ? self : Default (ret);
 				}
 				if (prop != null && args.Length == 0) {
 					if (f.TryGetValue (prop, out var v) || f.TryGetValue (name, out v))
-						return v;
+						return ret == "Z" && v is JObject && !(v is JBox) ? true : v;
 					var d = Default (ret);
 					if (d is JObject || isStatic && ret.StartsWith ("L") && ret != "Ljava/lang/String;")
 						f [prop] = d ??= New (FindClass (ret.Substring (1, ret.Length - 2)));
