@@ -73,7 +73,7 @@ namespace EvviRa.Sdk
 		}
 	}
 
-	/// <summary>Made with a document: its page count and name (title, else file name); the saving flow is kept as savingFlow.</summary>
+	/// <summary>Made with a document: its page count and name (title, else file name).</summary>
 	[JavaClass ("com/evvira/ui/dialog/DocumentSharingDialogConfiguration$Builder")]
 	public class DocumentSharingDialogConfigurationBuilder : JObject
 	{
@@ -92,8 +92,6 @@ namespace EvviRa.Sdk
 			Set ("shareAction", shareAction);
 			Init (context, document, currentPage);
 		}
-
-		[JavaMethod ("setSavingFlow")] JObject SavingFlow (bool savingFlow, Context context) { Set ("savingFlow", savingFlow); return this; }
 	}
 
 	/// <summary>The SDK's share action (its viewer's share menu runs it; the binding has no class for it).</summary>
