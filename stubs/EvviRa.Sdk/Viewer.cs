@@ -278,6 +278,21 @@ namespace EvviRa.Sdk
 		static JObject New (PdfDocument document, JObject configuration) =>
 			New ("newInstance", (DocumentDescriptor) Jvm.CallStatic ("com/evvira/ui/DocumentDescriptor", "fromDocument", document), configuration);
 
+		[JavaMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject New (Uri uri, string password, string contentSignature, JObject configuration) => New (uri, password, configuration);
+
+		[JavaMethod ("newInstance.(Lcom/evvira/ui/PdfFragment;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject New (PdfFragment fragment, JObject configuration) => New ("newInstance", fragment.Descriptor, configuration);
+
+		[JavaMethod ("newInstance.(Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject FromUris (JList uris, JObject configuration) => New (uris, null, configuration);
+
+		[JavaMethod ("newInstance.(Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject New (JList uris, JList passwords, JObject configuration) => New ("newInstance", DocumentDescriptor.Of (uris, passwords), configuration);
+
+		[JavaMethod ("newInstance.(Ljava/util/List;Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
+		static JObject New (JList uris, JList passwords, JList contentSignatures, JObject configuration) => New (uris, passwords, configuration);
+
 		[JavaMethod ("newImageInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;")]
 		static JObject NewImage (Uri uri, JObject configuration) =>
 			New ("newImageInstance", DocumentDescriptor.Of (true, Checks.NotNull (uri, "newImageInstance", "imageUri"), null), configuration);

@@ -172,6 +172,11 @@ namespace EvviRa.Android.Tests {
 			var fromDocument = PdfFragment.NewInstance (sources.Document, configuration);
 			new FragmentActivity ().SupportFragmentManager.Add (fromDocument, "document");
 			Assert.Same (sources.Document, fromDocument.Document);
+			var uris = PdfFragment.NewInstance (new [] { TestPdf.Uri (TestPdf.Make ("A", "one")), TestPdf.Uri (TestPdf.Make ("B", "two", "three")) }, configuration);
+			var copy = PdfFragment.NewInstance (image, configuration);
+			new FragmentActivity ().SupportFragmentManager.Add (uris, "uris");
+			new FragmentActivity ().SupportFragmentManager.Add (copy, "copy");
+			Assert.Equal ((3, true), (uris.Document.PageCount, copy.IsImageDocument));
 		}
 
 		[Fact]
