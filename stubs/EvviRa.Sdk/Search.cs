@@ -1,8 +1,8 @@
 // Stand-in for the EvviRa SDK's Java side (its .aar): com.evvira.document.search.TextSearch over the pages' text (as PdfPig
 // reads it). SearchOptions are the plain objects their builder makes (compare options, from an array or an EnumSet, kept as
 // the EnumSet compareOptionsFlags); honoured: compare options (case, regular expression), max results, snippet length,
-// priority pages (ranges; only those when searchOnlyInPriorityPages). A hit is a SearchResult (Text.cs) whose text block
-// holds the rects of the hit's characters.
+// priority pages (ranges; only those when searchOnlyInPriorityPages), search annotations (their contents, after their
+// page's text). A hit is a SearchResult (Text.cs) whose text block holds the rects of the hit's characters.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,6 +45,18 @@ namespace EvviRa.Sdk
 					if (max > 0 && results.Count >= max)
 						return results;
 					results.Add (SearchResult.Of (document, TextBlock.Of (document, page, Range.Of (m.Index, m.Length)), text, snippetLength));
+				}
+				if (options == null || !options.Get<bool> ("searchAnnotations"))
+					continue;
+				foreach (var annotation in document.AllAnnotations.Where (a => AnnotationProvider.PageOf (a) == page)) {
+					var contents = TextBlock.Contents (annotation);
+					foreach (Match m in regex.Matches (contents)) {
+						if (m.Length == 0)
+							continue;
+						if (max > 0 && results.Count >= max)
+							return results;
+						results.Add (SearchResult.Of (document, TextBlock.Of (document, annotation, Range.Of (m.Index, m.Length)), contents, snippetLength));
+					}
 				}
 			}
 			return results;

@@ -141,7 +141,8 @@ namespace EvviRa.Android.Tests {
 		[Fact]
 		public void SearchHonoursOptions ()
 		{
-			var search = new TextSearch (Open ("apple pie", "no fruit", "Apple and apple"), null);
+			var document = Open ("apple pie", "no fruit", "Apple and apple");
+			var search = new TextSearch (document, null);
 			var exact = new SearchOptions.Builder ().CompareOptions (new CompareOptions[0]).Build ();
 			Assert.Equal (new[] { (0, 0), (2, 10) }, search.PerformSearch ("apple", exact).Select (h => (h.PageIndex, h.TextBlock.Range.StartPosition)));
 			var regex = new SearchOptions.Builder ().CompareOptions (CompareOptions.RegularExpression).MaxSearchResults (2).Build ();
@@ -151,6 +152,12 @@ namespace EvviRa.Android.Tests {
 			Assert.Equal (3, search.PerformSearch ("APPLE", ignoreCase).Count);
 			var priority = new SearchOptions.Builder ().PriorityPages (new List<Range> { new Range (2, 1) }, true).Build ();
 			Assert.Equal (new[] { 2, 2 }, search.PerformSearch ("apple", priority).Select (h => h.PageIndex));
+			var note = new FreeTextAnnotation (1, new RectF (10, 100, 200, 50), "a ripe apple");
+			document.AnnotationProvider.AddAnnotationToPage (note);
+			var inNotes = search.PerformSearch ("apple", new SearchOptions.Builder ().SearchAnnotations (true).Build ());
+			Assert.Equal (new[] { 0, 1, 2, 2 }, inNotes.Select (h => h.PageIndex));
+			Assert.Equal (("apple", 7), (inNotes [1].TextBlock.Text, inNotes [1].TextBlock.Range.StartPosition));
+			Assert.Same (note, inNotes [1].Annotation);
 		}
 
 		[Fact]
