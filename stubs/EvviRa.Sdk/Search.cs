@@ -37,26 +37,16 @@ namespace EvviRa.Sdk
 			var priority = Ints (options?.Get<JObject> ("priorityPages"));
 			if (priority.Count > 0)
 				pages = options.Get<bool> ("searchOnlyInPriorityPages") ? priority.Where (pages.Contains).ToList () : priority.Where (pages.Contains).Concat (pages.Except (priority)).ToList ();
-			foreach (var page in pages) {
-				var text = document.Pages [page].Text;
+			var texts = pages.SelectMany (page => new [] { (page, (JObject) null, document.Pages [page].Text) }.Concat (options != null && options.Get<bool> ("searchAnnotations")
+				? document.AllAnnotations.Where (a => AnnotationProvider.PageOf (a) == page).Select (a => (page, a, TextBlock.Contents (a))) : new (int, JObject, string) [0]));
+			foreach (var (page, annotation, text) in texts) {
 				foreach (Match m in regex.Matches (text)) {
 					if (m.Length == 0)
 						continue;
 					if (max > 0 && results.Count >= max)
 						return results;
-					results.Add (SearchResult.Of (document, TextBlock.Of (document, page, Range.Of (m.Index, m.Length)), text, snippetLength));
-				}
-				if (options == null || !options.Get<bool> ("searchAnnotations"))
-					continue;
-				foreach (var annotation in document.AllAnnotations.Where (a => AnnotationProvider.PageOf (a) == page)) {
-					var contents = TextBlock.Contents (annotation);
-					foreach (Match m in regex.Matches (contents)) {
-						if (m.Length == 0)
-							continue;
-						if (max > 0 && results.Count >= max)
-							return results;
-						results.Add (SearchResult.Of (document, TextBlock.Of (document, annotation, Range.Of (m.Index, m.Length)), contents, snippetLength));
-					}
+					var range = Range.Of (m.Index, m.Length);
+					results.Add (SearchResult.Of (document, annotation == null ? TextBlock.Of (document, page, range) : TextBlock.Of (document, annotation, range), text, snippetLength));
 				}
 			}
 			return results;
