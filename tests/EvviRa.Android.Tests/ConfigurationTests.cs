@@ -10,6 +10,7 @@ using EvviRa.Configuration.Theming;
 using EvviRa.Datastructures;
 using EvviRa.Document.Processor;
 using EvviRa.Document.Sharing;
+using EvviRa.Signatures;
 using Xunit;
 
 namespace EvviRa.Android.Tests {
@@ -42,11 +43,16 @@ namespace EvviRa.Android.Tests {
 			Assert.Empty (copy.EnabledShareFeatures);
 			Assert.Equal ((4f, 8f), (copy.MaxZoomScale, pdf.MaxZoomScale));
 
+			var appearance = new SignatureAppearance.Builder ().SetShowSignerName (true).SetShowSignatureReason (true)
+				.SetSignatureAppearanceMode (SignatureAppearance.SignatureAppearanceMode.SignatureAndDescription).Build ();
 			var activity = new PdfActivityConfiguration.Builder (context).SetThumbnailBarMode (ThumbnailBarMode.ThumbnailBarModePinned)
-				.ShowSettingsMenu ().ShowGapBetweenPages (true).Build ();
+				.ShowSettingsMenu ().ShowGapBetweenPages (true).SignatureAppearance (appearance).Build ();
 			Assert.Same (ThumbnailBarMode.ThumbnailBarModePinned, activity.ThumbnailBarMode);
 			Assert.True (activity.IsSettingsItemEnabled);
 			Assert.True (activity.Configuration.ShowGapBetweenPages ());
+			var signing = activity.Configuration.SignatureAppearance;
+			Assert.Equal ((true, true), (signing.ShowSignerName (), signing.ShowSignatureReason ()));
+			Assert.Same (SignatureAppearance.SignatureAppearanceMode.SignatureAndDescription, signing.GetSignatureAppearanceMode ());
 
 			var render = new PageRenderConfiguration.Builder ().Region (1, 2, 300, 400).Cache (false).FormHighlightColor (0x112233).Build ();
 			Assert.Equal ((1, 2, 300, 400), (render.RegionX, render.RegionY, render.RegionFullPageWidth, render.RegionFullPageHeight));

@@ -130,7 +130,15 @@ namespace EvviRa.Android.Tests {
 			cms.Decode (new PKCS7SignatureContents (field, key, Hash.Sha256).SignData (data));
 			cms.CheckSignature (true);
 			var output = new MemoryStream ();
-			var options = new SignerOptions.Builder (field, new MemoryStream ()).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe")).Build ();
+			// A built appearance gives back what its builder was given, also from the signer options it was handed to.
+			var appearance = new SignatureAppearance.Builder ().SetShowSignerName (false).SetShowSignDate (true).SetShowWatermark (true)
+				.SetSignatureAppearanceMode (SignatureAppearance.SignatureAppearanceMode.DescriptionOnly).SetReuseExistingSignatureAppearanceStream (true).Build ();
+			var options = new SignerOptions.Builder (field, new MemoryStream ()).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe"))
+				.SignatureAppearance (appearance).Build ();
+			foreach (var a in new [] { appearance, options.SignatureAppearance }) {
+				Assert.Equal ((false, true, true, true), (a.ShowSignerName (), a.ShowSignDate (), a.ShowWatermark (), a.ReuseExistingSignatureAppearanceStream ()));
+				Assert.Same (SignatureAppearance.SignatureAppearanceMode.DescriptionOnly, a.GetSignatureAppearanceMode ());
+			}
 			new MemorySigner ("Jane Doe", key).SignFormField (new SignerOptions.Builder (options, output).Build ());
 			var (range, signed) = CheckSigned (output.ToArray (), certificate);
 			var text = Encoding.Latin1.GetString (output.ToArray ());
