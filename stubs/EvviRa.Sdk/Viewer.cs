@@ -108,14 +108,14 @@ namespace EvviRa.Sdk
 		[JavaMethod ("fromDocumentDescriptor")] static JObject FromDescriptors (Context context, DocumentDescriptor [] d) => From (Name, context, d);
 		[JavaMethod ("emptyActivity")] static JObject Empty (Context context) => From (Name, context, new DocumentDescriptor [0]);
 
-		/// <summary>The Intent that starts the activity: the first document's Uri as data; all Uris, passwords, whether they are
-		/// images and the configuration as extras.</summary>
+		/// <summary>The Intent that starts the activity: the visible document's Uri (the first unless visibleDocument) as data;
+		/// all Uris, passwords, whether they are images and the configuration as extras.</summary>
 		[JavaMethod ("build")]
 		Intent Build ()
 		{
 			var docs = WithPasswords ();
 			var uris = docs.Select (d => Jvm.Peer<Uri> (d.Sources [0].Get<JObject> ("fileUri"))).ToArray ();
-			var intent = new Intent { Component = "com.evvira.ui.PdfActivity", Data = uris.FirstOrDefault () };
+			var intent = new Intent { Component = "com.evvira.ui.PdfActivity", Data = uris.ElementAtOrDefault (Get ("visibleDocument", 0)) };
 			intent.Extras.Values ["EvviRa.DocumentUris"] = uris;
 			intent.Extras.Values ["EvviRa.Passwords"] = docs.Select (d => d.Sources [0].Get<string> ("password")).ToArray ();
 			intent.Extras.Values ["EvviRa.ImageDocument"] = docs.Any (d => d.Image);
@@ -126,8 +126,9 @@ namespace EvviRa.Sdk
 	}
 
 	/// <summary>What PdfActivity and PdfUiFragment share: once shown (an activity at once, a fragment when started), their
-	/// first document is loaded in a PdfFragment made for it, whose document events they hear (so a C# subclass's overrides
-	/// do); a document set later replaces it. The user interface is visible until hidden.</summary>
+	/// visible document (the first unless the builder's visibleDocument) is loaded in a PdfFragment made for it, whose
+	/// document events they hear (so a C# subclass's overrides do); a document set later replaces it. The user interface is
+	/// visible until hidden.</summary>
 	public abstract class PdfUi : JObject
 	{
 		public List<DocumentDescriptor> Documents = new List<DocumentDescriptor> ();
@@ -135,13 +136,14 @@ namespace EvviRa.Sdk
 		PdfFragment fragment;
 
 		protected abstract Context Context { get; }
+		DocumentDescriptor VisibleDocument => Documents [Get ("visibleDocument", 0)];
 
 		protected void Show ()
 		{
 			shown = true;
 			if (Documents.Count == 0)
 				return;
-			fragment = PdfFragment.Of (Documents [0], Get<JObject> ("configuration")?.Get<JObject> ("configuration"));
+			fragment = PdfFragment.Of (VisibleDocument, Get<JObject> ("configuration")?.Get<JObject> ("configuration"));
 			fragment.Context = Context;
 			Fields ["pdfFragment"] = fragment;
 			fragment.List ("documentListeners").Add (this);
@@ -151,6 +153,7 @@ namespace EvviRa.Sdk
 		void SetDocument (DocumentDescriptor document)
 		{
 			Documents = new List<DocumentDescriptor> { document };
+			Fields.Remove ("visibleDocument");
 			if (shown)
 				Show ();
 		}
@@ -161,7 +164,7 @@ namespace EvviRa.Sdk
 		[JavaMethod ("requirePdfFragment")] JObject RequireFragment () => fragment ?? throw Jvm.Throw ("java/lang/IllegalStateException", "The PdfFragment is not created yet.");
 		[JavaMethod ("setPageIndex")] void SetPageIndex (int pageIndex, bool animated) => Jvm.Call (RequireFragment (), "setPageIndex.(I)V", pageIndex);
 		[JavaMethod ("getPageIndex")] int PageIndex () => Jvm.Call<int> (RequireFragment (), "getPageIndex.()I");
-		[JavaMethod ("isImageDocument")] bool IsImage () => Documents.Count > 0 && Documents [0].Image;
+		[JavaMethod ("isImageDocument")] bool IsImage () => Documents.Count > 0 && VisibleDocument.Image;
 		[JavaMethod ("setUserInterfaceVisible")] void SetVisible (bool show, bool animated) => Fields ["userInterfaceVisible"] = show;
 		[JavaMethod ("hideUserInterface")] void Hide () => SetVisible (false, false);
 		[JavaMethod ("showUserInterface")] void ShowUi () => SetVisible (true, false);
@@ -217,6 +220,7 @@ namespace EvviRa.Sdk
 			var f = (PdfUiFragment) Jvm.New (Jvm.FindClass ("com/evvira/ui/PdfUiFragment"));
 			f.Documents = WithPasswords ();
 			f.Fields ["configuration"] = Fields.GetValueOrDefault ("configuration");
+			f.Fields ["visibleDocument"] = Fields.GetValueOrDefault ("visibleDocument");
 			return f;
 		}
 	}

@@ -62,6 +62,8 @@ namespace EvviRa.Android.Tests {
 			Assert.Same (first, intent.Data);
 			Assert.Equal (new [] { null, "pw" }, intent.Extras.Values ["EvviRa.Passwords"]);
 			Assert.Same (configuration, intent.Extras.Values ["EvviRa.Configuration"]);
+			var second = TestPdf.Uri ("/tmp/b.pdf");
+			Assert.Same (second, PdfActivityIntentBuilder.FromUri (context, first, second).VisibleDocument (1).Build ().Data);
 
 			var empty = PdfActivityIntentBuilder.EmptyActivity (context).Build ();
 			Assert.Equal ("com.evvira.ui.PdfActivity", empty.Component);
@@ -245,6 +247,11 @@ namespace EvviRa.Android.Tests {
 			Assert.True (ui.IsUserInterfaceVisible);
 			((IPdfUi) ui).ToggleUserInterface ();
 			Assert.False (ui.IsUserInterfaceVisible);
+
+			var two = PdfUiFragmentBuilder.FromDocumentDescriptor (context, DocumentDescriptor.FromUri (TestPdf.Uri (TestPdf.Make ("A", "one", "two", "three"))),
+				DocumentDescriptor.ImageDocumentFromUri (TestPdf.Uri (TestPdf.Png (30, 20)))).VisibleDocument (1).Build ();
+			new FragmentActivity ().SupportFragmentManager.Add (two, "two");
+			Assert.Equal ((1, 30f, true), (two.Document.PageCount, two.Document.GetPageSize (0).Width, two.IsImageDocument));
 		}
 	}
 }
