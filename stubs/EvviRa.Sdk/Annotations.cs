@@ -136,12 +136,34 @@ namespace EvviRa.Sdk
 		}
 	}
 
-	/// <summary>The highlighted text: the page text under its rects.</summary>
+	/// <summary>The highlighted text: the page text under its rects; its text blocks: one per rect, of the text under it where
+	/// it stands in the page text (where its characters' middles are in the rect, else where it first stands).</summary>
 	[JavaClass ("com/evvira/annotations/TextMarkupAnnotation")]
 	public class TextMarkupAnnotation : BaseRectsAnnotation
 	{
+		IEnumerable<(Android.Graphics.RectF rect, string text)> Under () => (Get<JList> ("rects")?.Items ?? new List<JObject> ())
+			.Select (r => Jvm.Peer<Android.Graphics.RectF> (r)).Select (r => (r, Provider.Document.PageText (AnnotationProvider.PageOf (this), r)));
+
 		[JavaMethod ("getHighlightedText")]
-		string Text () => Provider == null ? null : string.Concat ((Get<JList> ("rects")?.Items ?? new List<JObject> ()).Select (r => Provider.Document.PageText (AnnotationProvider.PageOf (this), Jvm.Peer<Android.Graphics.RectF> (r))));
+		string Text () => Provider == null ? null : string.Concat (Under ().Select (u => u.text));
+
+		[JavaMethod ("getHighlightedTextBlocks")]
+		List<JObject> TextBlocks ()
+		{
+			if (Provider == null)
+				return new List<JObject> ();
+			var document = Provider.Document;
+			int page = AnnotationProvider.PageOf (this);
+			var all = document.Pages [page].Text;
+			return Under ().Select (u => {
+				var starts = Enumerable.Range (0, all.Length - u.text.Length + 1).Where (i => string.CompareOrdinal (all, i, u.text, 0, u.text.Length) == 0).ToList ();
+				int start = starts.FirstOrDefault (i => document.TextRects (page, i, u.text.Length).All (r => Holds (u.rect, (r.Left + r.Right) / 2, (r.Top + r.Bottom) / 2)), starts.FirstOrDefault ());
+				return TextBlock.Of (document, page, Range.Of (start, u.text.Length));
+			}).ToList ();
+		}
+
+		static bool Holds (Android.Graphics.RectF r, float x, float y) =>
+			x >= Math.Min (r.Left, r.Right) && x <= Math.Max (r.Left, r.Right) && y >= Math.Min (r.Top, r.Bottom) && y <= Math.Max (r.Top, r.Bottom);
 	}
 
 	[JavaClass ("com/evvira/annotations/RedactionAnnotation")]

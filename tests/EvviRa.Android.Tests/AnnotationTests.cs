@@ -106,6 +106,9 @@ namespace EvviRa.Android.Tests {
 			var underline = new UnderlineAnnotation (1, document.GetPageTextRects (1, 0, 3));
 			provider.AddAnnotationToPage (underline);
 			Assert.Equal ("two", underline.HighlightedText);
+			var block = underline.HighlightedTextBlocks.Single ();
+			Assert.Equal ((1, 0, 3, "two"), (block.PageIndex, block.Range.StartPosition, block.Range.Length, block.Text));
+			Assert.Equal (underline.Rects.Select (r => r.ToString ()), block.PageRects.Cast<RectF> ().Select (r => r.ToString ()));
 		}
 
 		[Fact]
