@@ -171,7 +171,7 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("getPageText.(ILandroid/graphics/RectF;)Ljava/lang/String;")]
 		public string PageText (int pageIndex, RectF rect) => string.Concat (Page (pageIndex).Letters
-			.Where (l => l.StartBaseLine.X >= Math.Min (rect.Left, rect.Right) && l.StartBaseLine.X <= Math.Max (rect.Left, rect.Right)
+			.Where (l => (l.StartBaseLine.X + l.EndBaseLine.X) / 2 is var x && x >= Math.Min (rect.Left, rect.Right) && x <= Math.Max (rect.Left, rect.Right)
 				&& l.StartBaseLine.Y >= Math.Min (rect.Top, rect.Bottom) && l.StartBaseLine.Y <= Math.Max (rect.Top, rect.Bottom))
 			.Select (l => l.Value));
 

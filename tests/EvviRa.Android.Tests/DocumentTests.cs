@@ -57,6 +57,7 @@ namespace EvviRa.Android.Tests {
 			var rects = two.GetPageTextRects (0, 6, 10);
 			Assert.Equal (new[] { (6, 9), (10, 15) }, rects.Select (r => (two.GetCharIndexAt (0, r.Left + 0.5f, (r.Top + r.Bottom) / 2), two.GetCharIndexAt (0, r.Right - 0.5f, (r.Top + r.Bottom) / 2))));
 			Assert.True (rects [0].Bottom < 700 && rects [0].Top > 700 && rects [1].Left == 50);
+			Assert.Equal ("first", two.GetPageText (0, two.GetPageTextRects (0, 0, 5) [0]));
 			Assert.Equal (-1, two.GetCharIndexAt (0, 300, 300));
 		}
 
