@@ -4,7 +4,8 @@
 // detached CMS over the file's /ByteRange (adbe.pkcs7.detached) with the signer's key entry (a MemorySigner's), or the
 // signer options' signature contents; the metadata's reason, location and name go into the signature dictionary.
 // PDFsharp signs in a signature field of its own, named Signature1, which takes the place (page, rect) of the field
-// signed. Nothing is drawn in the signature's appearance. A SignerOptions.Builder can start from other options.
+// signed. Nothing is drawn in the signature's appearance. A SignerOptions.Builder can start from other options. A
+// SignatureAppearance.SignatureGraphic keeps what it is made from (an image's Uri or data provider, a PDF's source).
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -110,6 +111,27 @@ namespace EvviRa.Sdk
 			foreach (var kv in options.Fields)
 				Fields [kv.Key] = kv.Value;
 			Fields ["destination"] = destination;
+		}
+	}
+
+	/// <summary>A graphic from a bitmap keeps its Uri or data provider; one from a PDF, its source's file Uri.</summary>
+	[JavaClass ("com/evvira/signatures/SignatureAppearance$SignatureGraphic")]
+	public class SignatureGraphic : JObject
+	{
+		[JavaMethod ("fromBitmap.(Landroid/net/Uri;)Lcom/evvira/signatures/SignatureAppearance$SignatureGraphic;")]
+		static JObject FromBitmap (JObject uri) => Of (true, "uri", uri);
+
+		[JavaMethod ("fromBitmap.(Lcom/evvira/document/providers/DataProvider;)Lcom/evvira/signatures/SignatureAppearance$SignatureGraphic;")]
+		static JObject FromProvider (JObject dataProvider) => Of (true, "dataProvider", dataProvider);
+
+		[JavaMethod ("fromPdf")] static JObject FromPdf (JObject source) => Of (false, "uri", source?.Get<JObject> ("fileUri"));
+
+		static JObject Of (bool bitmap, string field, JObject value)
+		{
+			var g = Jvm.New (Jvm.FindClass ("com/evvira/signatures/SignatureAppearance$SignatureGraphic"));
+			g.Set ("bitmap", bitmap);
+			g.Set (field, value);
+			return g;
 		}
 	}
 

@@ -131,13 +131,18 @@ namespace EvviRa.Android.Tests {
 			cms.CheckSignature (true);
 			var output = new MemoryStream ();
 			// A built appearance gives back what its builder was given, also from the signer options it was handed to.
+			var png = TestPdf.Uri (TestPdf.Png (30, 20));
 			var appearance = new SignatureAppearance.Builder ().SetShowSignerName (false).SetShowSignDate (true).SetShowWatermark (true)
-				.SetSignatureAppearanceMode (SignatureAppearance.SignatureAppearanceMode.DescriptionOnly).SetReuseExistingSignatureAppearanceStream (true).Build ();
+				.SetSignatureAppearanceMode (SignatureAppearance.SignatureAppearanceMode.DescriptionOnly).SetReuseExistingSignatureAppearanceStream (true)
+				.SetSignatureGraphic (SignatureAppearance.SignatureGraphic.FromBitmap (png))
+				.SetSignatureWatermark (SignatureAppearance.SignatureGraphic.FromPdf (new DocumentSource (TestPdf.Uri (unsigned)))).Build ();
 			var options = new SignerOptions.Builder (field, new MemoryStream ()).SignatureMetadata (Metadata ("approved", "Berlin", "Jane Doe"))
 				.SignatureAppearance (appearance).Build ();
 			foreach (var a in new [] { appearance, options.SignatureAppearance }) {
 				Assert.Equal ((false, true, true, true), (a.ShowSignerName (), a.ShowSignDate (), a.ShowWatermark (), a.ReuseExistingSignatureAppearanceStream ()));
 				Assert.Same (SignatureAppearance.SignatureAppearanceMode.DescriptionOnly, a.GetSignatureAppearanceMode ());
+				Assert.Equal ((png.Path, true), (a.GetSignatureGraphic ().Uri?.Path, a.GetSignatureGraphic ().IsBitmap));
+				Assert.Equal ((unsigned, false), (a.SignatureWatermark.Uri?.Path, a.SignatureWatermark.IsBitmap));
 			}
 			new MemorySigner ("Jane Doe", key).SignFormField (new SignerOptions.Builder (options, output).Build ());
 			var (range, signed) = CheckSigned (output.ToArray (), certificate);
