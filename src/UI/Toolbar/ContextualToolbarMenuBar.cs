@@ -28,7 +28,7 @@ namespace EvviRa.UI.Toolbar {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbarMenuBar']/constructor[@name='ContextualToolbarMenuBar' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context) : base ((global::System.IntPtr) 0, JniHandleOwnership.DoNotTransfer)		{
+		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)		{
 			if (Handle != IntPtr.Zero)
 				return;
 			
@@ -49,7 +49,7 @@ namespace EvviRa.UI.Toolbar {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbarMenuBar']/constructor[@name='ContextualToolbarMenuBar' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base ((global::System.IntPtr) 0, JniHandleOwnership.DoNotTransfer)		{
+		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)		{
 			if (Handle != IntPtr.Zero)
 				return;
 			
@@ -63,7 +63,7 @@ namespace EvviRa.UI.Toolbar {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbarMenuBar']/constructor[@name='ContextualToolbarMenuBar' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
-		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base ((global::System.IntPtr) 0, JniHandleOwnership.DoNotTransfer)		{
+		public unsafe ContextualToolbarMenuBar (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)		{
 			if (Handle != IntPtr.Zero)
 				return;
 			
