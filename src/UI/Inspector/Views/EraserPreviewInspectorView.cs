@@ -64,20 +64,20 @@ namespace EvviRa.UI.Inspector.Views {
 			const string __id = "(Landroid/content/Context;Lcom/evvira/ui/special_mode/controller/AnnotationCreationController;Lcom/evvira/annotations/configuration/AnnotationThicknessConfiguration;)V";
 			// The stack buffer lives only for this constructor, which is enough because the JNI
 			// calls below use it synchronously.
-			JniArgumentValue* __jnienv = stackalloc JniArgumentValue [3];
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			// A null argument becomes a zero handle, which Java receives as null. Interface
 			// arguments must be Java-backed objects, or the cast throws InvalidCastException.
-			__jnienv [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			__jnienv [1] = new JniArgumentValue ((annotationCreationController == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotationCreationController).Handle);
-			__jnienv [2] = new JniArgumentValue ((thicknessConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) thicknessConfiguration).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((annotationCreationController == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotationCreationController).Handle);
+			__args [2] = new JniArgumentValue ((thicknessConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) thicknessConfiguration).Handle);
 			// The runtime type, not this class, is passed so that a managed subclass gets its own
 			// Java counterpart. Only then do its overrides receive callbacks.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			// The handle must be set before FinishCreateInstance runs the Java constructor,
 			// because callbacks made during that constructor look up this wrapper by handle.
 			// TransferLocalRef lets the wrapper take over and release the local reference.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
 		/// <summary>

@@ -56,20 +56,20 @@ namespace EvviRa.UI.Inspector.Views {
 			IntPtr native_fonts = global::Android.Runtime.JavaList<global::EvviRa.UI.Fonts.Font>.ToLocalJniHandle (fonts);
 			try {
 				const string __id = "(Landroid/content/Context;Ljava/util/List;Lcom/evvira/ui/fonts/Font;Lcom/evvira/ui/inspector/views/FontPickerInspectorView$FontPickerListener;)V";
-				JniArgumentValue* __jnienv = stackalloc JniArgumentValue [4];
-				__jnienv [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// Only the converted handle is passed; later changes to the managed list are not
 				// guaranteed to reach the Java side.
-				__jnienv [1] = new JniArgumentValue (native_fonts);
-				__jnienv [2] = new JniArgumentValue ((defaultValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
-				__jnienv [3] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [1] = new JniArgumentValue (native_fonts);
+				__args [2] = new JniArgumentValue ((defaultValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
+				__args [3] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				// The runtime type is passed so a managed subclass is built with its matching Java
 				// class.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				// The handle is set before FinishCreateInstance runs the Java constructor, since
 				// callbacks during construction resolve this wrapper by handle.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// Released in finally so the local reference does not leak when construction
 				// throws. Local reference slots per JNI frame are limited.
