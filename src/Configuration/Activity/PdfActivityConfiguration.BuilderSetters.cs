@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
 
-using NetNative = System.IntPtr;
-
 namespace EvviRa.Configuration.Activity
 {
 	public abstract partial class PdfActivityConfiguration
@@ -30,7 +28,7 @@ namespace EvviRa.Configuration.Activity
 			/// orientation reference. Its parameters and result must keep the _JniMarshal_PPL_L
 			/// shape: two pointers and one object reference in, one object reference out.
 			/// </summary>
-			static NetNative n_SetSignaturePickerOrientation_Lcom_evvira_configuration_forms_SignaturePickerOrientation_(IntPtr jnienv, IntPtr native__this, IntPtr native_orientation) {
+			static IntPtr n_SetSignaturePickerOrientation_Lcom_evvira_configuration_forms_SignaturePickerOrientation_(IntPtr jnienv, IntPtr native__this, IntPtr native_orientation) {
 				// DoNotTransfer is used because these handles are local references owned by the
 				// Java caller's frame. The managed peer must not delete them.
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -83,7 +81,7 @@ namespace EvviRa.Configuration.Activity
 			/// Java entry point for an overridden setTabBarHidingMode, with the same
 			/// one-reference-in, one-reference-out shape.
 			/// </summary>
-			static NetNative n_SetTabBarHidingMode_Lcom_evvira_configuration_activity_TabBarHidingMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_tabBarHidingMode) {
+			static IntPtr n_SetTabBarHidingMode_Lcom_evvira_configuration_activity_TabBarHidingMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_tabBarHidingMode) {
 				// Caller-owned local references: they are wrapped with DoNotTransfer and never
 				// released here.
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -127,7 +125,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Called from Java with the builder and ThumbnailBarMode as JNI references.
 			/// </summary>
-			static NetNative n_SetThumbnailBarMode_Lcom_evvira_configuration_activity_ThumbnailBarMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_thumbnailBarMode) {
+			static IntPtr n_SetThumbnailBarMode_Lcom_evvira_configuration_activity_ThumbnailBarMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_thumbnailBarMode) {
 				// DoNotTransfer, because Java still owns these local references.
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var thumbnailBarMode = global::Java.Lang.Object.GetObject<ThumbnailBarMode>(native_thumbnailBarMode, JniHandleOwnership.DoNotTransfer);
@@ -169,7 +167,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Java-to-managed bridge for an overridden setUserInterfaceViewMode.
 			/// </summary>
-			static NetNative n_SetUserInterfaceViewMode_Lcom_evvira_configuration_activity_UserInterfaceViewMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_userInterfaceViewMode) {
+			static IntPtr n_SetUserInterfaceViewMode_Lcom_evvira_configuration_activity_UserInterfaceViewMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_userInterfaceViewMode) {
 				// Both incoming handles stay owned by Java, hence DoNotTransfer.
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var userInterfaceViewMode = global::Java.Lang.Object.GetObject<UserInterfaceViewMode>(native_userInterfaceViewMode, JniHandleOwnership.DoNotTransfer);
@@ -210,7 +208,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// A Java boolean arrives as a C# bool, so there is no handle to wrap and no null case.
 			/// </summary>
-			static NetNative n_SetVolumeButtonsNavigationEnabled_Z(IntPtr jnienv, IntPtr native__this, bool isVolumeButtonsNavigationEnabled) {
+			static IntPtr n_SetVolumeButtonsNavigationEnabled_Z(IntPtr jnienv, IntPtr native__this, bool isVolumeButtonsNavigationEnabled) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The virtual call honours overrides. The builder is returned to Java as a new
 				// local reference.
@@ -249,7 +247,7 @@ namespace EvviRa.Configuration.Activity
 			/// Only the environment and the builder handle arrive, because the Java method takes no
 			/// arguments.
 			/// </summary>
-			static NetNative n_ShowDocumentTitleOverlay(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowDocumentTitleOverlay(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The builder goes back to Java as a local reference it owns.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowDocumentTitleOverlay());
@@ -283,7 +281,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// The flag arrives as a plain bool; only the builder handle needs wrapping.
 			/// </summary>
-			static NetNative n_ShowGapBetweenPages_Z(IntPtr jnienv, IntPtr native__this, bool showGapBetweenPages) {
+			static IntPtr n_ShowGapBetweenPages_Z(IntPtr jnienv, IntPtr native__this, bool showGapBetweenPages) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Dispatches to the virtual method, so an override controls what is returned.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowGapBetweenPages(showGapBetweenPages));
@@ -319,7 +317,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Only the environment and the builder handle are passed in.
 			/// </summary>
-			static NetNative n_ShowNavigationButtons(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowNavigationButtons(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The result goes to Java as a new local reference.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowNavigationButtons());
@@ -354,7 +352,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Receives only the environment and the builder handle.
 			/// </summary>
-			static NetNative n_ShowPageLabels(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowPageLabels(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Overrides run through this virtual call. The result is returned as a Java-owned
 				// local reference.
@@ -388,7 +386,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Bridge for an overridden showPageNumberOverlay, called with only the builder handle.
 			/// </summary>
-			static NetNative n_ShowPageNumberOverlay(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowPageNumberOverlay(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The builder becomes a local reference for the Java caller.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowPageNumberOverlay());
@@ -422,7 +420,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Receives the environment and the builder handle only.
 			/// </summary>
-			static NetNative n_ShowSettingsMenu(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowSettingsMenu(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The virtual call's result is returned to Java as a new local reference.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowSettingsMenu());
@@ -455,7 +453,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// showOverlay arrives as a C# bool; no ownership question arises for it.
 			/// </summary>
-			static NetNative n_ShowSignHereOverlay_Z(IntPtr jnienv, IntPtr native__this, bool showOverlay) {
+			static IntPtr n_ShowSignHereOverlay_Z(IntPtr jnienv, IntPtr native__this, bool showOverlay) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The result builder becomes a local reference owned by Java.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowSignHereOverlay(showOverlay));
@@ -492,7 +490,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Only the builder handle is passed in from Java.
 			/// </summary>
-			static NetNative n_ShowThumbnailGrid(IntPtr jnienv, IntPtr native__this) {
+			static IntPtr n_ShowThumbnailGrid(IntPtr jnienv, IntPtr native__this) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				var __ret = JNIEnv.ToLocalJniHandle(__this.ShowThumbnailGrid());
@@ -525,7 +523,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Called from Java with the builder and a SignatureAppearance reference.
 			/// </summary>
-			static NetNative n_SignatureAppearance_Lcom_evvira_signatures_SignatureAppearance_(IntPtr jnienv, IntPtr native__this, IntPtr native_signatureAppearance) {
+			static IntPtr n_SignatureAppearance_Lcom_evvira_signatures_SignatureAppearance_(IntPtr jnienv, IntPtr native__this, IntPtr native_signatureAppearance) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle is still owned by the Java caller, so DoNotTransfer is used.
 				var signatureAppearance = global::Java.Lang.Object.GetObject<EvviRa.Signatures.SignatureAppearance>(native_signatureAppearance, JniHandleOwnership.DoNotTransfer);
@@ -568,7 +566,7 @@ namespace EvviRa.Configuration.Activity
 			/// <summary>
 			/// Java entry point carrying the builder and the selection-mode reference.
 			/// </summary>
-			static NetNative n_SignatureCertificateSelectionMode_Lcom_evvira_configuration_signatures_SignatureCertificateSelectionMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_signatureCertificateSelectionMode) {
+			static IntPtr n_SignatureCertificateSelectionMode_Lcom_evvira_configuration_signatures_SignatureCertificateSelectionMode_(IntPtr jnienv, IntPtr native__this, IntPtr native_signatureCertificateSelectionMode) {
 				var __this = global::Java.Lang.Object.GetObject<PdfActivityConfiguration.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle is wrapped without taking ownership; Java releases it.
 				var signatureCertificateSelectionMode = global::Java.Lang.Object.GetObject<EvviRa.Configuration.Signatures.SignatureCertificateSelectionMode>(native_signatureCertificateSelectionMode, JniHandleOwnership.DoNotTransfer);
