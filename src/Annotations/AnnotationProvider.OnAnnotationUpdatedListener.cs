@@ -67,7 +67,7 @@ namespace EvviRa.Annotations
 			// interface, so method IDs resolved from it hit the object's own implementation. The
 			// global ref must outlive this call; the local ref is deleted at once to keep the JNI
 			// local table from filling.
-			IntPtr local_ref = JNIEnv.GetObjectClass ((this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}

@@ -25,7 +25,7 @@ namespace EvviRa.Datastructures{
 			set {
 				// The Java field keeps its own reference to the object. The local reference made
 				// here only lives for the call, and finally deletes it even if SetValue throws.
-				var __dest = JNIEnv.ToLocalJniHandle ((Java.Lang.Object) value);
+				var __dest = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue("annotation.Lcom/evvira/annotations/Annotation;", this, new JniObjectReference (__dest));
 				} finally {
@@ -67,7 +67,7 @@ namespace EvviRa.Datastructures{
 				return global::Java.Lang.Object.GetObject<global::EvviRa.Datastructures.Range>(_members.InstanceFields.GetObjectValue("range.Lcom/evvira/datastructures/Range;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __dest = JNIEnv.ToLocalJniHandle ((Java.Lang.Object) value);
+				var __dest = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue("range.Lcom/evvira/datastructures/Range;", this, new JniObjectReference (__dest));
 				} finally {

@@ -74,7 +74,7 @@ namespace EvviRa.Datastructures{
 				return global::Java.Lang.Object.GetObject<global::EvviRa.Datastructures.Range>(_members.InstanceFields.GetObjectValue("textRange.Lcom/evvira/datastructures/Range;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __dest = JNIEnv.ToLocalJniHandle ((Java.Lang.Object) value);
+				var __dest = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue("textRange.Lcom/evvira/datastructures/Range;", this, new JniObjectReference (__dest));
 				} finally {
