@@ -141,8 +141,7 @@ namespace EvviRa.Annotations
 					const string __id = "FREE_TEXT.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextAnnotationIntent;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -152,8 +151,7 @@ namespace EvviRa.Annotations
 					const string __id = "FREE_TEXT_CALLOUT.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextAnnotationIntent;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -163,8 +161,7 @@ namespace EvviRa.Annotations
 					const string __id = "FREE_TEXT_TYPE_WRITER.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextAnnotationIntent;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextAnnotationIntent> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 		}
@@ -238,8 +235,7 @@ namespace EvviRa.Annotations
 					const string __id = "CENTER.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -249,8 +245,7 @@ namespace EvviRa.Annotations
 					const string __id = "LEFT.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -260,8 +255,7 @@ namespace EvviRa.Annotations
 					const string __id = "RIGHT.Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;";
 			
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __r = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __r;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.FreeTextAnnotation.FreeTextTextJustification> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 		}
