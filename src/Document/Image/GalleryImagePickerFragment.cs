@@ -153,7 +153,7 @@ namespace EvviRa.Document.Image
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (resultCode);
 			// A null Intent is passed to Java as a null reference.
-			__args [1] = new JniArgumentValue ((object) data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+			__args [1] = new JniArgumentValue (data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -181,7 +181,7 @@ namespace EvviRa.Document.Image
 			const string __id = "queueStartActivityForResult.(Landroid/content/Intent;)V";
 		
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
