@@ -53,7 +53,7 @@ namespace EvviRa.Sdk
 
 		[JavaMethod ("openDocument.(Landroid/content/Context;Landroid/net/Uri;Ljava/lang/String;)Lcom/evvira/document/PdfDocument;")]
 		static JObject Open (Android.Content.Context context, Android.Net.Uri uri, string password) =>
-			PdfDocument.Load ((JObject) Jvm.New ("com/evvira/document/DocumentSource", uri, password));
+			PdfDocument.Load (Jvm.New ("com/evvira/document/DocumentSource", uri, password));
 
 		[JavaMethod ("openDocument")]
 		static JObject Open (Android.Content.Context context, JObject source) => PdfDocument.Load (source);
@@ -269,7 +269,7 @@ namespace EvviRa.Sdk
 	public class ImageDocumentLoader : JObject
 	{
 		[JavaMethod ("openDocument.(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/ImageDocument;")]
-		static JObject Open (Android.Content.Context context, Android.Net.Uri uri) => Open (context, (JObject) Jvm.New ("com/evvira/document/DocumentSource", uri, null));
+		static JObject Open (Android.Content.Context context, Android.Net.Uri uri) => Open (context, Jvm.New ("com/evvira/document/DocumentSource", uri, null));
 
 		[JavaMethod ("openDocument.(Landroid/content/Context;Lcom/evvira/document/DocumentSource;)Lcom/evvira/document/ImageDocument;")]
 		static JObject Open (Android.Content.Context context, JObject source)
