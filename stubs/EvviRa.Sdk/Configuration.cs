@@ -16,16 +16,16 @@ namespace EvviRa.Sdk
 			return this;
 		}
 
-		[JavaMethod ("enableAnnotationEditing")] JObject A1 () => Keep ("annotationEditingEnabled", true);
-		[JavaMethod ("disableAnnotationEditing")] JObject A0 () => Keep ("annotationEditingEnabled", false);
-		[JavaMethod ("enableAnnotationRotation")] JObject R1 () => Keep ("annotationRotationEnabled", true);
-		[JavaMethod ("disableAnnotationRotation")] JObject R0 () => Keep ("annotationRotationEnabled", false);
-		[JavaMethod ("enableAutoSelectNextFormElement")] JObject S1 () => Keep ("autoSelectNextFormElementEnabled", true);
-		[JavaMethod ("disableAutoSelectNextFormElement")] JObject S0 () => Keep ("autoSelectNextFormElementEnabled", false);
-		[JavaMethod ("enableCopyPaste")] JObject C1 () => Keep ("copyPasteEnabled", true);
-		[JavaMethod ("disableCopyPaste")] JObject C0 () => Keep ("copyPasteEnabled", false);
-		[JavaMethod ("enableFormEditing")] JObject F1 () => Keep ("formEditingEnabled", true);
-		[JavaMethod ("disableFormEditing")] JObject F0 () => Keep ("formEditingEnabled", false);
+		[JavaMethod ("enableAnnotationEditing")] JObject EnableAnnotationEditing () => Keep ("annotationEditingEnabled", true);
+		[JavaMethod ("disableAnnotationEditing")] JObject DisableAnnotationEditing () => Keep ("annotationEditingEnabled", false);
+		[JavaMethod ("enableAnnotationRotation")] JObject EnableAnnotationRotation () => Keep ("annotationRotationEnabled", true);
+		[JavaMethod ("disableAnnotationRotation")] JObject DisableAnnotationRotation () => Keep ("annotationRotationEnabled", false);
+		[JavaMethod ("enableAutoSelectNextFormElement")] JObject EnableAutoSelectNextFormElement () => Keep ("autoSelectNextFormElementEnabled", true);
+		[JavaMethod ("disableAutoSelectNextFormElement")] JObject DisableAutoSelectNextFormElement () => Keep ("autoSelectNextFormElementEnabled", false);
+		[JavaMethod ("enableCopyPaste")] JObject EnableCopyPaste () => Keep ("copyPasteEnabled", true);
+		[JavaMethod ("disableCopyPaste")] JObject DisableCopyPaste () => Keep ("copyPasteEnabled", false);
+		[JavaMethod ("enableFormEditing")] JObject EnableFormEditing () => Keep ("formEditingEnabled", true);
+		[JavaMethod ("disableFormEditing")] JObject DisableFormEditing () => Keep ("formEditingEnabled", false);
 		[JavaMethod ("enableMagnifier")] JObject Magnifier (bool on) => Keep ("magnifierEnabled", on);
 		[JavaMethod ("automaticallyGenerateLinks")] JObject Links (bool on) => Keep ("automaticLinkGenerationEnabled", on);
 		[JavaMethod ("restoreLastViewedPage")] JObject Restore (bool on) => Keep ("lastViewedPageRestorationEnabled", on);
