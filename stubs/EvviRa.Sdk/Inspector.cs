@@ -65,12 +65,12 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/inspector/PropertyInspectorCoordinatorLayout")]
 	public class PropertyInspectorCoordinatorLayout : JObject
 	{
-		const string P = "PropertyInspector.(Lcom/evvira/ui/inspector/PropertyInspector;)V";
+		const string InspectorKeyEnd = "PropertyInspector.(Lcom/evvira/ui/inspector/PropertyInspector;)V";
 
 		void Tell (string what, JObject inspector)
 		{
 			foreach (var l in List ("propertyInspectorLifecycleListeners").Items.ToList ())
-				Jvm.Call (l, what + P, inspector);
+				Jvm.Call (l, what + InspectorKeyEnd, inspector);
 		}
 
 		[JavaMethod ("showPropertyInspector")]
@@ -87,7 +87,7 @@ namespace EvviRa.Sdk
 	/// makes); its listener is told of one set with notify or picked, through the listener method Told names.</summary>
 	public abstract class PickerInspectorView : JObject
 	{
-		protected const string V = "Lcom/evvira/ui/inspector/views/";
+		protected const string ViewsPackage = "Lcom/evvira/ui/inspector/views/";
 
 		protected abstract string Told { get; }
 		protected virtual void Tell (JObject listener, object value) => Jvm.Call (listener, Told, this, value);
@@ -114,7 +114,7 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/inspector/views/OptionPickerInspectorView")]
 	public class OptionPickerInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onOptionsSelected.(" + V + "OptionPickerInspectorView;Ljava/util/List;)V";
+		protected override string Told => "onOptionsSelected.(" + ViewsPackage + "OptionPickerInspectorView;Ljava/util/List;)V";
 
 		[JavaMethod ("setSelectedOptions")] void SetSelected (JList options, bool notifyListeners) => Select (options, notifyListeners);
 		[JavaMethod ("getSelectedOptions")] JList Selected () => Get<JList> ("selection") ?? Get<JList> ("defaultSelectedOptions");
@@ -124,7 +124,7 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/inspector/views/BorderStylePickerInspectorView")]
 	public class BorderStylePickerInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onBorderStylePicked.(" + V + "BorderStylePickerInspectorView;" + V + "BorderStylePreset;)V";
+		protected override string Told => "onBorderStylePicked.(" + ViewsPackage + "BorderStylePickerInspectorView;" + ViewsPackage + "BorderStylePreset;)V";
 	}
 
 	/// <summary>The binding's one- and two-argument constructors name the style "style", the others "borderStyle"; it has
@@ -139,19 +139,19 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/inspector/views/LineEndTypePickerInspectorView")]
 	public class LineEndTypePickerInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onLineEndTypePicked.(" + V + "LineEndTypePickerInspectorView;Lcom/evvira/annotations/LineEndType;)V";
+		protected override string Told => "onLineEndTypePicked.(" + ViewsPackage + "LineEndTypePickerInspectorView;Lcom/evvira/annotations/LineEndType;)V";
 	}
 
 	[JavaClass ("com/evvira/ui/inspector/views/TogglePickerInspectorView")]
 	public class TogglePickerInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onSelectionChanged.(" + V + "TogglePickerInspectorView;Z)V";
+		protected override string Told => "onSelectionChanged.(" + ViewsPackage + "TogglePickerInspectorView;Z)V";
 	}
 
 	[JavaClass ("com/evvira/ui/inspector/views/TextInputInspectorView")]
 	public class TextInputInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onValuePicked.(" + V + "TextInputInspectorView;Ljava/lang/String;)V";
+		protected override string Told => "onValuePicked.(" + ViewsPackage + "TextInputInspectorView;Ljava/lang/String;)V";
 	}
 
 	/// <summary>Its listener hears the font alone.</summary>
@@ -166,6 +166,6 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/inspector/views/ZIndexInspectorView")]
 	public class ZIndexInspectorView : PickerInspectorView
 	{
-		protected override string Told => "onMoveExecuted.(" + V + "ZIndexInspectorView;Lcom/evvira/annotations/AnnotationZIndexMove;)V";
+		protected override string Told => "onMoveExecuted.(" + ViewsPackage + "ZIndexInspectorView;Lcom/evvira/annotations/AnnotationZIndexMove;)V";
 	}
 }

@@ -13,7 +13,7 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/drawable/PdfDrawableProvider")]
 	public class PdfDrawableProvider : JObject
 	{
-		const string P = "onDrawablesChanged.(Lcom/evvira/ui/drawable/PdfDrawableProvider;";
+		const string DrawablesChanged = "onDrawablesChanged.(Lcom/evvira/ui/drawable/PdfDrawableProvider;";
 		JList Observers => List ("drawableProviderObservers");
 
 		[JavaMethod ("registerDrawableProviderObserver")] void Register (JObject observer) => Observers.Add (observer);
@@ -23,7 +23,7 @@ namespace EvviRa.Sdk
 		protected void Notify ()
 		{
 			foreach (var o in Observers.Items.ToList ())
-				Jvm.Call (o, P + ")V", this);
+				Jvm.Call (o, DrawablesChanged + ")V", this);
 		}
 
 		/// <summary>The annotations of the document's page, from its annotation provider.</summary>
@@ -34,7 +34,7 @@ namespace EvviRa.Sdk
 		protected void Notify (int pageIndex)
 		{
 			foreach (var o in Observers.Items.ToList ())
-				Jvm.Call (o, P + "I)V", this, pageIndex);
+				Jvm.Call (o, DrawablesChanged + "I)V", this, pageIndex);
 		}
 	}
 
@@ -48,13 +48,13 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/note/AnnotationNoteHinter")]
 	public class AnnotationNoteHinter : PdfDrawableProvider
 	{
-		const string N = "com/evvira/ui/note/Note";
+		const string NotePrefix = "com/evvira/ui/note/Note";
 		static readonly (string annotation, string drawable) [] kinds = {
-			("com/evvira/annotations/TextMarkupAnnotation", N + "TextMarkupAnnotationHinterDrawable"),
-			("com/evvira/annotations/ShapeAnnotation", N + "ShapeAnnotationHinterDrawable"),
-			("com/evvira/annotations/StampAnnotation", N + "StampAnnotationHinterDrawable"),
-			("com/evvira/annotations/LineAnnotation", N + "LineAnnotationHinterDrawable"),
-			("com/evvira/annotations/InkAnnotation", N + "MultilineAnnotationHinterDrawable") };
+			("com/evvira/annotations/TextMarkupAnnotation", NotePrefix + "TextMarkupAnnotationHinterDrawable"),
+			("com/evvira/annotations/ShapeAnnotation", NotePrefix + "ShapeAnnotationHinterDrawable"),
+			("com/evvira/annotations/StampAnnotation", NotePrefix + "StampAnnotationHinterDrawable"),
+			("com/evvira/annotations/LineAnnotation", NotePrefix + "LineAnnotationHinterDrawable"),
+			("com/evvira/annotations/InkAnnotation", NotePrefix + "MultilineAnnotationHinterDrawable") };
 		JObject theme;
 
 		[JavaMethod ("<init>")]

@@ -292,23 +292,23 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/document/editor/page/NewPageDialog")]
 	public class NewPageDialog : Dialog
 	{
-		const string Tag = "com.evvira.ui.dialog.page.NewPageDialog.FRAGMENT_TAG", C = "Lcom/evvira/document/editor/page/NewPageDialog$Callback;";
+		const string Tag = "com.evvira.ui.dialog.page.NewPageDialog.FRAGMENT_TAG", Callback = "Lcom/evvira/document/editor/page/NewPageDialog$Callback;";
 
-		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;" + C + ")V")]
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;" + Callback + ")V")]
 		static void Show (FragmentManager manager, JObject pageSize, JObject callback) => Show (manager, pageSize, null, false, callback);
 
-		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;" + C + ")V")]
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;" + Callback + ")V")]
 		static void Show (FragmentManager manager, JObject pageSize, JList templates, JObject callback) => Show (manager, pageSize, templates, false, callback);
 
-		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;Z" + C + ")V")]
+		[JavaMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/utils/Size;Ljava/util/List;Z" + Callback + ")V")]
 		static void Show (FragmentManager manager, JObject pageSize, JList templates, bool templatesLast, JObject callback) =>
 			Dialog.Show (manager, "com/evvira/document/editor/page/NewPageDialog", Tag, callback,
 				("documentPageSize", pageSize), ("pageTemplates", templates), ("showPageTemplatesLast", templatesLast));
 
 		[JavaMethod ("hide")] static void Hide (FragmentManager manager) => Dialog.Hide (manager, Tag);
 		[JavaMethod ("restore")] static bool Restore (FragmentManager manager, JObject callback) => Dialog.Restore (manager, Tag, callback);
-		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;" + C + ")Z")] static bool Restore (FragmentManager manager, JList templates, JObject callback) => Restore (manager, callback);
-		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;Z" + C + ")Z")] static bool Restore (FragmentManager manager, JList templates, bool templatesLast, JObject callback) => Restore (manager, callback);
+		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;" + Callback + ")Z")] static bool Restore (FragmentManager manager, JList templates, JObject callback) => Restore (manager, callback);
+		[JavaMethod ("restore.(Landroidx/fragment/app/FragmentManager;Ljava/util/List;Z" + Callback + ")Z")] static bool Restore (FragmentManager manager, JList templates, bool templatesLast, JObject callback) => Restore (manager, callback);
 		[JavaMethod ("onDialogConfirmed")] void Confirmed (JObject newPage) => Jvm.Call (Listener, "onDialogConfirmed.(Lcom/evvira/document/processor/NewPage;)V", newPage);
 	}
 

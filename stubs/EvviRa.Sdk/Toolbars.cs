@@ -75,7 +75,7 @@ namespace EvviRa.Sdk
 	[JavaClass ("com/evvira/ui/actionmenu/ActionMenu")]
 	public class ActionMenu : JObject
 	{
-		const string M = "Lcom/evvira/ui/actionmenu/ActionMenu;";
+		const string Menu = "Lcom/evvira/ui/actionmenu/ActionMenu;";
 		List<JObject> Listeners => List ("actionMenuListeners").Items.ToList ();
 		public JList Items => List ("menuItems");
 
@@ -87,17 +87,17 @@ namespace EvviRa.Sdk
 		{
 			Items.Items.Clear ();
 			AddItems ();
-			if (Listeners.Any (l => !Jvm.Call<bool> (l, "onPrepareActionMenu.(" + M + ")Z", this)))
+			if (Listeners.Any (l => !Jvm.Call<bool> (l, "onPrepareActionMenu.(" + Menu + ")Z", this)))
 				return false;
 			foreach (var l in Listeners)
-				Jvm.Call (l, "onDisplayActionMenu.(" + M + ")V", this);
+				Jvm.Call (l, "onDisplayActionMenu.(" + Menu + ")V", this);
 			return true;
 		}
 
 		[JavaMethod ("onMenuItemClicked")]
 		void Clicked (JObject item)
 		{
-			if (!Listeners.Any (l => Jvm.Call<bool> (l, "onActionMenuItemClicked.(" + M + "Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z", this, item)))
+			if (!Listeners.Any (l => Jvm.Call<bool> (l, "onActionMenuItemClicked.(" + Menu + "Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z", this, item)))
 				OnItemClicked (item);
 		}
 	}

@@ -414,18 +414,18 @@ namespace EvviRa.Sdk
 		[JavaMethod ("save.()V")]
 		void Save ()
 		{
-			const string D = "Lcom/evvira/document/PdfDocument;";
+			const string DocumentType = "Lcom/evvira/document/PdfDocument;";
 			var document = Loaded ();
-			if (!document.Modified || !Allowed ("documentListeners", "onDocumentSave.(" + D + "Lcom/evvira/document/DocumentSaveOptions;)Z",
+			if (!document.Modified || !Allowed ("documentListeners", "onDocumentSave.(" + DocumentType + "Lcom/evvira/document/DocumentSaveOptions;)Z",
 					document, Jvm.New (Jvm.FindClass ("com/evvira/document/DocumentSaveOptions"))))
 				return;
 			try {
 				Jvm.Call (document, "saveIfModified");
 			} catch (JavaThrow t) {
-				Tell ("documentListeners", "onDocumentSaveFailed.(" + D + "Ljava/lang/Throwable;)V", document, t.Throwable);
+				Tell ("documentListeners", "onDocumentSaveFailed.(" + DocumentType + "Ljava/lang/Throwable;)V", document, t.Throwable);
 				return;
 			}
-			Tell ("documentListeners", "onDocumentSaved.(" + D + ")V", document);
+			Tell ("documentListeners", "onDocumentSaved.(" + DocumentType + ")V", document);
 		}
 
 		/// <summary>Selects annotations of the loaded document: each selected listener may veto (onPrepareAnnotationSelection
