@@ -322,9 +322,9 @@ namespace Java.Vm
 			if (t.IsInstanceOfType (v))
 				return v;
 			if (t == typeof (string))
-				return v is JObject o0 ? JavaString (o0) : Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture);
+				return v is JObject o ? JavaString (o) : Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture);
 			if (t == typeof (IntPtr))
-				return v is JObject o1 ? o1.Handle : IntPtr.Zero;
+				return v is JObject o ? o.Handle : IntPtr.Zero;
 			if (typeof (IJavaObject).IsAssignableFrom (t))
 				return Peer (ToVmObject (v).Handle, t);
 			if (v is JBox b)
