@@ -201,11 +201,11 @@ namespace EvviRa.Android.Tests {
 		{
 			var editor = PdfDocumentEditorFactory.CreateForDocument (Open ("one", "two"));
 			// The binding's editor has no page operations: the SDK's Java side (its page editing UI) adds the page.
-			void AddPage () => Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (((Java.Lang.Object) editor).Handle), "addPage", 0, EmptyPage (100, 100));
+			void AddPage () => Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (editor.Handle), "addPage", 0, EmptyPage (100, 100));
 			editor.BeginTransaction ();
 			Assert.True (editor.IsTransactionActive);
 			AddPage ();
-			Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (((Java.Lang.Object) editor).Handle), "removePages", new[] { 1, 2 });
+			Java.Vm.Jvm.Call (Java.Vm.Jvm.Get (editor.Handle), "removePages", new[] { 1, 2 });
 			Assert.Equal (3, editor.CommitTransaction ().Count);
 			Assert.Equal (1, editor.PageCount);
 			Assert.Equal (3, editor.Undo ().Count);
