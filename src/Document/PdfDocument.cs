@@ -9,7 +9,7 @@ namespace EvviRa.Document
     public abstract class PdfDocument : global::Java.Lang.Object
     {
         /// <summary>
-        /// The internal constructor blocks subclassing outside this assembly. The constants above
+        /// The internal constructor blocks subclassing outside this assembly. The constants below
         /// are rotation angles in degrees: 0, 90, 180 and 270. C# constants are compiled into the
         /// callers, so changing a value here does not reach assemblies that are already built.
         /// </summary>

@@ -279,9 +279,9 @@ namespace EvviRa.UI
 
 		global::System.WeakReference? weak_implementor_AddOnFormElementClickedListener;
 		/// <summary>
-		/// IsFormElementClickable is the only event bound to the form-element-clicked listener in
-		/// this listing, so its first handler registers that listener and removing its last handler
-		/// unregisters it.
+		/// IsFormElementClickable shares the form-element-clicked listener with FormElementClicked:
+		/// the first handler of either registers that listener, and it is unregistered only when
+		/// neither has a handler left.
 		/// </summary>
 		public event global::System.EventHandler<global::EvviRa.UI.SpecialMode.Manager.IsFormElementClickableEventArgs> IsFormElementClickable {
 			add {
